@@ -104,8 +104,8 @@ public sealed class LoginForm : Form
         try
         {
             string iniPath = Application.StartupPath + @"\Instance.ini";
-            WritePrivateProfileString("pass", "slytxt_no", ChecksumHelper.mevc(StoredUserName, string.Empty), iniPath);
-            WritePrivateProfileString("pass", "slytxt_passwd", ChecksumHelper.mevc(StoredPassword, string.Empty), iniPath);
+            WritePrivateProfileString("pass", "slytxt_no", RijndaelCrypto.Encrypt(StoredUserName, string.Empty), iniPath);
+            WritePrivateProfileString("pass", "slytxt_passwd", RijndaelCrypto.Encrypt(StoredPassword, string.Empty), iniPath);
         }
         catch (Exception hata)
         {
@@ -117,7 +117,7 @@ public sealed class LoginForm : Form
     {
         string iniPath = Application.StartupPath + @"\Instance.ini";
 
-        WritePrivateProfileString("pass", "slytxt_passwd", ChecksumHelper.mevc(string.Empty, string.Empty), iniPath);
+        WritePrivateProfileString("pass", "slytxt_passwd", RijndaelCrypto.Encrypt(string.Empty, string.Empty), iniPath);
     }
 
     void signupForm_Load(object sender, EventArgs e)
@@ -407,8 +407,8 @@ public sealed class LoginForm : Form
             StringBuilder slyoz_II = new StringBuilder(255);
             GetPrivateProfileString("pass", "slytxt_no", string.Empty, slyoz, 255, iniPath);
             GetPrivateProfileString("pass", "slytxt_passwd", string.Empty, slyoz_II, 255, iniPath);
-            slytxt_no.Text = ChecksumHelper.mevcII(slyoz.ToString(), string.Empty);
-            slytxt_passwd.Text = ChecksumHelper.mevcII(slyoz_II.ToString(), string.Empty);
+            slytxt_no.Text = RijndaelCrypto.Decrypt(slyoz.ToString(), string.Empty);
+            slytxt_passwd.Text = RijndaelCrypto.Decrypt(slyoz_II.ToString(), string.Empty);
 
             if (slytxt_no.Text != string.Empty && slytxt_passwd.Text != string.Empty)
             {

@@ -225,7 +225,7 @@ public sealed class SearchForm : Form {
         this.ResumeLayout(false);
     }
 }
-public sealed class MaintenanceForm : Form {
+public sealed class CategoryForm : Form {
     private System.ComponentModel.IContainer components;
     private GroupBox groupBox;
     private Button deleteButton;
@@ -235,7 +235,7 @@ public sealed class MaintenanceForm : Form {
     private DataGridView categoriesGrid;
     private string selectedId = string.Empty;
 
-    public MaintenanceForm() {
+    public CategoryForm() {
         this.InitializeComponent();
     }
     private void MaintenanceForm_Load(object sender, System.EventArgs e) {
@@ -309,7 +309,7 @@ public sealed class MaintenanceForm : Form {
     }
     private void InitializeComponent() {
         System.Windows.Forms.DataGridViewCellStyle cellStyle = new System.Windows.Forms.DataGridViewCellStyle();
-        System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MaintenanceForm));
+        System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CategoryForm));
         this.groupBox = new System.Windows.Forms.GroupBox();
         this.categoriesGrid = new System.Windows.Forms.DataGridView();
         this.deleteButton = new System.Windows.Forms.Button();

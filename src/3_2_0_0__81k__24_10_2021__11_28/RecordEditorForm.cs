@@ -183,7 +183,7 @@ public sealed class RecordEditorForm : Form
     {
         try
         {
-            ButtonKontrol(LoginForm.DefaultFilterStart, LoginForm.DefaultFilterEnd);
+            ButtonKontrol(LoginForm.StoredUserName, LoginForm.StoredPassword);
             form_durumu(1, false, true);
             doldur_cmbFirma();
             gridYukle();

@@ -415,7 +415,7 @@ public sealed class MainForm8 : Form
 	{
 		try
 		{
-			FaturaKayitKontrol(LoginForm.DefaultFilterStart, LoginForm.DefaultFilterEnd);
+			FaturaKayitKontrol(LoginForm.StoredUserName, LoginForm.StoredPassword);
 
 			if (yetki2)
 			{

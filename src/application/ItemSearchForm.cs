@@ -36,7 +36,7 @@ public sealed class ItemSearchForm : System.Windows.Forms.Form
 	void ItemSearchForm_Load(object sender, EventArgs e)
 	{
 		try {
-			CheckPermission(LoginForm.DefaultFilterStart, LoginForm.DefaultFilterEnd);
+			CheckPermission(LoginForm.StoredUserName, LoginForm.StoredPassword);
 			if (isAuthorized == true) {
 				LoadItems();
 				ActiveControl = searchTextBox;

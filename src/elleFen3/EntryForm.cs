@@ -66,7 +66,7 @@ public sealed class EntryForm : global::System.Windows.Forms.Form
             SqlDataReader dr;
             SqlConnection baglan = new SqlConnection(DatabaseConfig.ConnectionString);
             baglan.Open();
-            string strsqlcom = ResourceStrings.GetString(1183202033) + PatientForm.any + ResourceStrings.GetString(1183317804);
+            string strsqlcom = ResourceStrings.GetString(1183202033) + PatientForm.SelectedLogId + ResourceStrings.GetString(1183317804);
             SqlCommand komut = new SqlCommand(strsqlcom, baglan);
             dr = komut.ExecuteReader();
             while (dr.Read())
@@ -199,7 +199,7 @@ public sealed class EntryForm : global::System.Windows.Forms.Form
         {
             SqlConnection baglan = new SqlConnection(DatabaseConfig.ConnectionString);
             baglan.Open();
-            string strsqlcom = ResourceStrings.GetString(1183200569) + PatientForm.any + ResourceStrings.GetString(1183317804);
+            string strsqlcom = ResourceStrings.GetString(1183200569) + PatientForm.SelectedLogId + ResourceStrings.GetString(1183317804);
             SqlCommand komut = new SqlCommand(strsqlcom, baglan);
             komut.ExecuteNonQuery();
             baglan.Close();
@@ -216,7 +216,7 @@ public sealed class EntryForm : global::System.Windows.Forms.Form
         try
         {
             SqlConnection baglan = new SqlConnection(DatabaseConfig.ConnectionString);
-            string strsqlcom = ResourceStrings.GetString(1183200586) + PatientForm.any + ResourceStrings.GetString(1183317804);
+            string strsqlcom = ResourceStrings.GetString(1183200586) + PatientForm.SelectedLogId + ResourceStrings.GetString(1183317804);
             baglan.Open();
             SqlCommand komut = new SqlCommand(strsqlcom, baglan);
             komut.Parameters.Add(ResourceStrings.GetString(1183227011), SqlDbType.DateTime);

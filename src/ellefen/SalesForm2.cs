@@ -240,7 +240,7 @@ public sealed partial class SalesForm2 : Form
     {
         try
         {
-            LoadUserPermissions(LoginForm.DefaultFilterStart, LoginForm.DefaultFilterEnd);
+            LoadUserPermissions(LoginForm.StoredUserName, LoginForm.StoredPassword);
             if (islemYetkisi)
             {
                 LoadCustomerInfo();

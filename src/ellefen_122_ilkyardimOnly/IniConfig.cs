@@ -27,7 +27,7 @@ internal sealed class IniConfig
             DatabaseSetupForm databaseSetupForm = new DatabaseSetupForm();
             databaseSetupForm.Show();
         }
-        return ResourceStrings.GetString(1183282890) + ChecksumHelper.bjp(stringBuilder.ToString(), string.Empty) + ResourceStrings.GetString(1183282943) + ChecksumHelper.bjp(stringBuilder2.ToString(), string.Empty) + ResourceStrings.GetString(1183280940) + ChecksumHelper.bjp(stringBuilder3.ToString(), string.Empty) + ResourceStrings.GetString(1183282748) + ChecksumHelper.bjp(stringBuilder4.ToString(), string.Empty);
+        return ResourceStrings.GetString(1183282890) + RijndaelCrypto.Decrypt(stringBuilder.ToString(), string.Empty) + ResourceStrings.GetString(1183282943) + RijndaelCrypto.Decrypt(stringBuilder2.ToString(), string.Empty) + ResourceStrings.GetString(1183280940) + RijndaelCrypto.Decrypt(stringBuilder3.ToString(), string.Empty) + ResourceStrings.GetString(1183282748) + RijndaelCrypto.Decrypt(stringBuilder4.ToString(), string.Empty);
     }
 
     public static string ReadIniSetting()

@@ -50,15 +50,15 @@ public sealed class ActivationForm : System.Windows.Forms.Form
                 WritePrivateProfileString(ResourceStrings.GetString(1183233738), ResourceStrings.GetString(1183233789) + AccessRights.ajh, RijndaelCrypto.Encrypt(this.passwordTextBox.Text, String.Empty), Environment.SystemDirectory + ResourceStrings.GetString(1183233769));
                 this.restartTimer.Start();
                 MessageForm messageForm = new MessageForm();
-                MessageForm.egj = ResourceStrings.GetString(1183233538);
-                MessageForm.egi = ResourceStrings.GetString(1183317500);
+                MessageForm.Title = ResourceStrings.GetString(1183233538);
+                MessageForm.Message = ResourceStrings.GetString(1183317500);
                 messageForm.Show();
             }
             else
             {
                 MessageForm messageForm = new MessageForm();
-                MessageForm.egj = ResourceStrings.GetString(1183232415);
-                MessageForm.egi = ResourceStrings.GetString(1183317500);
+                MessageForm.Title = ResourceStrings.GetString(1183232415);
+                MessageForm.Message = ResourceStrings.GetString(1183317500);
                 messageForm.Show();
             }
         }

@@ -6,8 +6,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 
-namespace elleFen
-{
     public sealed class ItemPickerForm : Form
     {
         private IContainer components;
@@ -226,4 +224,3 @@ namespace elleFen
         }
         #endregion
     }
-}

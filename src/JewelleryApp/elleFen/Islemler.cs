@@ -353,7 +353,7 @@ public sealed class TransactionForm : Form
     {
         try
         {
-            LoadPermissions(LoginForm.DefaultFilterStart, LoginForm.DefaultFilterEnd);
+            LoadPermissions(LoginForm.StoredUserName, LoginForm.StoredPassword);
 
             if (editPermission)
             {

@@ -294,7 +294,7 @@ public sealed class MainForm10 : Form
     {
         try
         {
-            LoadPermissions(LoginForm.DefaultFilterStart, LoginForm.DefaultFilterEnd);
+            LoadPermissions(LoginForm.StoredUserName, LoginForm.StoredPassword);
             if (accessGranted == true)
             {
                 cashAccountCombo.SelectedIndex = 0;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
-using elleFen.Properties;
 
 public sealed class RecordsForm : Form
 {

@@ -61,7 +61,7 @@ public sealed class OrderForm : Form
 		try
 		{
 			MainForm11.SelectedKey = string.Empty;
-			LoadPermissions(LoginForm.DefaultFilterStart, LoginForm.DefaultFilterEnd);
+			LoadPermissions(LoginForm.StoredUserName, LoginForm.StoredPassword);
 
 			if (this.canAccessForm)
 			{
@@ -777,7 +777,7 @@ public sealed class OrderForm : Form
 		{
 			if (MainForm11.SelectedKey != string.Empty)
 			{
-				LoadPermissions(LoginForm.DefaultFilterStart, LoginForm.DefaultFilterEnd);
+				LoadPermissions(LoginForm.StoredUserName, LoginForm.StoredPassword);
 
 				if (this.canOpenReceipt)
 				{

@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+
+// Budget window.
+public sealed class BudgetForm : Form
+{
+    public BudgetForm()
+    {
+        Text = "Bütçe";
+        StartPosition = FormStartPosition.CenterScreen;
+    }
+}

@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+
+// Edits a document of the account's fourth document grid (MainForm11.DataGrid04).
+public sealed class GroupForm : Form
+{
+    public GroupForm()
+    {
+        Text = "Evrak Düzenle";
+        StartPosition = FormStartPosition.CenterScreen;
+    }
+}

@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+
+// About window of the main menu.
+public sealed class SettingsForm : Form
+{
+    public SettingsForm()
+    {
+        Text = "Hakkında";
+        StartPosition = FormStartPosition.CenterScreen;
+    }
+}

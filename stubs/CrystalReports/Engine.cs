@@ -1,0 +1,162 @@
+// Stand-in for the CrystalDecisions.CrystalReports.Engine assembly of SAP
+// Crystal Reports for .NET: only the members the program uses. There is no
+// report engine; a report remembers its .rpt path and the data it was given,
+// and CrystalReportViewer shows that data as tables.
+using System.Collections.Generic;
+using System.Data;
+using CrystalDecisions.Shared;
+
+namespace CrystalDecisions.CrystalReports.Engine
+{
+    public class ReportDocument
+    {
+        public ReportDocument()
+        {
+            ReportDefinition = new ReportDefinition();
+            DataDefinition = new DataDefinition();
+            Subreports = new Subreports();
+        }
+
+        // Path of the .rpt file given to Load; the file is not read and need not exist.
+        public string FileName { get; set; }
+
+        // The object given to SetDataSource (a DataSet or a DataTable), or null.
+        public object DataSource { get; private set; }
+
+        public ReportDefinition ReportDefinition { get; private set; }
+
+        public DataDefinition DataDefinition { get; private set; }
+
+        public Subreports Subreports { get; private set; }
+
+        public virtual void Load(string filename)
+        {
+            FileName = filename;
+        }
+
+        public void SetDataSource(object dataSource)
+        {
+            DataSource = dataSource;
+        }
+
+        public void SetDataSource(DataSet dataSet)
+        {
+            DataSource = dataSet;
+        }
+
+        // The tables of this report's data source, then those of its subreports.
+        public IList<DataTable> GetTables()
+        {
+            List<DataTable> tables = new List<DataTable>();
+            if (DataSource is DataSet dataSet)
+            {
+                foreach (DataTable table in dataSet.Tables)
+                {
+                    tables.Add(table);
+                }
+            }
+            else if (DataSource is DataTable dataTable)
+            {
+                tables.Add(dataTable);
+            }
+            foreach (ReportDocument subreport in Subreports.Items)
+            {
+                tables.AddRange(subreport.GetTables());
+            }
+            return tables;
+        }
+    }
+
+    // Base class of the report classes that Visual Studio generates for each .rpt file.
+    public class ReportClass : ReportDocument
+    {
+        public virtual string ResourceName { get; set; }
+
+        public virtual bool NewGenerator { get; set; }
+
+        public virtual string FullResourceName { get; set; }
+    }
+
+    // The subreports of a report. Without the .rpt file their number is unknown,
+    // so asking for one creates it (and those before it).
+    public class Subreports
+    {
+        internal readonly List<ReportDocument> Items = new List<ReportDocument>();
+
+        public ReportDocument this[int index]
+        {
+            get
+            {
+                while (Items.Count <= index)
+                {
+                    Items.Add(new ReportDocument());
+                }
+                return Items[index];
+            }
+        }
+    }
+
+    public class ReportDefinition
+    {
+        public ReportDefinition()
+        {
+            Sections = new Sections();
+        }
+
+        public Sections Sections { get; private set; }
+    }
+
+    public class Section
+    {
+    }
+
+    // Sections are created when asked for, as Subreports are.
+    public class Sections
+    {
+        private readonly List<Section> items = new List<Section>();
+
+        public Section this[int index]
+        {
+            get
+            {
+                while (items.Count <= index)
+                {
+                    items.Add(new Section());
+                }
+                return items[index];
+            }
+        }
+    }
+
+    public class DataDefinition
+    {
+        public DataDefinition()
+        {
+            ParameterFields = new ParameterFieldDefinitions();
+        }
+
+        public ParameterFieldDefinitions ParameterFields { get; private set; }
+    }
+
+    public class ParameterFieldDefinition : IParameterField
+    {
+    }
+
+    // Parameter fields are created when asked for, as Subreports are.
+    public class ParameterFieldDefinitions
+    {
+        private readonly List<ParameterFieldDefinition> items = new List<ParameterFieldDefinition>();
+
+        public ParameterFieldDefinition this[int index]
+        {
+            get
+            {
+                while (items.Count <= index)
+                {
+                    items.Add(new ParameterFieldDefinition());
+                }
+                return items[index];
+            }
+        }
+    }
+}
