@@ -78,11 +78,11 @@ public sealed partial class MainForm11 : Form
         SqlDataReader reader = new SqlCommand(query, connection).ExecuteReader();
         while (reader.Read())
         {
-            CanAdd = Convert.ToBoolean(reader["yetki_fis"]);
-            CanView = Convert.ToBoolean(reader["yetki_fatura"]);
-            CanEdit = Convert.ToBoolean(reader["yetki_tahsilat"]);
-            CanDelete = Convert.ToBoolean(reader["yetki_odeme"]);
-            HasFullAccess = Convert.ToBoolean(reader["yetki_cari"]);
+            CanAdd = Convert.ToBoolean(reader["alis_yetkisi"]);
+            CanView = Convert.ToBoolean(reader["satis_yetkisi"]);
+            CanEdit = Convert.ToBoolean(reader["odeme_yetkisi"]);
+            CanDelete = Convert.ToBoolean(reader["tahsilat_yetkisi"]);
+            HasFullAccess = Convert.ToBoolean(reader["cari_yetkisi"]);
         }
         connection.Close();
     }

@@ -9,7 +9,7 @@ public sealed class AppState : Form
 
     public AppState()
     {
-        Text = "Evrak Düzenle";
+        Text = "Alış Faturası Düzenle";
         StartPosition = FormStartPosition.CenterScreen;
     }
 }

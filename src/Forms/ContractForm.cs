@@ -5,7 +5,7 @@ public sealed class ContractForm : Form
 {
     public ContractForm()
     {
-        Text = "Evrak Düzenle";
+        Text = "Tahsilat Düzenle";
         StartPosition = FormStartPosition.CenterScreen;
     }
 }

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-// New document of the account's fifth document grid (MainForm11.DataGrid05): a payment with its
+// New document of the account's fifth document grid (MainForm11.DataGrid05): a collection (tahsilat) with its
 // amount (bmo), description (bmn) and the record it belongs to (blr).
 public sealed class CustomersForm : Form
 {
@@ -10,7 +10,7 @@ public sealed class CustomersForm : Form
 
     public CustomersForm()
     {
-        Text = "Ödeme";
+        Text = "Tahsilat";
         StartPosition = FormStartPosition.CenterScreen;
         bmn.SetBounds(12, 12, 360, 40);
         bmo.SetBounds(12, 60, 160, 20);

@@ -5,7 +5,7 @@ public sealed class GroupForm : Form
 {
     public GroupForm()
     {
-        Text = "Evrak Düzenle";
+        Text = "Ödeme Düzenle";
         StartPosition = FormStartPosition.CenterScreen;
     }
 }

@@ -5,7 +5,7 @@ public sealed class ItemForm : Form
 {
     public ItemForm()
     {
-        Text = "Yeni Evrak";
+        Text = "Ödeme";
         StartPosition = FormStartPosition.CenterScreen;
     }
 }

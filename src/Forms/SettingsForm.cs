@@ -5,7 +5,7 @@ public sealed class SettingsForm : Form
 {
     public SettingsForm()
     {
-        Text = "Hakkında";
+        Text = "Seçenekler";
         StartPosition = FormStartPosition.CenterScreen;
     }
 }

@@ -1,0 +1,206 @@
+-- elleFen (Ticari Set v3) database model for SQL Server.
+-- Run on an empty database; the login is expected to use a Turkish (dmy) date format.
+-- One model for the whole program; later work adds the tables of the other forms.
+
+-- Users. LoginForm: SELECT * FROM dbo.PerDefaultTbl WHERE SicilNo = @SicilNo AND Pass = @Pass
+CREATE TABLE dbo.PerDefaultTbl (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    SicilNo nvarchar(20) NOT NULL,
+    Pass nvarchar(50) NOT NULL,
+    Rol nvarchar(50) NOT NULL,
+    AdSoyad nvarchar(100) NULL
+)
+GO
+
+-- Role permissions, read by role and password (joined with dbo.PerDefaultTbl).
+CREATE TABLE dbo.rol_yetkileri (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    rol nvarchar(50) NOT NULL,
+    satis_yetkisi bit NOT NULL DEFAULT 1,
+    islem_yetkisi bit NOT NULL DEFAULT 1,
+    alis_yetkisi bit NOT NULL DEFAULT 1,
+    odeme_yetkisi bit NOT NULL DEFAULT 1,
+    tahsilat_yetkisi bit NOT NULL DEFAULT 1,
+    cari_yetkisi bit NOT NULL DEFAULT 1
+)
+GO
+
+-- Payment reminders shown at login (literal table).
+CREATE TABLE dbo.ZIRVE_ODEMELER (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    TARIH datetime NULL,
+    YEDEK_CEKSENEDI nvarchar(50) NULL
+)
+GO
+
+-- Customer accounts (cari hesaplar).
+CREATE TABLE dbo.cariler (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    gorunen_ad nvarchar(200) NULL,
+    adi nvarchar(100) NULL,
+    soyadi nvarchar(100) NULL,
+    unvan nvarchar(100) NULL,
+    tur nvarchar(50) NULL,
+    cinsiyet nvarchar(20) NULL,
+    uyruk nvarchar(50) NULL,
+    dogum_yeri nvarchar(100) NULL,
+    dogum_tarihi datetime NULL,
+    firma nvarchar(50) NULL,
+    vergi_no nvarchar(20) NULL,
+    il nvarchar(50) NULL,
+    ilce nvarchar(50) NULL,
+    adres nvarchar(500) NULL,
+    iletisim1 nvarchar(50) NULL,
+    iletisim2 nvarchar(50) NULL,
+    email nvarchar(100) NULL,
+    isyeri nvarchar(200) NULL,
+    notlar nvarchar(max) NULL
+)
+GO
+
+-- Cash / bank accounts. bakiye is read with Convert.ToSingle and written with @bakiye.
+CREATE TABLE dbo.kasalar (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    hesap_adi nvarchar(100) NOT NULL,
+    bakiye decimal(18,2) NOT NULL DEFAULT 0,
+    varsayilan bit NOT NULL DEFAULT 0
+)
+GO
+
+-- Products. The *_kdv_dahil flags are int (the code compares them with "1"/"0").
+CREATE TABLE dbo.stoklar (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    stok_kodu nvarchar(50) NOT NULL,
+    stok_adi nvarchar(200) NOT NULL,
+    grup nvarchar(100) NULL,
+    birim nvarchar(20) NULL,
+    alis_fiyati decimal(18,2) NOT NULL DEFAULT 0,
+    satis_fiyati decimal(18,2) NOT NULL DEFAULT 0,
+    para_birimi nvarchar(10) NULL,
+    kdv_orani int NOT NULL DEFAULT 18,
+    alis_kdv_dahil int NOT NULL DEFAULT 0,
+    satis_kdv_dahil int NOT NULL DEFAULT 0,
+    stok_miktar int NOT NULL DEFAULT 0,
+    kritik_miktar int NOT NULL DEFAULT 0,
+    durum bit NOT NULL DEFAULT 1,
+    resim varbinary(max) NULL
+)
+GO
+
+-- Stock items of the simple stock card (RecordEditorForm2, DatabaseHelper2).
+CREATE TABLE dbo.stok_kartlari (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    stok_kodu nvarchar(50) NULL,
+    stok_adi nvarchar(200) NULL,
+    tip int NOT NULL DEFAULT 0,
+    stok int NOT NULL DEFAULT 0,
+    durum int NOT NULL DEFAULT 0,
+    isaret int NOT NULL DEFAULT 0,
+    kritik_seviye int NOT NULL DEFAULT 0,
+    fiyat decimal(18,2) NOT NULL DEFAULT 0
+)
+GO
+
+-- Document headers of every type. evrak_turu: N'Satış Faturası', N'Alış Faturası',
+-- N'Perakende Satış', N'Ödeme', N'Tahsilat'. islem_no links lines and cash movements.
+CREATE TABLE dbo.faturalar (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    islem_no nvarchar(50) NOT NULL,
+    evrak_turu nvarchar(50) NOT NULL,
+    cari_id int NULL,
+    tarih datetime NULL,
+    saat nvarchar(10) NULL,
+    odeme_sekli nvarchar(50) NULL,
+    vade_tarihi datetime NULL,
+    aciklama nvarchar(max) NULL,
+    toplam decimal(18,2) NOT NULL DEFAULT 0,
+    indirim_toplam decimal(18,2) NOT NULL DEFAULT 0,
+    kdv_toplam decimal(18,2) NOT NULL DEFAULT 0,
+    net_toplam decimal(18,2) NOT NULL DEFAULT 0,
+    genel_toplam decimal(18,2) NOT NULL DEFAULT 0,
+    silindi bit NOT NULL DEFAULT 0
+)
+GO
+
+-- Document / ticket lines (column order = the line grids of the invoice forms).
+CREATE TABLE dbo.fatura_detay (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    islem_no nvarchar(50) NOT NULL,
+    stok_kodu nvarchar(50) NULL,
+    stok_adi nvarchar(200) NULL,
+    miktar int NOT NULL DEFAULT 0,
+    birim_fiyat decimal(18,2) NOT NULL DEFAULT 0,
+    tutar decimal(18,2) NOT NULL DEFAULT 0,
+    kdv_orani int NOT NULL DEFAULT 0,
+    kdv_tutari decimal(18,2) NOT NULL DEFAULT 0,
+    kdv_durumu nvarchar(20) NULL,
+    iskonto_orani int NOT NULL DEFAULT 0,
+    iskonto_tutari decimal(18,2) NOT NULL DEFAULT 0,
+    toplam decimal(18,2) NOT NULL DEFAULT 0
+)
+GO
+
+-- Cash movements.
+CREATE TABLE dbo.kasa_hareketleri (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    cari_id int NULL,
+    evrak_turu nvarchar(50) NULL,
+    islem_no nvarchar(50) NULL,
+    tutar decimal(18,2) NOT NULL DEFAULT 0,
+    tarih datetime NULL,
+    yil int NULL,
+    ay int NULL,
+    durum int NOT NULL DEFAULT 0,
+    aciklama nvarchar(max) NULL
+)
+GO
+
+-- Instalments of a document.
+CREATE TABLE dbo.taksitler (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    fatura_id int NULL,
+    cari_id int NULL,
+    taksit_no int NOT NULL DEFAULT 1,
+    vade_tarihi datetime NULL,
+    tutar decimal(18,2) NOT NULL DEFAULT 0,
+    odendi bit NOT NULL DEFAULT 0
+)
+GO
+
+-- Calendar notes (one per day).
+CREATE TABLE dbo.notlar (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    tarih datetime NOT NULL,
+    aciklama nvarchar(max) NULL
+)
+GO
+
+-- Reminder messages (date + time); durum 0 = not shown yet.
+CREATE TABLE dbo.hatirlatmalar (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    mesaj nvarchar(max) NULL,
+    tarih datetime NULL,
+    saat nvarchar(10) NULL,
+    durum int NOT NULL DEFAULT 0,
+    isaret int NOT NULL DEFAULT 0
+)
+GO
+
+-- Lookup list edited by MaintenanceForm.
+CREATE TABLE dbo.kategoriler (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    kategori_adi nvarchar(100) NOT NULL
+)
+GO
+
+-- Rows needed before first use.
+INSERT INTO dbo.PerDefaultTbl (SicilNo, Pass, Rol, AdSoyad) VALUES (N'1001', N'1234', N'Yonetici', N'Sistem Yöneticisi')
+GO
+INSERT INTO dbo.rol_yetkileri (rol, satis_yetkisi, islem_yetkisi) VALUES (N'Yonetici', 1, 1)
+GO
+INSERT INTO dbo.kasalar (hesap_adi, bakiye, varsayilan) VALUES (N'Merkez Kasa', 0, 1)
+GO
+INSERT INTO dbo.kasalar (hesap_adi, bakiye, varsayilan) VALUES (N'Banka Hesabı', 0, 0)
+GO
+INSERT INTO dbo.kategoriler (kategori_adi) VALUES (N'Genel')
+GO
