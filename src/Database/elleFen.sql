@@ -21,7 +21,19 @@ CREATE TABLE dbo.rol_yetkileri (
     alis_yetkisi bit NOT NULL DEFAULT 1,
     odeme_yetkisi bit NOT NULL DEFAULT 1,
     tahsilat_yetkisi bit NOT NULL DEFAULT 1,
-    cari_yetkisi bit NOT NULL DEFAULT 1
+    cari_yetkisi bit NOT NULL DEFAULT 1,
+    ekleme_yetkisi bit NOT NULL DEFAULT 1,
+    silme_yetkisi bit NOT NULL DEFAULT 1,
+    rapor_yetkisi bit NOT NULL DEFAULT 1,
+    erisim_yetkisi bit NOT NULL DEFAULT 1,
+    duzenleme_yetkisi bit NOT NULL DEFAULT 1,
+    kayit_yetkisi bit NOT NULL DEFAULT 1,
+    personel_yetkisi bit NOT NULL DEFAULT 1,
+    urun_yetkisi bit NOT NULL DEFAULT 1,
+    urun_duzenleme_yetkisi bit NOT NULL DEFAULT 1,
+    kasa_yetkisi bit NOT NULL DEFAULT 1,
+    yonetim_yetkisi bit NOT NULL DEFAULT 1,
+    stok_arama_yetkisi bit NOT NULL DEFAULT 1
 )
 GO
 

@@ -8,7 +8,7 @@ public sealed class ConfigurableViewForm : Form
 
     public ConfigurableViewForm()
     {
-        Text = "Rapor";
         StartPosition = FormStartPosition.CenterScreen;
+        Load += delegate { Text = "Rapor - " + ReportKey; };
     }
 }

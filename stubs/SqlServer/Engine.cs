@@ -35,6 +35,15 @@ namespace SqlServerStub
         }
     }
 
+    [SqliteFunction(Name = "__num", Arguments = 1, FuncType = FunctionType.Scalar)]
+    internal sealed class NumberFunction : SqliteFunction
+    {
+        public override object Invoke(object[] args)
+        {
+            return Numbers.Normalize(args[0]);
+        }
+    }
+
     internal sealed class Engine : IDisposable
     {
         private readonly SqliteConnection db;
@@ -45,6 +54,7 @@ namespace SqlServerStub
         {
             bool isNew = !File.Exists(dbPath) || new FileInfo(dbPath).Length == 0;
             SqliteFunction.RegisterFunction(typeof(DateFunction));
+            SqliteFunction.RegisterFunction(typeof(NumberFunction));
             db = new SqliteConnection("Data Source=" + dbPath + ";Version=3;");
             db.Open();
             Run("PRAGMA synchronous = OFF");
@@ -179,6 +189,8 @@ namespace SqlServerStub
                 string col = m.Substring(28);
                 return new SqlError(515, "Cannot insert the value NULL into column '" + col + "'; column does not allow nulls.");
             }
+            if (m.StartsWith("table ") && m.EndsWith(" already exists"))
+                return new SqlError(2714, "There is already an object named '" + m.Substring(6, m.Length - 21).Trim('"') + "' in the database.");
             if (m.Contains("syntax error")) return new SqlError(102, "Incorrect syntax: " + m);
             return new SqlError(50000, m);
         }
@@ -427,7 +439,6 @@ namespace SqlServerStub
 
         private void Query(List<Token> st)
         {
-            var ctx = Context(st);
             var items = Translator.SelectItems(st, 0, st.Count);
             bool assign = items != null && items.Count > 0 && items.All(x => x.AssignTo != null);
             List<Token> run = st;
@@ -437,6 +448,7 @@ namespace SqlServerStub
                 foreach (var item in items.OrderByDescending(x => x.Start))
                     run.RemoveRange(item.Start - 2, 2);
             }
+            var ctx = Context(run);
             string sql = Translator.Translate(run, 0, run.Count, ctx);
             var rows = new List<object[]>();
             var columns = new List<Column>();

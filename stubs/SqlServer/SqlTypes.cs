@@ -88,6 +88,11 @@ namespace SqlServerStub
             if (v == null || v is DBNull)
                 return null;
             var inv = CultureInfo.InvariantCulture;
+            if (v is string && Kind != SqlKind.Bit && IsNumber)
+            {
+                v = Numbers.Normalize(v);
+                if (v is string) return null;
+            }
             try
             {
                 switch (Kind)
@@ -162,7 +167,7 @@ namespace SqlServerStub
     internal static class Dates
     {
         private static readonly Regex Dmy = new Regex(@"^\s*(\d{1,2})[./-](\d{1,2})[./-](\d{4})(?:\s+(\d{1,2}):(\d{2})(?::(\d{2})(?:[.,](\d{1,3}))?)?)?\s*$");
-        private static readonly Regex Ymd = new Regex(@"^\s*(\d{4})-?(\d{2})-?(\d{2})(?:[ T](\d{1,2}):(\d{2})(?::(\d{2})(?:\.(\d{1,7}))?)?)?\s*$");
+        private static readonly Regex Ymd = new Regex(@"^\s*(\d{4})(?:[-/.](\d{1,2})[-/.](\d{1,2})|(\d{2})(\d{2}))(?:[ T](\d{1,2}):(\d{2})(?::(\d{2})(?:\.(\d{1,7}))?)?)?\s*$");
 
         public static string Format(DateTime d)
         {
@@ -173,26 +178,31 @@ namespace SqlServerStub
         {
             result = DateTime.MinValue;
             Match m = Dmy.Match(s);
-            int day, month, year;
+            int day, month, year, g;
             if (m.Success)
             {
                 day = int.Parse(m.Groups[1].Value); month = int.Parse(m.Groups[2].Value); year = int.Parse(m.Groups[3].Value);
+                g = 4;
             }
             else
             {
+                // year first ('2026-12-10', '2026-12-1', '20261210'): read as year-month-day
                 m = Ymd.Match(s);
                 if (!m.Success)
                     return false;
-                year = int.Parse(m.Groups[1].Value); month = int.Parse(m.Groups[2].Value); day = int.Parse(m.Groups[3].Value);
+                year = int.Parse(m.Groups[1].Value);
+                month = int.Parse(m.Groups[2].Success ? m.Groups[2].Value : m.Groups[4].Value);
+                day = int.Parse(m.Groups[3].Success ? m.Groups[3].Value : m.Groups[5].Value);
+                g = 6;
             }
-            if (month < 1 || month > 12 || day < 1 || day > DateTime.DaysInMonth(year, month))
+            if (year < 1753 || month < 1 || month > 12 || day < 1 || day > DateTime.DaysInMonth(year, month))
                 return false;
-            int hour = m.Groups[4].Success ? int.Parse(m.Groups[4].Value) : 0;
-            int minute = m.Groups[5].Success ? int.Parse(m.Groups[5].Value) : 0;
-            int second = m.Groups[6].Success ? int.Parse(m.Groups[6].Value) : 0;
+            int hour = m.Groups[g].Success ? int.Parse(m.Groups[g].Value) : 0;
+            int minute = m.Groups[g + 1].Success ? int.Parse(m.Groups[g + 1].Value) : 0;
+            int second = m.Groups[g + 2].Success ? int.Parse(m.Groups[g + 2].Value) : 0;
             int ms = 0;
-            if (m.Groups[7].Success)
-                ms = int.Parse((m.Groups[7].Value + "00").Substring(0, 3));
+            if (m.Groups[g + 3].Success)
+                ms = int.Parse((m.Groups[g + 3].Value + "00").Substring(0, 3));
             if (hour > 23 || minute > 59 || second > 59)
                 return false;
             result = new DateTime(year, month, day, hour, minute, second, ms);
@@ -208,6 +218,25 @@ namespace SqlServerStub
                 return Format(d);
             if (v is DateTime)
                 return Format((DateTime)v);
+            return v;
+        }
+    }
+
+    /// <summary>Strings that SQL Server would convert to a number; a Turkish decimal comma ("12,5") is accepted too.</summary>
+    internal static class Numbers
+    {
+        public static object Normalize(object v)
+        {
+            var s = v as string;
+            if (s == null) return v;
+            string t = s.Trim();
+            var inv = CultureInfo.InvariantCulture;
+            long l;
+            if (long.TryParse(t, NumberStyles.AllowLeadingSign, inv, out l)) return l;
+            if (t.Contains(","))
+                t = t.Contains(".") ? t.Replace(".", "").Replace(",", ".") : t.Replace(",", ".");
+            double d;
+            if (t.Length > 0 && double.TryParse(t, NumberStyles.Float, inv, out d)) return d;
             return v;
         }
     }

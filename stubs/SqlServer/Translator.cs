@@ -44,7 +44,7 @@ namespace SqlServerStub
         public Catalog Catalog;
         public Dictionary<string, Variable> Vars;
         public List<string> Tables = new List<string>();
-        public HashSet<int> DateContext = new HashSet<int>();
+        public Dictionary<int, char> Marks = new Dictionary<int, char>();   // 'd': read as datetime, 'n': read as a number
         public Dictionary<string, object> Parameters = new Dictionary<string, object>();
         public Dictionary<string, string> ParamNames = new Dictionary<string, string>();
     }
@@ -96,7 +96,8 @@ namespace SqlServerStub
             return sb.ToString();
         }
 
-        /// <summary>Marks the string literals and variables that SQL Server would convert to datetime (compared with, assigned or inserted into a datetime column).</summary>
+        /// <summary>Marks the string literals and variables that SQL Server would convert to datetime or to a number
+        /// (compared with, assigned or inserted into a datetime or numeric column).</summary>
         public static void MarkDateContext(List<Token> t, TranslateContext ctx)
         {
             for (int i = 0; i < t.Count; i++)
@@ -109,13 +110,24 @@ namespace SqlServerStub
                 Token k = t[i];
                 if (k.Kind == TK.Op && (k.Text == "=" || k.Text == "<>" || k.Text == "!=" || k.Text == "<" || k.Text == ">" || k.Text == "<=" || k.Text == ">="))
                 {
-                    if (IsDateColumn(t, i - 1, ctx) && i + 1 < t.Count) Mark(t, i + 1, ctx);
-                    if (i + 1 < t.Count && IsDateColumnForward(t, i + 1, ctx) && i > 0) Mark(t, i - 1, ctx);
+                    char left = ColumnKind(t, i - 1, ctx);
+                    if (left != '\0' && i + 1 < t.Count) Mark(t, i + 1, left, ctx);
+                    char right = i + 1 < t.Count ? ColumnKindForward(t, i + 1, ctx) : '\0';
+                    if (right != '\0' && i > 0) Mark(t, i - 1, right, ctx);
                 }
-                else if (k.Is("BETWEEN") && IsDateColumn(t, i - 1, ctx))
+                else if (k.Is("BETWEEN"))
                 {
-                    if (i + 1 < t.Count) Mark(t, i + 1, ctx);
-                    if (i + 3 < t.Count && t[i + 2].Is("AND")) Mark(t, i + 3, ctx);
+                    char kind = ColumnKind(t, i - 1, ctx);
+                    if (kind == '\0') continue;
+                    if (i + 1 < t.Count) Mark(t, i + 1, kind, ctx);
+                    if (i + 3 < t.Count && t[i + 2].Is("AND")) Mark(t, i + 3, kind, ctx);
+                }
+                else if (k.Is("IN") && i + 1 < t.Count && t[i + 1].Kind == TK.LParen)
+                {
+                    char kind = ColumnKind(t, i - 1, ctx);
+                    if (kind == '\0') continue;
+                    foreach (var r in Split(t, i + 2, FindClose(t, i + 1, t.Count)))
+                        if (r[1] - r[0] == 1) Mark(t, r[0], kind, ctx);
                 }
                 else if (k.Is("INSERT"))
                 {
@@ -124,24 +136,31 @@ namespace SqlServerStub
             }
         }
 
-        private static void Mark(List<Token> t, int i, TranslateContext ctx)
+        private static void Mark(List<Token> t, int i, char kind, TranslateContext ctx)
         {
             if (i >= 0 && i < t.Count && (t[i].Kind == TK.Str || t[i].Kind == TK.Var))
-                ctx.DateContext.Add(i);
+                ctx.Marks[i] = kind;
         }
 
-        private static bool IsDateColumn(List<Token> t, int i, TranslateContext ctx)
+        private static char KindOf(SqlType type)
         {
-            if (i < 0 || !t[i].IsName) return false;
-            var type = ctx.Catalog.ColumnType(t[i].Text, ctx.Tables);
-            return type != null && type.Kind == SqlKind.DateTime;
+            if (type == null) return '\0';
+            if (type.Kind == SqlKind.DateTime) return 'd';
+            if (type.IsNumber) return 'n';
+            return '\0';
         }
 
-        private static bool IsDateColumnForward(List<Token> t, int i, TranslateContext ctx)
+        private static char ColumnKind(List<Token> t, int i, TranslateContext ctx)
+        {
+            if (i < 0 || !t[i].IsName) return '\0';
+            return KindOf(ctx.Catalog.ColumnType(t[i].Text, ctx.Tables));
+        }
+
+        private static char ColumnKindForward(List<Token> t, int i, TranslateContext ctx)
         {
             while (i + 2 < t.Count && t[i].IsName && t[i + 1].Kind == TK.Dot) i += 2;
-            if (i + 1 < t.Count && (t[i + 1].Kind == TK.LParen || t[i + 1].Kind == TK.Dot)) return false;
-            return IsDateColumn(t, i, ctx);
+            if (i + 1 < t.Count && (t[i + 1].Kind == TK.LParen || t[i + 1].Kind == TK.Dot)) return '\0';
+            return ColumnKind(t, i, ctx);
         }
 
         private static void MarkInsert(List<Token> t, int i, TranslateContext ctx)
@@ -167,9 +186,9 @@ namespace SqlServerStub
                 var values = Split(t, v + 1, vc);
                 for (int c = 0; c < values.Count && c < cols.Count; c++)
                 {
-                    var type = ctx.Catalog.ColumnType(cols[c], tables);
-                    if (type != null && type.Kind == SqlKind.DateTime && values[c][1] - values[c][0] == 1)
-                        Mark(t, values[c][0], ctx);
+                    char kind = KindOf(ctx.Catalog.ColumnType(cols[c], tables));
+                    if (kind != '\0' && values[c][1] - values[c][0] == 1)
+                        Mark(t, values[c][0], kind, ctx);
                 }
                 v = vc + 1;
                 if (v < t.Count && t[v].Kind == TK.Comma) v++;
@@ -191,15 +210,23 @@ namespace SqlServerStub
                 switch (k.Kind)
                 {
                     case TK.Str:
-                        if (ctx.DateContext.Contains(i))
+                    {
+                        char mark;
+                        ctx.Marks.TryGetValue(i, out mark);
+                        if (mark == 'd')
                             Emit(sb, Quote((string)Dates.Normalize(k.Text)));
+                        else if (mark == 'n' && !(Numbers.Normalize(k.Text) is string))
+                            Emit(sb, Literal(Numbers.Normalize(k.Text)));
                         else
                             Emit(sb, Quote(k.Text));
                         continue;
+                    }
                     case TK.Var:
                     {
                         string p = Param(k.Text, ctx);
-                        Emit(sb, ctx.DateContext.Contains(i) ? "__dt(" + p + ")" : p);
+                        char mark;
+                        ctx.Marks.TryGetValue(i, out mark);
+                        Emit(sb, mark == 'd' ? "__dt(" + p + ")" : mark == 'n' ? "__num(" + p + ")" : p);
                         continue;
                     }
                     case TK.SysVar:
@@ -354,7 +381,10 @@ namespace SqlServerStub
                 case "scope_identity":
                     return Literal(ctx.Session.LastIdentity);
                 case "ident_current":
-                    return "(SELECT seq FROM sqlite_sequence WHERE name = " + Translate(t, s, e, ctx) + ")";
+                {
+                    string table = e - s == 1 && t[s].Kind == TK.Str ? Quote(t[s].Text.Substring(t[s].Text.LastIndexOf('.') + 1).Trim('[', ']')) : Translate(t, s, e, ctx);
+                    return "(SELECT seq FROM sqlite_sequence WHERE name = " + table + ")";
+                }
                 case "isnull":
                     return "IFNULL(" + Translate(t, s, e, ctx) + ")";
                 case "len":
@@ -431,7 +461,7 @@ namespace SqlServerStub
                     if (a.Count < 2) return null;
                     string type = Join(t, a[0][0], a[0][1]);
                     int style = a.Count > 2 ? int.Parse(t[a[2][0]].Text, CultureInfo.InvariantCulture) : 0;
-                    return ConvertTo("(" + Arg(t, a[1], ctx) + ")", type, style);
+                    return ConvertTo("(" + Arg(t, a[1], ctx) + ")", type, style, InferType(t, a[1][0], a[1][1], ctx));
                 }
                 case "cast":
                 case "try_cast":
@@ -444,7 +474,7 @@ namespace SqlServerStub
                         else if (depth == 0 && t[i].Is("AS")) asAt = i;
                     }
                     if (asAt < 0) return null;
-                    return ConvertTo("(" + Translate(t, s, asAt, ctx) + ")", Join(t, asAt + 1, e), 0);
+                    return ConvertTo("(" + Translate(t, s, asAt, ctx) + ")", Join(t, asAt + 1, e), 0, InferType(t, s, asAt, ctx));
                 }
             }
             return null;
@@ -455,7 +485,7 @@ namespace SqlServerStub
             return Translate(t, r[0], r[1], ctx);
         }
 
-        private static string ConvertTo(string x, string type, int style)
+        private static string ConvertTo(string x, string type, int style, SqlType source)
         {
             SqlType target = SqlType.Parse(type);
             string name = type.ToLowerInvariant();
@@ -465,11 +495,11 @@ namespace SqlServerStub
                 case SqlKind.Int:
                 case SqlKind.BigInt:
                 case SqlKind.Bit:
-                    return "CAST(" + x + " AS INTEGER)";
+                    return "CAST(__num(" + x + ") AS INTEGER)";
                 case SqlKind.Float:
-                    return "CAST(" + x + " AS REAL)";
+                    return "CAST(__num(" + x + ") AS REAL)";
                 case SqlKind.Decimal:
-                    return "ROUND(CAST(" + x + " AS REAL), " + target.Scale + ")";
+                    return "ROUND(CAST(__num(" + x + ") AS REAL), " + target.Scale + ")";
                 case SqlKind.DateTime:
                     if (name.StartsWith("date") && !name.StartsWith("datetime"))
                         return "(SUBSTR(__dt(" + x + "), 1, 10) || ' 00:00:00.000')";
@@ -489,6 +519,10 @@ namespace SqlServerStub
                         case 23: f = "%Y-%m-%d"; break;
                     }
                     string r = f != null ? "IFNULL(STRFTIME('" + f + "', __dt(" + x + ")), CAST(" + x + " AS TEXT))" : "CAST(" + x + " AS TEXT)";
+                    if (source != null && source.Kind == SqlKind.Decimal)
+                        r = "PRINTF('%." + source.Scale + "f', " + x + ")";
+                    else if (source != null && source.Kind == SqlKind.DateTime && f == null)
+                        r = "CAST(" + x + " AS TEXT)";
                     if (target.Length > 0) r = "SUBSTR(" + r + ", 1, " + target.Length + ")";
                     return r;
                 }

@@ -40,6 +40,7 @@ static class TestProgram
             Connection = "127.0.0.1," + server.Port;
         }
         Ui.CloseAll();
+        File.Delete(Path.Combine(Application.StartupPath, "Instance.ini"));
         WriteConnection(Connection);
         LoginForm.StoredUserName = LoginForm.StoredPassword = string.Empty;
         MainForm11.IsRunning = false;

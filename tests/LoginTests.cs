@@ -1,0 +1,91 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+public class LoginTests
+{
+    [Fact]
+    public void TheFirstUserLogsInAndTheMainWindowOpens()
+    {
+        TestProgram.Start();
+        LoginForm login = TestProgram.ShowLogin();
+
+        TestProgram.TypeLogin(login, "1001", "1234");
+
+        Assert.NotNull(Ui.Open<MainForm11>());
+        Assert.False(login.Visible);
+        Assert.Equal("Yonetici", LoginForm.StoredUserName);
+    }
+
+    [Fact]
+    public void AWrongPasswordIsRefused()
+    {
+        TestProgram.Start();
+        LoginForm login = TestProgram.ShowLogin();
+
+        var messages = TestProgram.TypeLogin(login, "1001", "9999");
+
+        Assert.Contains("Geçersiz Kullanıcı Adı Ya Da Parola !", messages);
+        Assert.Null(Ui.Open<MainForm11>());
+        Assert.True(login.Visible);
+    }
+
+    [Fact]
+    public void AnEmptyFieldIsNotSentAndTheTriesRunOut()
+    {
+        TestProgram.Start();
+        LoginForm login = TestProgram.ShowLogin();
+
+        var messages = TestProgram.TypeLogin(login, "", "1234");
+
+        Assert.Equal(new[] { "Sistem Torsatec Tarafından Engellendi." }, messages);
+        Assert.Equal(2, Ui.Get<int>(login, "sayac"));
+        Assert.Null(Ui.Open<MainForm11>());
+    }
+
+    [Fact]
+    public void RememberMeFillsTheFieldsAtTheNextStart()
+    {
+        TestProgram.Start();
+        LoginForm login = TestProgram.ShowLogin();
+        Ui.Get<CheckBox>(login, "chk_remember_pass").Checked = true;
+        TestProgram.TypeLogin(login, "1001", "1234");
+        Ui.CloseAll();
+
+        LoginForm next = TestProgram.ShowLogin();
+
+        Assert.Equal("1234", Ui.Get<TextBox>(next, "slytxt_passwd").Text);
+        Assert.True(Ui.Get<CheckBox>(next, "chk_remember_pass").Checked);
+    }
+
+    [Fact]
+    public void TheConnectionWrittenInTheSettingsWindowIsTheOneTheProgramUses()
+    {
+        TestProgram.Start();
+        using (var other = TestProgram.StartServer("other"))
+        {
+            TestProgram.WriteConnection("127.0.0.1," + other.Port);
+            TestProgram.Execute("INSERT INTO dbo.PerDefaultTbl (SicilNo, Pass, Rol) VALUES (N'2002', N'4321', N'Yonetici')");
+            Assert.Contains("127.0.0.1," + other.Port, DatabaseConfig.ConnectionString);
+
+            TestProgram.TypeLogin(TestProgram.ShowLogin(), "2002", "4321");
+
+            Assert.NotNull(Ui.Open<MainForm11>());
+            TestProgram.Start();
+            Assert.Equal(0, (int)TestProgram.Scalar("SELECT COUNT(*) FROM dbo.PerDefaultTbl WHERE SicilNo = N'2002'"));
+        }
+    }
+
+    [Fact]
+    public void LoggingOutBringsTheLoginWindowBack()
+    {
+        TestProgram.Start();
+        MainForm11 main = TestProgram.LogIn();
+
+        Ui.Click(main, "MenuItem90");
+
+        Assert.True(main.IsDisposed || !main.Visible);
+        Assert.Contains(Application.OpenForms.OfType<LoginForm>(), f => f.Visible);
+        Assert.Equal(string.Empty, LoginForm.StoredUserName);
+    }
+}

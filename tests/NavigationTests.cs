@@ -1,0 +1,85 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+// Each menu item and button opens the window it names, with its texts.
+public class NavigationTests
+{
+    static readonly string[] MainMenu =
+    {
+        "MenuItem03 NoteEntryForm", "MenuItem04 SalesForm", "MenuItem07 TransactionForm", "MenuItem10 ItemForm",
+        "MenuItem13 HelpForm", "MenuItem15 SalesForm", "MenuItem16 TransactionForm", "MenuItem17 ItemForm",
+        "MenuItem18 CustomersForm", "MenuItem20 ProductForm", "MenuItem21 ItemSearchForm", "MenuItem23 RecordEditorForm",
+        "MenuItem24 SearchForm", "MenuItem26 MainForm5", "MenuItem28 ExportForm", "MenuItem32 PatientForm",
+        "MenuItem37 CustomersForm", "MenuItem40 CalendarForm", "MenuItem41 RecordEditorForm3", "MenuItem42 NoteEntryForm",
+        "MenuItem43 AuditForm", "MenuItem44 ChildFormFour", "MenuItem45 BudgetForm", "MenuItem46 ChildFormTwo",
+        "MenuItem47 RecordsViewerForm", "MenuItem48 RecordManagerForm2", "MenuItem49 PointOfSaleForm", "MenuItem50 RecordForm",
+        "MenuItem70 LanguageForm", "MenuItem71 SalesForm2", "MenuItem74 ImportProgressForm", "MenuItem75 OrderForm",
+        "MenuItem76 MainForm9", "MenuItem77 SalesForm2", "MenuItem81 MainForm",
+        "MenuItem82 MainMenuForm", "MenuItem83 OrderForm", "MenuItem84 PointOfSaleForm", "MenuItem86 MainForm4",
+        "MenuItem88 LauncherForm", "MenuItem89 SettingsForm", "MenuItem92 IniSettingsForm", "MenuItem93 RecordEditorForm2",
+        "MenuItem94 MainForm6", "ModuleButton02 SearchForm", "ModuleButton03 MainMenuForm", "ModuleButton04 IniSettingsForm",
+        "ModuleButton05 RecordEditorForm2", "ModuleButton06 RecordEditorForm", "ModuleButton07 MainForm3",
+        "ModuleButton08 OrderForm", "ModuleButton14 ReturnForm", "ModuleButton15 TotalsForm", "ModuleButton16 RecordForm",
+        "ModuleButton17 CalendarForm", "ModuleButton18 NoteEntryForm", "ModuleButton19 ItemSearchForm",
+        "ModuleButton20 MainForm", "ModuleButton21 MainMenuForm", "ModuleButton22 PatientForm",
+    };
+
+    static readonly string[] OtherMenus =
+    {
+        "MainForm3 posModeButton RecordsForm", "MainForm3 invModeButton MainForm9", "MainForm3 adminButton OrderForm",
+        "MainForm5 recordManagerButton RecordManagerForm2", "MainForm5 recordsViewerButton RecordsViewerForm",
+        "MainForm5 childFormFourButton ChildFormFour", "MainForm5 childFormTwoButton ChildFormTwo", "MainForm5 budgetButton BudgetForm",
+        "MainMenuForm salesButton ConfigurableViewForm", "MainMenuForm stockButton ConfigurableViewForm",
+        "MainMenuForm generalLedgerButton ReportViewerForm2", "MainMenuForm purchaseSalesStockButton ReportViewerForm3",
+        "MainMenuForm purchaseInvoicesButton ConfigurableViewForm", "MainMenuForm salesInvoicesButton ConfigurableViewForm",
+        "MainMenuForm currentAccountButton ReportViewerForm5", "MainMenuForm paymentsButton ConfigurableViewForm",
+        "MainForm6 pictureboxPlasiyerler RecordEditorForm", "MainForm6 pictureboxArasFirma ProductForm",
+        "MainForm6 pictureBox11 MainForm5", "MainForm6 pictureBox12 MainMenuForm", "MainForm6 pictureBox13 AuditForm",
+        "MainForm6 pictureBox28 PatientForm", "MainForm6 pictureboxAnasayfa EmbeddedHomeForm",
+        "MainForm6 pictureboxCariler RecordBrowserForm", "MainForm6 pictureboxRaporlar ReportFilterForm",
+        "MainForm6 pictureboxFinansal DailyRecordsForm",
+    };
+
+    [Fact]
+    public void EveryMenuItemAndButtonOpensTheWindowItNames()
+    {
+        TestProgram.Start();
+        MainForm11 main = TestProgram.LogIn();
+        MainForm11.UserCode = TestProgram.Scalar("INSERT INTO dbo.cariler (gorunen_ad) VALUES (N'Menü Deneme'); SELECT SCOPE_IDENTITY()").ToString();
+        List<string> failed = new List<string>();
+
+        foreach (string entry in MainMenu)
+            Check(main, entry.Split(' ')[0], entry.Split(' ')[1], failed);
+        foreach (string entry in OtherMenus)
+        {
+            string[] parts = entry.Split(' ');
+            Form menu = (Form)Activator.CreateInstance(typeof(LoginForm).Assembly.GetType(parts[0]));
+            Ui.Answering(() => menu.Show());
+            Check(menu, parts[1], parts[2], failed);
+            menu.Dispose();
+        }
+
+        Assert.True(failed.Count == 0, string.Join("; ", failed));
+    }
+
+    static void Check(Form menu, string control, string formName, List<string> failed)
+    {
+        List<Form> before = AllForms();
+        Ui.Answering(() => Ui.Click(menu, control));
+        Form opened = AllForms().Except(before).FirstOrDefault(f => f.GetType().Name == formName && f.Visible && f.Text != string.Empty);
+        if (opened == null)
+            failed.Add(menu.GetType().Name + "." + control + " -> " + formName);
+        foreach (Form form in AllForms().Except(before))
+            form.Dispose();
+    }
+
+    static List<Form> AllForms()
+    {
+        List<Form> forms = Application.OpenForms.Cast<Form>().ToList();
+        forms.AddRange(forms.SelectMany(f => f.Controls.Cast<Control>()).SelectMany(c => c.Controls.OfType<Form>()).ToList());
+        return forms;
+    }
+}
