@@ -7,7 +7,7 @@ using Xunit;
 public class MainWindowTests
 {
     // An account with one document of each kind, each with a line.
-    static string CreateAccount(string name)
+    public static string CreateAccount(string name)
     {
         string id = TestProgram.Scalar("INSERT INTO dbo.cariler (gorunen_ad, adi, vergi_no, isyeri) VALUES (N'" + name + "', N'Ali', N'1234567890', N'www.example.com'); SELECT SCOPE_IDENTITY()").ToString();
         AddDocument(id, name + "-S", "Satış Faturası", 100m);
@@ -91,5 +91,86 @@ public class MainWindowTests
         Ui.Answering(() => Ui.Pump(400));
         Assert.Equal("0,00 TL", Ui.Get<Label>(main, "InfoLabel18").Text);
         Assert.StartsWith("0,00 TL", Ui.Get<Label>(main, "InfoLabel22").Text);
+    }
+
+    // A new document without an account asks for one first (SearchForm), then opens; a document's row opens its edit window.
+    [Fact]
+    public void NewAndEditOpenTheDocumentWindowsOfTheAccount()
+    {
+        TestProgram.Start();
+        string account = CreateAccount("Yıldız Yapı");
+        MainForm11 main = TestProgram.LogIn();
+
+        Ui.Answering(() => Ui.Click(main, "MenuItem15"));
+        SearchForm search = Ui.Open<SearchForm>();
+        Assert.Equal("SalesForm", MainForm11.PendingFormName);
+        Ui.Get<TextBox>(search, "searchTextBox").Text = "Yıldız";
+        Ui.Call(search, "AccountsGrid_CellClick", null, new DataGridViewCellEventArgs(1, 0));
+        Ui.Answering(() => Ui.Click(search, "selectButton"));
+        Assert.Equal(account, MainForm11.UserCode);
+        Assert.NotNull(Ui.Open<SalesForm>());
+
+        string[][] edits =
+        {
+            new[] { "ModuleButton01", "OpenDetailFromCategoryClick", "MainForm8" },
+            new[] { "ModuleButton09", "OpenItemEditClick", "AppState" },
+            new[] { "ModuleButton10", "OpenItemDetailClick", "MainForm10" },
+            new[] { "ModuleButton11", "OpenGroupClick", "GroupForm" },
+            new[] { "ModuleButton12", "OpenSubGroupClick", "ContractForm" },
+        };
+        Ui.Answering(() => Ui.Get<TextBox>(main, "SearchTextBox").Text = "Yıldız");
+        Ui.Answering(() => Ui.Call(main, "SelectRowClick", null, new DataGridViewCellEventArgs(1, 0)));
+        foreach (string[] edit in edits)
+        {
+            Ui.Answering(() => Ui.Click(main, edit[0]));
+            Ui.Answering(() => Ui.Call(main, edit[1], null, new DataGridViewCellEventArgs(0, 0)));
+            Assert.Contains(Application.OpenForms.Cast<Form>(), f => f.GetType().Name == edit[2] && f.Visible);
+        }
+    }
+
+    [Fact]
+    public void TheClockOpensDueRemindersAndTheDailyExportAtItsTime()
+    {
+        while (DateTime.Now.Second >= 50)
+            System.Threading.Thread.Sleep(500);
+        TestProgram.Start();
+        IniSettingsForm settings = new IniSettingsForm();
+        Ui.Answering(() => settings.Show());
+        Ui.Get<MaskedTextBox>(settings, "timeMaskedTextBox").Text = DateTime.Now.ToShortTimeString();
+        Ui.Answering(() => Ui.Call(settings, "SaveButton_Click", null, EventArgs.Empty));
+        TestProgram.Execute("INSERT INTO dbo.hatirlatmalar (mesaj, tarih, saat, durum) VALUES (N'Bankaya git', '" + DateTime.Now.ToShortDateString() + "', N'" + DateTime.Now.ToShortTimeString() + "', 0)");
+        MainForm11 main = TestProgram.LogIn();
+
+        Ui.Set(main, "RetryCount", 59);
+        Ui.Answering(() => Ui.Call(main, "OnClockTick", null, EventArgs.Empty));
+        Ui.Set(main, "RetryCount", 19);
+        Ui.Answering(() => Ui.Call(main, "OnClockTick", null, EventArgs.Empty));
+
+        ReceiptForm reminder = Ui.Open<ReceiptForm>();
+        Assert.NotNull(reminder);
+        Assert.Equal("Bankaya git", reminder.Controls[0].Text);
+        Assert.NotNull(Ui.Open<MainForm7>());
+    }
+
+    [Fact]
+    public void TheDocumentListListsOpensAndDeletesSalesInvoices()
+    {
+        TestProgram.Start();
+        CreateAccount("Kaya Mobilya");
+        MainForm11 main = TestProgram.LogIn();
+        Ui.Answering(() => Ui.Click(main, "ModuleButton20"));
+        MainForm list = Ui.Open<MainForm>();
+        DataGridView grid = Ui.Get<DataGridView>(list, "recordsGrid");
+
+        Ui.Answering(() => Ui.Get<TextBox>(list, "searchTextBox").Text = "Kaya");
+        Assert.Equal(new[] { "Kaya Mobilya-S" }, grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[3].Value.ToString()));
+
+        Ui.Call(list, "recordsGrid_CellClick", null, new DataGridViewCellEventArgs(2, 0));
+        Ui.Answering(() => Ui.Call(list, "recordsGrid_CellDoubleClick", null, new DataGridViewCellEventArgs(2, 0)));
+        Assert.NotNull(Ui.Open<MainForm8>());
+
+        Ui.Answering(() => Ui.Click(list, "deleteMenuItem"));
+        Assert.Equal(0, grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+        Assert.Equal(0, (int)TestProgram.Scalar("SELECT COUNT(*) FROM dbo.fatura_detay WHERE islem_no = N'Kaya Mobilya-S'"));
     }
 }

@@ -1,6 +1,8 @@
+using System;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 
-// Reminder shown by MainForm11's clock for each record that falls due now.
+// Reminder shown by MainForm11's clock for each reminder that falls due now.
 public sealed class ReceiptForm : Form
 {
     Label messageLabel = new Label();
@@ -15,6 +17,18 @@ public sealed class ReceiptForm : Form
 
     public void LoadReceipt(int id)
     {
-        messageLabel.Text = "Zamanı gelen hatırlatma: " + id;
+        try
+        {
+            SqlConnection connection = new SqlConnection(DatabaseConfig.ConnectionString);
+            connection.Open();
+            SqlCommand command = new SqlCommand("SELECT mesaj FROM dbo.hatirlatmalar WHERE id = @id", connection);
+            command.Parameters.AddWithValue("@id", id);
+            messageLabel.Text = Convert.ToString(command.ExecuteScalar());
+            connection.Close();
+        }
+        catch (Exception hata)
+        {
+            ErrorLogger.WriteErrorLog(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+        }
     }
 }
