@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -87,5 +88,23 @@ public class LoginTests
         Assert.True(main.IsDisposed || !main.Visible);
         Assert.Contains(Application.OpenForms.OfType<LoginForm>(), f => f.Visible);
         Assert.Equal(string.Empty, LoginForm.StoredUserName);
+    }
+
+    [Fact]
+    public void DueRemindersShowANoticeEachAtLogin()
+    {
+        TestProgram.Start();
+        TestProgram.Execute("DELETE FROM dbo.hatirlatmalar; DELETE FROM dbo.taksitler; DELETE FROM dbo.notlar; DELETE FROM dbo.ZIRVE_ODEMELER");
+        TestProgram.Execute("INSERT INTO dbo.ZIRVE_ODEMELER (TARIH, YEDEK_CEKSENEDI) VALUES ('" + DateTime.Now.ToShortDateString() + "', N'Çek 1')");
+        TestProgram.Execute("INSERT INTO dbo.taksitler (cari_id, taksit_no, vade_tarihi, tutar) VALUES (1, 1, '" + DateTime.Now.ToShortDateString() + "', 50)");
+        TestProgram.Execute("INSERT INTO dbo.taksitler (cari_id, taksit_no, vade_tarihi, tutar) VALUES (1, 2, '" + DateTime.Now.ToShortDateString() + "', 50)");
+        TestProgram.Execute("INSERT INTO dbo.taksitler (cari_id, taksit_no, vade_tarihi, tutar) VALUES (1, 3, '" + DateTime.Now.AddMonths(1).ToShortDateString() + "', 50)");
+
+        LoginForm login = new LoginForm();
+        var messages = Ui.Answering(() => login.Show());
+        TestProgram.TypeLogin(login, "1001", "1234");
+
+        Assert.Contains("Vadesi gelen ödemeleriniz bulunmaktadır. Lütfen ödeme listesini kontrol ediniz.", messages);
+        Assert.Equal(3, Application.OpenForms.OfType<NoticeForm>().Count());
     }
 }

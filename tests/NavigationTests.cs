@@ -65,6 +65,31 @@ public class NavigationTests
         Assert.True(failed.Count == 0, string.Join("; ", failed));
     }
 
+    // The windows that no menu opens (splash, licence, orphans) construct and show with their texts too.
+    [Fact]
+    public void EveryWindowOfTheProgramShowsWithItsTexts()
+    {
+        TestProgram.Start();
+        TestProgram.LogIn();
+        List<string> failed = new List<string>();
+        foreach (Type type in typeof(LoginForm).Assembly.GetTypes().Where(t => typeof(Form).IsAssignableFrom(t) && t != typeof(MessageForm)))
+        {
+            try
+            {
+                Form form = (Form)Activator.CreateInstance(type);
+                Ui.Answering(() => form.Show());
+                if (!form.Visible || form.Text == string.Empty)
+                    failed.Add(type.Name);
+                form.Dispose();
+            }
+            catch (Exception e)
+            {
+                failed.Add(type.Name + ": " + (e.InnerException ?? e).Message);
+            }
+        }
+        Assert.True(failed.Count == 0, string.Join("; ", failed));
+    }
+
     static void Check(Form menu, string control, string formName, List<string> failed)
     {
         List<Form> before = AllForms();
