@@ -216,3 +216,128 @@ INSERT INTO dbo.kasalar (hesap_adi, bakiye, varsayilan) VALUES (N'Banka Hesabı'
 GO
 INSERT INTO dbo.kategoriler (kategori_adi) VALUES (N'Genel')
 GO
+
+-- Tables that the forms name in their literal SQL.
+CREATE TABLE dbo.tbl_stoklar (
+    stok_id int IDENTITY(1,1) PRIMARY KEY,
+    stok_kodu nvarchar(50) NULL,
+    stok_ad nvarchar(200) NULL,
+    stok_birim nvarchar(20) NULL,
+    miktar int NOT NULL DEFAULT 0,
+    stok_miktar int NOT NULL DEFAULT 0,
+    stok_girisfiyat decimal(18,2) NOT NULL DEFAULT 0,
+    stok_faturafiyat decimal(18,2) NOT NULL DEFAULT 0,
+    stok_birinci int NOT NULL DEFAULT 0,
+    stok_net decimal(18,2) NOT NULL DEFAULT 0,
+    stok_kdv int NOT NULL DEFAULT 0,
+    stok_kdvtutar decimal(18,2) NOT NULL DEFAULT 0,
+    stok_sonfiyat decimal(18,2) NOT NULL DEFAULT 0
+)
+GO
+
+CREATE TABLE dbo.tbl_siparisler (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    stok_kodu nvarchar(50) NULL,
+    stok_ad nvarchar(200) NULL,
+    stok_miktar int NOT NULL DEFAULT 0,
+    siparis_taslakid nvarchar(50) NULL,
+    siparis_islemid nvarchar(50) NULL
+)
+GO
+
+CREATE TABLE dbo.Müsteriler (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    firmalar nvarchar(200) NOT NULL
+)
+GO
+
+CREATE TABLE dbo.Satışlar (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    fisno nvarchar(50) NULL,
+    firmalar nvarchar(200) NULL,
+    tarih datetime NULL,
+    miktar decimal(18,2) NOT NULL DEFAULT 0,
+    ilgili nvarchar(500) NULL,
+    borc decimal(18,2) NOT NULL DEFAULT 0,
+    alacak decimal(18,2) NOT NULL DEFAULT 0,
+    fat nvarchar(50) NULL,
+    Silindi bit NOT NULL DEFAULT 0
+)
+GO
+
+CREATE TABLE dbo.muhasebe_cari (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    adres nvarchar(500) NULL,
+    binaNo nvarchar(20) NULL,
+    kapiNo nvarchar(20) NULL,
+    tarih datetime NULL,
+    hesap_isim nvarchar(200) NULL,
+    aciklama nvarchar(500) NULL,
+    odenen decimal(18,2) NOT NULL DEFAULT 0,
+    kalan decimal(18,2) NOT NULL DEFAULT 0
+)
+GO
+
+CREATE TABLE dbo.depo_sayimlar (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    modul nvarchar(50) NULL,
+    tarih datetime NULL,
+    onay int NOT NULL DEFAULT 0,
+    iptal int NOT NULL DEFAULT 0
+)
+GO
+
+CREATE TABLE dbo.depo_sayimlar_hareket (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    fis_id int NOT NULL,
+    improd_isim nvarchar(200) NULL,
+    imza nvarchar(100) NULL,
+    depmik decimal(18,2) NOT NULL DEFAULT 0,
+    saymik decimal(18,2) NOT NULL DEFAULT 0
+)
+GO
+
+-- Columns in the order of RecordListForm's grid: name, barcode, unit, quantity, critical quantity, cost, sale price.
+CREATE TABLE dbo.STOK (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    Tanım nvarchar(200) NULL,
+    Barkod nvarchar(50) NULL,
+    Olcu nvarchar(20) NULL,
+    Miktar int NOT NULL DEFAULT 0,
+    KritikMiktar int NOT NULL DEFAULT 0,
+    Maliyet decimal(18,2) NOT NULL DEFAULT 0,
+    SatisFiyati decimal(18,2) NOT NULL DEFAULT 0,
+    StokDurumu bit NOT NULL DEFAULT 1
+)
+GO
+
+CREATE TABLE dbo.Recete (
+    ReceteID int IDENTITY(1,1) PRIMARY KEY,
+    MalzemeId int NULL,
+    Adet int NOT NULL DEFAULT 0,
+    Tarih datetime NULL,
+    Saat nvarchar(10) NULL,
+    IsSee bit NOT NULL DEFAULT 0
+)
+GO
+
+CREATE TABLE dbo.Malzemeler (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    MalzemeID int NULL,
+    MalzemeTipi nvarchar(50) NULL,
+    ReceteID int NULL
+)
+GO
+
+CREATE TABLE dbo.STK001 (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    bit_ShowInVS bit NOT NULL DEFAULT 1
+)
+GO
+
+-- Daily cash ledger (ReportViewerForm5): today's cash movements.
+CREATE PROCEDURE dbo.sp_gunluk_kasa_cetvel
+AS
+SELECT tarih, evrak_turu, islem_no, aciklama, tutar FROM dbo.kasa_hareketleri
+WHERE tarih >= CAST(GETDATE() AS date) ORDER BY id
+GO

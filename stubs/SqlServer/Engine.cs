@@ -223,6 +223,9 @@ namespace SqlServerStub
 
         public void Run(List<Token> t)
         {
+            // A batch that starts with a procedure's name runs it, as SQL Server does with a batch's first statement.
+            if (t.Count > 0 && t[0].IsName && !Starters.Contains(t[0].Text))
+                t.Insert(0, new Token { Kind = TK.Ident, Text = "EXEC" });
             int i = 0;
             while (i < t.Count && !returned)
                 i = RunOne(t, i, t.Count, true);
