@@ -38,6 +38,10 @@ static class TestProgram
         {
             server = StartServer("elleFen");
             Connection = "127.0.0.1," + server.Port;
+            // the pictures that the build puts beside the program go beside the test host, the tests' program folder
+            Directory.CreateDirectory(Path.Combine(Application.StartupPath, "Resimler"));
+            foreach (string picture in Directory.GetFiles(Path.Combine(Root, "src", "Resimler")))
+                File.Copy(picture, Path.Combine(Application.StartupPath, "Resimler", Path.GetFileName(picture)), true);
         }
         Ui.CloseAll();
         File.Delete(Path.Combine(Application.StartupPath, "Instance.ini"));
