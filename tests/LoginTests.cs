@@ -65,11 +65,15 @@ public class LoginTests
         TestProgram.Start();
         using (var other = TestProgram.StartServer("other"))
         {
-            TestProgram.WriteConnection("127.0.0.1," + other.Port);
+            // the login window's hidden spots, clicked until both counters reach three, open the settings window
+            LoginForm login = TestProgram.ShowLogin();
+            var messages = Ui.Answering(() => { foreach (string spot in new[] { "panel1", "panel1", "panel2", "panel2" }) Ui.Click(login, spot); });
+            Assert.Contains("Gizli Konfigürasyon Dosyasına Erişilmiştir ...", messages);
+            TestProgram.Save(Ui.Open<DatabaseSetupForm>(), "127.0.0.1," + other.Port);
             TestProgram.Execute("INSERT INTO dbo.PerDefaultTbl (SicilNo, Pass, Rol) VALUES (N'2002', N'4321', N'Yonetici')");
             Assert.Contains("127.0.0.1," + other.Port, DatabaseConfig.ConnectionString);
 
-            TestProgram.TypeLogin(TestProgram.ShowLogin(), "2002", "4321");
+            TestProgram.TypeLogin(login, "2002", "4321");
 
             Assert.NotNull(Ui.Open<MainForm11>());
             TestProgram.Start();

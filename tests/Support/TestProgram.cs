@@ -56,6 +56,11 @@ static class TestProgram
     {
         DatabaseSetupForm form = new DatabaseSetupForm();
         form.Show();
+        Save(form, serverName);
+    }
+
+    public static void Save(DatabaseSetupForm form, string serverName)
+    {
         Ui.Get<TextBox>(form, "serverTextBox").Text = serverName;
         Ui.Get<TextBox>(form, "databaseTextBox").Text = "elleFen";
         Ui.Get<TextBox>(form, "userTextBox").Text = "sa";
