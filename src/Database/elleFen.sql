@@ -329,10 +329,9 @@ CREATE TABLE dbo.Malzemeler (
 )
 GO
 
-CREATE TABLE dbo.STK001 (
-    id int IDENTITY(1,1) PRIMARY KEY,
-    bit_ShowInVS bit NOT NULL DEFAULT 1
-)
+-- Products shown as pictures on the touch slip screen (OrderForm); id is the dbo.stoklar id.
+CREATE VIEW dbo.STK001 AS
+SELECT id, stok_kodu, stok_adi, resim, durum AS bit_ShowInVS FROM dbo.stoklar
 GO
 
 -- Daily cash ledger (ReportViewerForm5): today's cash movements.
