@@ -63,12 +63,7 @@ public sealed partial class MainForm11 : Form
             LoadPermissions(LoginForm.StoredUserName, LoginForm.StoredPassword);
             GetPrivateProfileString(ResourceStrings.GetString(1183296475), ResourceStrings.GetString(1183296462), string.Empty, ProfileBuffer, 255, Application.StartupPath + ResourceStrings.GetString(1183296494));
             LoadSearchResults();
-            LoadSummaryGrid();
-            LoadDetailGrid();
-            LoadArchiveGrid();
-            LoadHistoryGrid();
-            LoadMainGrid();
-            CalculateBalances();
+            LoginAttempts = 1;
         }
         catch (Exception ex)
         {
