@@ -51,8 +51,8 @@ namespace SqlServerStub
 
     internal static class Translator
     {
-        private static readonly string[] StringFunctions = { "substring", "left", "right", "upper", "lower", "ltrim", "rtrim", "replace", "trim", "concat", "str", "space", "char", "nchar", "replicate", "reverse", "stuff", "format", "newid", "quotename" };
-        private static readonly string[] IntFunctions = { "count", "len", "datalength", "charindex", "patindex", "year", "month", "day", "datediff", "datepart", "sign", "row_number", "rank", "dense_rank", "ascii", "unicode" };
+        private static readonly string[] StringFunctions = { "upper", "lower", "ltrim", "rtrim", "replace" };
+        private static readonly string[] IntFunctions = { "count" };
         private static readonly string[] PassFunctions = { "sum", "max", "min", "avg", "isnull", "coalesce", "abs", "round", "nullif", "floor", "ceiling", "iif" };
         private const string Now = "strftime('%Y-%m-%d %H:%M:%f','now','localtime')";
 
@@ -294,7 +294,6 @@ namespace SqlServerStub
                     i++;
                     continue;
                 }
-                if (w == "current_timestamp") { Emit(sb, Now); continue; }
                 if (call)
                 {
                     int close = FindClose(t, i + 1, e);
@@ -376,86 +375,13 @@ namespace SqlServerStub
             List<int[]> a;
             switch (w)
             {
-                case "getdate": case "sysdatetime": case "getutcdate": case "current_timestamp":
+                case "getdate":
                     return Now;
                 case "scope_identity":
                     return Literal(ctx.Session.LastIdentity);
-                case "ident_current":
-                {
-                    string table = e - s == 1 && t[s].Kind == TK.Str ? Quote(t[s].Text.Substring(t[s].Text.LastIndexOf('.') + 1).Trim('[', ']')) : Translate(t, s, e, ctx);
-                    return "(SELECT seq FROM sqlite_sequence WHERE name = " + table + ")";
-                }
                 case "isnull":
                     return "IFNULL(" + Translate(t, s, e, ctx) + ")";
-                case "len":
-                    return "LENGTH(RTRIM(" + Translate(t, s, e, ctx) + "))";
-                case "datalength":
-                    return "LENGTH(" + Translate(t, s, e, ctx) + ")";
-                case "substring":
-                    return "SUBSTR(" + Translate(t, s, e, ctx) + ")";
-                case "newid":
-                    return "LOWER(HEX(RANDOMBLOB(16)))";
-                case "charindex":
-                    a = Split(t, s, e);
-                    if (a.Count < 2) return null;
-                    return "INSTR(" + Arg(t, a[1], ctx) + ", " + Arg(t, a[0], ctx) + ")";
-                case "left":
-                    a = Split(t, s, e);
-                    if (a.Count != 2) return null;
-                    return "SUBSTR(" + Arg(t, a[0], ctx) + ", 1, " + Arg(t, a[1], ctx) + ")";
-                case "right":
-                    a = Split(t, s, e);
-                    if (a.Count != 2) return null;
-                    return "(CASE WHEN (" + Arg(t, a[1], ctx) + ") <= 0 THEN '' ELSE SUBSTR(" + Arg(t, a[0], ctx) + ", -(" + Arg(t, a[1], ctx) + ")) END)";
-                case "year":
-                    return "CAST(STRFTIME('%Y', " + Translate(t, s, e, ctx) + ") AS INTEGER)";
-                case "month":
-                    return "CAST(STRFTIME('%m', " + Translate(t, s, e, ctx) + ") AS INTEGER)";
-                case "day":
-                    return "CAST(STRFTIME('%d', " + Translate(t, s, e, ctx) + ") AS INTEGER)";
-                case "dateadd":
-                {
-                    a = Split(t, s, e);
-                    if (a.Count != 3) return null;
-                    string part = t[a[0][0]].Text.ToLowerInvariant();
-                    string n = "(" + Arg(t, a[1], ctx) + ")";
-                    string unit;
-                    switch (part)
-                    {
-                        case "year": case "yy": case "yyyy": unit = " years"; break;
-                        case "month": case "mm": case "m": unit = " months"; break;
-                        case "week": case "wk": case "ww": n = "(" + n + " * 7)"; unit = " days"; break;
-                        case "hour": case "hh": unit = " hours"; break;
-                        case "minute": case "mi": case "n": unit = " minutes"; break;
-                        case "second": case "ss": case "s": unit = " seconds"; break;
-                        default: unit = " days"; break;
-                    }
-                    return "STRFTIME('%Y-%m-%d %H:%M:%f', __dt(" + Arg(t, a[2], ctx) + "), " + n + " || '" + unit + "')";
-                }
-                case "datediff":
-                {
-                    a = Split(t, s, e);
-                    if (a.Count != 3) return null;
-                    string part = t[a[0][0]].Text.ToLowerInvariant();
-                    string x = "__dt(" + Arg(t, a[1], ctx) + ")", y = "__dt(" + Arg(t, a[2], ctx) + ")";
-                    switch (part)
-                    {
-                        case "year": case "yy": case "yyyy":
-                            return "(CAST(STRFTIME('%Y', " + y + ") AS INTEGER) - CAST(STRFTIME('%Y', " + x + ") AS INTEGER))";
-                        case "month": case "mm": case "m":
-                            return "((CAST(STRFTIME('%Y', " + y + ") AS INTEGER) - CAST(STRFTIME('%Y', " + x + ") AS INTEGER)) * 12 + CAST(STRFTIME('%m', " + y + ") AS INTEGER) - CAST(STRFTIME('%m', " + x + ") AS INTEGER))";
-                        case "hour": case "hh":
-                            return "CAST(ROUND((JULIANDAY(STRFTIME('%Y-%m-%d %H:00', " + y + ")) - JULIANDAY(STRFTIME('%Y-%m-%d %H:00', " + x + "))) * 24) AS INTEGER)";
-                        case "minute": case "mi": case "n":
-                            return "CAST(ROUND((JULIANDAY(STRFTIME('%Y-%m-%d %H:%M', " + y + ")) - JULIANDAY(STRFTIME('%Y-%m-%d %H:%M', " + x + "))) * 1440) AS INTEGER)";
-                        case "second": case "ss": case "s":
-                            return "CAST(ROUND((JULIANDAY(STRFTIME('%Y-%m-%d %H:%M:%S', " + y + ")) - JULIANDAY(STRFTIME('%Y-%m-%d %H:%M:%S', " + x + "))) * 86400) AS INTEGER)";
-                        default:
-                            return "CAST(JULIANDAY(DATE(" + y + ")) - JULIANDAY(DATE(" + x + ")) AS INTEGER)";
-                    }
-                }
                 case "convert":
-                case "try_convert":
                 {
                     a = Split(t, s, e);
                     if (a.Count < 2) return null;
@@ -464,7 +390,6 @@ namespace SqlServerStub
                     return ConvertTo("(" + Arg(t, a[1], ctx) + ")", type, style, InferType(t, a[1][0], a[1][1], ctx));
                 }
                 case "cast":
-                case "try_cast":
                 {
                     int asAt = -1, depth = 0;
                     for (int i = s; i < e; i++)
@@ -619,10 +544,10 @@ namespace SqlServerStub
                 if (f == "count_big") return new SqlType(SqlKind.BigInt);
                 if (IntFunctions.Contains(f)) return new SqlType(SqlKind.Int);
                 if (StringFunctions.Contains(f)) return new SqlType(SqlKind.NVarChar);
-                if (f == "getdate" || f == "sysdatetime" || f == "getutcdate" || f == "dateadd") return new SqlType(SqlKind.DateTime);
-                if (f == "scope_identity" || f == "ident_current") return SqlType.Decimal(38, 0);
-                if (f == "convert" || f == "try_convert") return args.Count > 0 ? SqlType.Parse(Join(t, args[0][0], args[0][1])) : null;
-                if (f == "cast" || f == "try_cast")
+                if (f == "getdate") return new SqlType(SqlKind.DateTime);
+                if (f == "scope_identity") return SqlType.Decimal(38, 0);
+                if (f == "convert") return args.Count > 0 ? SqlType.Parse(Join(t, args[0][0], args[0][1])) : null;
+                if (f == "cast")
                 {
                     for (int i = e - 2; i > s + 1; i--)
                         if (t[i].Is("AS")) return SqlType.Parse(Join(t, i + 1, e - 1));
