@@ -77,23 +77,27 @@ namespace CrystalDecisions.CrystalReports.Engine
         public virtual string FullResourceName { get; set; }
     }
 
-    // The subreports of a report. Without the .rpt file their number is unknown,
-    // so asking for one creates it (and those before it).
-    public class Subreports
+    // The counts of subreports, sections and parameter fields are in the missing .rpt files,
+    // so asking for an item creates it (and those before it).
+    public class ItemList<T> where T : new()
     {
-        internal readonly List<ReportDocument> Items = new List<ReportDocument>();
+        internal readonly List<T> Items = new List<T>();
 
-        public ReportDocument this[int index]
+        public T this[int index]
         {
             get
             {
                 while (Items.Count <= index)
                 {
-                    Items.Add(new ReportDocument());
+                    Items.Add(new T());
                 }
                 return Items[index];
             }
         }
+    }
+
+    public class Subreports : ItemList<ReportDocument>
+    {
     }
 
     public class ReportDefinition
@@ -110,22 +114,8 @@ namespace CrystalDecisions.CrystalReports.Engine
     {
     }
 
-    // Sections are created when asked for, as Subreports are.
-    public class Sections
+    public class Sections : ItemList<Section>
     {
-        private readonly List<Section> items = new List<Section>();
-
-        public Section this[int index]
-        {
-            get
-            {
-                while (items.Count <= index)
-                {
-                    items.Add(new Section());
-                }
-                return items[index];
-            }
-        }
     }
 
     public class DataDefinition
@@ -142,21 +132,7 @@ namespace CrystalDecisions.CrystalReports.Engine
     {
     }
 
-    // Parameter fields are created when asked for, as Subreports are.
-    public class ParameterFieldDefinitions
+    public class ParameterFieldDefinitions : ItemList<ParameterFieldDefinition>
     {
-        private readonly List<ParameterFieldDefinition> items = new List<ParameterFieldDefinition>();
-
-        public ParameterFieldDefinition this[int index]
-        {
-            get
-            {
-                while (items.Count <= index)
-                {
-                    items.Add(new ParameterFieldDefinition());
-                }
-                return items[index];
-            }
-        }
     }
 }
