@@ -104,7 +104,7 @@ public sealed class LoginForm : Form
         try
         {
             string iniPath = Application.StartupPath + @"\Instance.ini";
-            WritePrivateProfileString("pass", "slytxt_no", RijndaelCrypto.Encrypt(StoredUserName, string.Empty), iniPath);
+            WritePrivateProfileString("pass", "slytxt_no", RijndaelCrypto.Encrypt(slytxt_no.Text, string.Empty), iniPath);
             WritePrivateProfileString("pass", "slytxt_passwd", RijndaelCrypto.Encrypt(StoredPassword, string.Empty), iniPath);
         }
         catch (Exception hata)

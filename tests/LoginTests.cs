@@ -55,8 +55,11 @@ public class LoginTests
 
         LoginForm next = TestProgram.ShowLogin();
 
+        Assert.Equal("1001", Ui.Get<TextBox>(next, "slytxt_no").Text);
         Assert.Equal("1234", Ui.Get<TextBox>(next, "slytxt_passwd").Text);
         Assert.True(Ui.Get<CheckBox>(next, "chk_remember_pass").Checked);
+        Ui.Answering(() => Ui.Click(next, "btn_giris"));
+        Assert.NotNull(Ui.Open<MainForm11>());
     }
 
     [Fact]
