@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -47,6 +48,7 @@ public class NavigationTests
     public void EveryMenuItemAndButtonOpensTheWindowItNames()
     {
         TestProgram.Start();
+        File.Delete(ErrorLog);
         MainForm11 main = TestProgram.LogIn();
         MainForm11.UserCode = TestProgram.Scalar("INSERT INTO dbo.cariler (gorunen_ad) VALUES (N'Menü Deneme'); SELECT SCOPE_IDENTITY()").ToString();
         List<string> failed = new List<string>();
@@ -63,6 +65,7 @@ public class NavigationTests
         }
 
         Assert.True(failed.Count == 0, string.Join("; ", failed));
+        Assert.False(File.Exists(ErrorLog), File.Exists(ErrorLog) ? File.ReadAllText(ErrorLog) : null);
     }
 
     // The windows that no menu opens (splash, licence, orphans) construct and show with their texts too.
@@ -70,6 +73,7 @@ public class NavigationTests
     public void EveryWindowOfTheProgramShowsWithItsTexts()
     {
         TestProgram.Start();
+        File.Delete(ErrorLog);
         TestProgram.LogIn();
         List<string> failed = new List<string>();
         foreach (Type type in typeof(LoginForm).Assembly.GetTypes().Where(t => typeof(Form).IsAssignableFrom(t) && t != typeof(MessageForm)))
@@ -88,6 +92,12 @@ public class NavigationTests
             }
         }
         Assert.True(failed.Count == 0, string.Join("; ", failed));
+        Assert.False(File.Exists(ErrorLog), File.Exists(ErrorLog) ? File.ReadAllText(ErrorLog) : null);
+    }
+
+    static string ErrorLog
+    {
+        get { return Application.StartupPath + "/HataKayitlari.log"; }
     }
 
     static void Check(Form menu, string control, string formName, List<string> failed)

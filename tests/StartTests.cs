@@ -1,4 +1,7 @@
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
 
@@ -21,5 +24,17 @@ public class StartTests
     {
         Assert.Equal("|\n|\n|\n|\n|\n|", ResourceStrings.GetString(1183284051));
         Assert.Throws<KeyNotFoundException>(() => ResourceStrings.GetString(1));
+    }
+
+    // Every id that the sources ask the string table for has its text.
+    [Fact]
+    public void EveryIdTheSourcesUseHasItsText()
+    {
+        List<string> missing = Directory.GetFiles(Path.Combine(TestProgram.Root, "src"), "*.cs", SearchOption.AllDirectories)
+            .SelectMany(file => Regex.Matches(File.ReadAllText(file), @"GetString\((\d+)\)").Cast<Match>())
+            .Select(match => match.Groups[1].Value).Distinct()
+            .Where(id => { try { ResourceStrings.GetString(int.Parse(id)); return false; } catch (KeyNotFoundException) { return true; } })
+            .ToList();
+        Assert.True(missing.Count == 0, missing.Count + " ids without a text: " + string.Join(", ", missing.Take(50)));
     }
 }
