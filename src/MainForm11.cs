@@ -40,12 +40,12 @@ public sealed partial class MainForm11 : Form
 
     // Shared with the other forms: the picked account, the document picked in a grid, requests between forms.
     public static string UserCode = string.Empty, DatabaseName = string.Empty, SelectedKey = string.Empty, SelectedRecordId = string.Empty,
-        PendingFormName = string.Empty, ThemeName = string.Empty, ReportFolder = string.Empty, ExportPath = string.Empty;
+        PendingFormName = string.Empty, ThemeName = string.Empty, LanguageCode = string.Empty, ReportFolder = string.Empty, ExportPath = string.Empty;
     public static int ViewMode, LoginAttempts;
     public static bool PendingRefresh, IsRunning;
 
     // The document picked in each grid, the account's name and web address, and the user's permissions.
-    private string DefaultProfileName = string.Empty, LanguageCode = string.Empty, LastError = string.Empty, LastMessage = string.Empty, SessionToken = string.Empty;
+    private string DefaultProfileName = string.Empty, LastError = string.Empty, LastMessage = string.Empty, SessionToken = string.Empty;
     private new string CompanyName = string.Empty;
     private bool CanAdd, CanView, CanEdit, CanDelete, HasFullAccess, IsLocked;
     private int RetryCount, PendingCount;

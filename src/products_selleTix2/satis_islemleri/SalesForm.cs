@@ -5,20 +5,20 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 
-public sealed class SalesForm : Form
+public class SalesForm : Form
 {
 	// Fields
 	private bool canAddRecord;
 	private bool canEditRecord;
-	private int savedFlag;
+	protected int savedFlag;
 	private IContainer components;
 	private Timer refreshTimer;
 	private GroupBox invoiceGroupBox;
 	private Label invoiceDateLabel;
-	private DateTimePicker invoiceDatePicker;
+	protected DateTimePicker invoiceDatePicker;
 	private Label paymentOptionLabel;
-	private TextBox descriptionTextBox;
-	private ComboBox paymentOptionComboBox;
+	protected TextBox descriptionTextBox;
+	protected ComboBox paymentOptionComboBox;
 	private Label descriptionLabel;
 	private GroupBox customerGroupBox;
 	private Label addressLabel;
@@ -62,7 +62,7 @@ public sealed class SalesForm : Form
 	private Label accountLabel;
 	private Label dueDateLabel;
 	private ComboBox accountComboBox;
-	private DateTimePicker dueDatePicker;
+	protected DateTimePicker dueDatePicker;
 	private Button printButton;
 	private Panel totalsPanel;
 	private Label currencyLabel1;
@@ -401,7 +401,7 @@ public sealed class SalesForm : Form
 		}
 	}
 
-	private void CreateTransaction()
+	protected virtual void CreateTransaction()
 	{
 		try
 		{

@@ -41,12 +41,12 @@ public sealed class InventoryAdjustmentForm : Form
             {
                 if (kayitliAdet > System.Convert.ToInt32(txtadet.Text))
                 {
-                    artisMiktari = kayitliAdet - System.Convert.ToInt32(txtadet.Text);
+                    azalisMiktari = kayitliAdet - System.Convert.ToInt32(txtadet.Text);
                     stoguygula();
                 }
                 else if (kayitliAdet < System.Convert.ToInt32(txtadet.Text))
                 {
-                    azalisMiktari = System.Convert.ToInt32(txtadet.Text) - kayitliAdet;
+                    artisMiktari = System.Convert.ToInt32(txtadet.Text) - kayitliAdet;
                     stoguygula();
                 }
             }

@@ -1,0 +1,85 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+// The sales and purchase invoices: new (SalesForm2, SalesForm) and edit (MainForm8, AppState) as MainForm11 opens them,
+// lines through the product picker, a barcode and the line dialogs; stock, cash and the headers in the database.
+public class InvoiceTests
+{
+    static string account;
+
+    // A fresh account with its products, picked in the main window; the licence flags set as a licensed program has them.
+    static MainForm11 PickAccount(string name, string code)
+    {
+        TestProgram.Start();
+        account = TestProgram.Scalar("INSERT INTO dbo.cariler (gorunen_ad, vergi_no, il) VALUES (N'" + name + "', N'1234567890', N'İzmir'); SELECT SCOPE_IDENTITY()").ToString();
+        TestProgram.Execute("INSERT INTO dbo.stoklar (stok_kodu, stok_adi, alis_fiyati, satis_fiyati, kdv_orani, alis_kdv_dahil, satis_kdv_dahil, stok_miktar) VALUES (N'" + code + "A', N'" + name + " Vida', 8, 12.5, 18, 0, 0, 10)");
+        TestProgram.Execute("INSERT INTO dbo.stoklar (stok_kodu, stok_adi, alis_fiyati, satis_fiyati, kdv_orani, alis_kdv_dahil, satis_kdv_dahil, stok_miktar) VALUES (N'" + code + "B', N'" + name + " Somun', 40, 59, 18, 1, 1, 5)");
+        AccessRights.CanSell = AccessRights.CanSave = AccessRights.CanEdit = true;
+        MainForm11 main = TestProgram.LogIn();
+        Ui.Answering(() => Ui.Get<TextBox>(main, "SearchTextBox").Text = name);
+        Ui.Answering(() => Ui.Call(main, "SelectRowClick", null, new DataGridViewCellEventArgs(1, 0)));
+        return main;
+    }
+
+    static int Stock(string code)
+    {
+        return (int)TestProgram.Scalar("SELECT stok_miktar FROM dbo.stoklar WHERE stok_kodu = N'" + code + "'");
+    }
+
+    static decimal Cash(string name)
+    {
+        return (decimal)TestProgram.Scalar("SELECT bakiye FROM dbo.kasalar WHERE hesap_adi = N'" + name + "'");
+    }
+
+    static object Header(string kind, string column)
+    {
+        return TestProgram.Scalar("SELECT " + column + " FROM dbo.faturalar WHERE evrak_turu = N'" + kind + "' AND cari_id = " + account);
+    }
+
+    // Picks the first product the search finds in the product picker that the button opens.
+    static void PickProduct(Form form, string button, string search)
+    {
+        Ui.Answering(() => Ui.Click(form, button));
+        ItemPickerForm picker = Ui.Open<ItemPickerForm>();
+        Ui.Answering(() => Ui.Get<TextBox>(picker, "searchTextBox").Text = search);
+        Ui.Answering(() => Ui.Call(picker, "itemsGrid_CellDoubleClick", null, new DataGridViewCellEventArgs(1, 0)));
+    }
+
+    static void Type(Form form, string box, string text)
+    {
+        Ui.Get<TextBox>(form, box).Text = text;
+    }
+
+    [Fact]
+    public void ANewSalesInvoiceStoresItsLinesLowersTheStockAndAddsItsTotalToTheCash()
+    {
+        MainForm11 main = PickAccount("Ege Hırdavat", "EH");
+        decimal cash = Cash("Merkez Kasa");
+
+        Ui.Answering(() => Ui.Click(main, "MenuItem71"));
+        SalesForm2 form = Ui.Open<SalesForm2>();
+        Assert.Equal("Ege Hırdavat", Ui.Get<Label>(form, "lblCari1").Text);
+        PickProduct(form, "btnMalzemeSec", "Vida");
+        Ui.Answering(() => Ui.Call(form, "timer1_Tick", null, EventArgs.Empty));
+        Assert.Equal("EHA", Ui.Get<TextBox>(form, "txtBarkodNo").Text);
+        Type(form, "txtMiktar", "2");
+        Type(form, "txtIndirim", "10");
+        Ui.Answering(() => Ui.Click(form, "btnEkle"));
+        Type(form, "txtBarkodNo", "EHB");
+        Ui.Answering(() => Ui.Call(form, "txtBarkodNo_KeyPress", null, new KeyPressEventArgs('\r')));
+        Ui.Answering(() => Ui.Click(form, "btnEkle"));
+        Ui.Get<ComboBox>(form, "cmbCari").Text = "Merkez Kasa";
+        Ui.Answering(() => Ui.Call(form, "timer1_Tick", null, EventArgs.Empty));
+        Ui.Answering(() => Ui.Click(form, "btnKaydet"));
+
+        // 2 × 12,50 without VAT, 10 % off; 59 with VAT included: 25 + 50 goods, 2,50 off, 4,50 + 9 VAT
+        Assert.Equal(86m, (decimal)Header("Satış Faturası", "genel_toplam"));
+        Assert.Equal(2.5m, (decimal)Header("Satış Faturası", "indirim_toplam"));
+        Assert.Equal(2, (int)TestProgram.Scalar("SELECT COUNT(*) FROM dbo.fatura_detay WHERE islem_no = N'" + SalesForm2.TransactionId + "'"));
+        Assert.Equal(8, Stock("EHA"));
+        Assert.Equal(4, Stock("EHB"));
+        Assert.Equal(cash + 86m, Cash("Merkez Kasa"));
+    }
+}
