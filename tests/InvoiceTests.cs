@@ -52,6 +52,19 @@ public class InvoiceTests
         Ui.Get<TextBox>(form, box).Text = text;
     }
 
+    // A saved document of the account with a line of each product: 2 × A at 12,50 without VAT, 1 × B at 59 with VAT.
+    static void SaveDocument(string kind, string number, string code)
+    {
+        TestProgram.Execute("INSERT INTO dbo.faturalar (islem_no, evrak_turu, cari_id, tarih, odeme_sekli, vade_tarihi, toplam, net_toplam, kdv_toplam, genel_toplam) VALUES (N'" + number + "', N'" + kind + "', " + account + ", GETDATE(), N'Nakit', GETDATE(), 75, 75, 13.5, 88.5)");
+        TestProgram.Execute("INSERT INTO dbo.fatura_detay (islem_no, stok_kodu, stok_adi, miktar, birim_fiyat, tutar, kdv_orani, kdv_tutari, kdv_durumu, toplam) SELECT N'" + number + "', stok_kodu, stok_adi, 2, 12.5, 25, 18, 4.5, N'KDV Hariç', 25 FROM dbo.stoklar WHERE stok_kodu = N'" + code + "A'");
+        TestProgram.Execute("INSERT INTO dbo.fatura_detay (islem_no, stok_kodu, stok_adi, miktar, birim_fiyat, tutar, kdv_orani, kdv_tutari, kdv_durumu, toplam) SELECT N'" + number + "', stok_kodu, stok_adi, 1, 59, 59, 18, 9, N'KDV Dahil', 50 FROM dbo.stoklar WHERE stok_kodu = N'" + code + "B'");
+    }
+
+    static int Lines(string number)
+    {
+        return (int)TestProgram.Scalar("SELECT COUNT(*) FROM dbo.fatura_detay WHERE islem_no = N'" + number + "'");
+    }
+
     [Fact]
     public void ANewSalesInvoiceStoresItsLinesLowersTheStockAndAddsItsTotalToTheCash()
     {
@@ -61,7 +74,7 @@ public class InvoiceTests
         Ui.Answering(() => Ui.Click(main, "MenuItem71"));
         SalesForm2 form = Ui.Open<SalesForm2>();
         Assert.Equal("Ege Hırdavat", Ui.Get<Label>(form, "lblCari1").Text);
-        PickProduct(form, "btnMalzemeSec", "Vida");
+        PickProduct(form, "btnMalzemeSec", "EHA");
         Ui.Answering(() => Ui.Call(form, "timer1_Tick", null, EventArgs.Empty));
         Assert.Equal("EHA", Ui.Get<TextBox>(form, "txtBarkodNo").Text);
         Type(form, "txtMiktar", "2");
@@ -81,5 +94,37 @@ public class InvoiceTests
         Assert.Equal(8, Stock("EHA"));
         Assert.Equal(4, Stock("EHB"));
         Assert.Equal(cash + 86m, Cash("Merkez Kasa"));
+    }
+
+    // MainForm8 from the sales grid: the line dialog SalesEntryForm2 changes a quantity and the stock by the difference,
+    // deleting a line gives its stock back, "Güncelle" writes the new totals.
+    [Fact]
+    public void EditingASalesInvoiceChangesAndDeletesLinesAndTheStockFollows()
+    {
+        MainForm11 main = PickAccount("Marmara Yapı", "MY");
+        SaveDocument("Satış Faturası", "4711", "MY");
+        Ui.Answering(() => Ui.Click(main, "ModuleButton01"));
+        Ui.Answering(() => Ui.Call(main, "OpenDetailFromCategoryClick", null, new DataGridViewCellEventArgs(0, 0)));
+        MainForm8 form = Ui.Open<MainForm8>();
+        Assert.Equal("Marmara Yapı", Ui.Get<Label>(form, "Label21").Text);
+
+        Ui.Call(form, "DataGridView1_CellClick", null, new DataGridViewCellEventArgs(1, 0));
+        Ui.Answering(() => Ui.Call(form, "DataGridView1_CellDoubleClick", null, new DataGridViewCellEventArgs(1, 0)));
+        SalesEntryForm2 line = Ui.Open<SalesEntryForm2>();
+        Assert.Equal("MYA", Ui.Get<TextBox>(line, "graStokKodu").Text);
+        Type(line, "graStokMiktar", "3");
+        Ui.Answering(() => Ui.Click(line, "cmdTamam"));
+        Assert.Equal(9, Stock("MYA"));
+        Assert.Equal(3, (int)TestProgram.Scalar("SELECT miktar FROM dbo.fatura_detay WHERE islem_no = N'4711' AND stok_kodu = N'MYA'"));
+
+        Ui.Answering(() => Ui.Call(form, "Timer1_Tick", null, EventArgs.Empty));
+        Ui.Call(form, "DataGridView1_CellClick", null, new DataGridViewCellEventArgs(1, 1));
+        Ui.Answering(() => Ui.Click(form, "ButtonSil"));
+        Assert.Equal(6, Stock("MYB"));
+        Assert.Equal(1, Lines("4711"));
+
+        Ui.Answering(() => Ui.Call(form, "Timer1_Tick", null, EventArgs.Empty));
+        Ui.Answering(() => Ui.Click(form, "ButtonOnayla"));
+        Assert.Equal(37.5m, (decimal)Header("Satış Faturası", "genel_toplam"));
     }
 }

@@ -148,7 +148,8 @@ CREATE TABLE dbo.fatura_detay (
     kdv_durumu nvarchar(20) NULL,
     iskonto_orani int NOT NULL DEFAULT 0,
     iskonto_tutari decimal(18,2) NOT NULL DEFAULT 0,
-    toplam decimal(18,2) NOT NULL DEFAULT 0
+    toplam decimal(18,2) NOT NULL DEFAULT 0,
+    para_birimi nvarchar(10) NOT NULL DEFAULT N'TL'
 )
 GO
 
@@ -218,31 +219,19 @@ INSERT INTO dbo.kategoriler (kategori_adi) VALUES (N'Genel')
 GO
 
 -- Tables that the forms name in their literal SQL.
-CREATE TABLE dbo.tbl_stoklar (
-    stok_id int IDENTITY(1,1) PRIMARY KEY,
-    stok_kodu nvarchar(50) NULL,
-    stok_ad nvarchar(200) NULL,
-    stok_birim nvarchar(20) NULL,
-    miktar int NOT NULL DEFAULT 0,
-    stok_miktar int NOT NULL DEFAULT 0,
-    stok_girisfiyat decimal(18,2) NOT NULL DEFAULT 0,
-    stok_faturafiyat decimal(18,2) NOT NULL DEFAULT 0,
-    stok_birinci int NOT NULL DEFAULT 0,
-    stok_net decimal(18,2) NOT NULL DEFAULT 0,
-    stok_kdv int NOT NULL DEFAULT 0,
-    stok_kdvtutar decimal(18,2) NOT NULL DEFAULT 0,
-    stok_sonfiyat decimal(18,2) NOT NULL DEFAULT 0
-)
+-- The document lines as the line dialog SalesEntryForm2 names them: a line (stok_id, its quantity stok_miktar, prices,
+-- VAT, discount) with its product's stock (miktar); updating the view updates the line or the product.
+CREATE VIEW dbo.tbl_stoklar AS
+SELECT d.id AS stok_id, d.stok_kodu, d.stok_adi AS stok_ad, d.para_birimi AS stok_birim, s.stok_miktar AS miktar,
+    d.miktar AS stok_miktar, d.birim_fiyat AS stok_girisfiyat, d.tutar AS stok_faturafiyat, d.iskonto_orani AS stok_birinci,
+    d.iskonto_tutari AS stok_net, d.kdv_orani AS stok_kdv, d.kdv_tutari AS stok_kdvtutar, d.toplam AS stok_sonfiyat, s.id AS urun_id
+FROM dbo.fatura_detay d INNER JOIN dbo.stoklar s ON s.stok_kodu = d.stok_kodu AND s.stok_adi = d.stok_adi
 GO
 
-CREATE TABLE dbo.tbl_siparisler (
-    id int IDENTITY(1,1) PRIMARY KEY,
-    stok_kodu nvarchar(50) NULL,
-    stok_ad nvarchar(200) NULL,
-    stok_miktar int NOT NULL DEFAULT 0,
-    siparis_taslakid nvarchar(50) NULL,
-    siparis_islemid nvarchar(50) NULL
-)
+-- The same lines by document (siparis_islemid = islem_no) and line (siparis_taslakid) for SalesEntryForm2.
+CREATE VIEW dbo.tbl_siparisler AS
+SELECT id, stok_kodu, stok_adi AS stok_ad, miktar AS stok_miktar, id AS siparis_taslakid, islem_no AS siparis_islemid
+FROM dbo.fatura_detay
 GO
 
 CREATE TABLE dbo.Müsteriler (

@@ -814,6 +814,34 @@ namespace SqlServerStub
             return name;
         }
 
+        // A view's columns that name a table's columns take UPDATE as on SQL Server: they change the row of that table that
+        // the view's column holding the table's key names (one trigger per table, fired only by an UPDATE of its columns).
+        private void Updatable(string view)
+        {
+            var columns = new List<string[]>();
+            using (var cmd = new SqliteCommand("SELECT * FROM " + Translator.QuoteName(view), engine.Db))
+            using (var r = cmd.ExecuteReader(CommandBehavior.SchemaOnly | CommandBehavior.KeyInfo))
+                foreach (DataRow row in r.GetSchemaTable().Rows)
+                    if (row["BaseTableName"].ToString() != "")
+                        columns.Add(new[] { row["ColumnName"].ToString(), row["BaseTableName"].ToString(), row["BaseColumnName"].ToString() });
+            foreach (string table in columns.Select(c => c[1]).Distinct().ToList())
+            {
+                string key = null;
+                using (var cmd = new SqliteCommand("PRAGMA table_info(" + Translator.QuoteName(table) + ")", engine.Db))
+                using (var r = cmd.ExecuteReader())
+                    while (r.Read())
+                        if (Convert.ToInt32(r["pk"]) == 1) key = r["name"].ToString();
+                string[] keyColumn = columns.FirstOrDefault(c => c[1] == table && string.Equals(c[2], key, StringComparison.OrdinalIgnoreCase));
+                var own = columns.Where(c => c[1] == table && c != keyColumn).ToList();
+                if (keyColumn == null || own.Count == 0) continue;
+                string sql = "CREATE TRIGGER " + Translator.QuoteName(view + "_" + table) + " INSTEAD OF UPDATE OF "
+                    + string.Join(", ", own.Select(c => Translator.QuoteName(c[0]))) + " ON " + Translator.QuoteName(view) + " BEGIN UPDATE "
+                    + Translator.QuoteName(table) + " SET " + string.Join(", ", own.Select(c => Translator.QuoteName(c[2]) + " = NEW." + Translator.QuoteName(c[0])))
+                    + " WHERE " + Translator.QuoteName(key) + " = OLD." + Translator.QuoteName(keyColumn[0]) + "; END";
+                using (var cmd = new SqliteCommand(sql, engine.Db)) cmd.ExecuteNonQuery();
+            }
+        }
+
         private void Create(List<Token> st)
         {
             int i = 1;
@@ -848,6 +876,7 @@ namespace SqlServerStub
                     var ctx = Context(st);
                     string sql = "CREATE VIEW " + Translator.QuoteName(name) + " AS " + Translator.Translate(st, asAt + 1, st.Count, ctx);
                     using (var cmd = Command(sql, ctx)) cmd.ExecuteNonQuery();
+                    Updatable(name);
                     break;
                 }
                 case "unique":

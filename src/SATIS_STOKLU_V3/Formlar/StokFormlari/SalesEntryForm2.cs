@@ -84,8 +84,9 @@ public sealed class SalesEntryForm2 : System.Windows.Forms.Form
 			string myCommand = "SELECT stok_kodu, stok_ad, stok_miktar from tbl_siparisler" +
 			" where siparis_taslakid = @taslakID AND siparis_islemid = @islemID";
 			SqlCommand myCom = new SqlCommand(myCommand,myConnection);
-			myCom.Parameters.AddWithValue("@taslakID", Convert.ToString(SalesForm2.PendingDraftId) ?? string.Empty);
-			myCom.Parameters.AddWithValue("@islemID", Convert.ToString(SalesForm2.TransactionId) ?? string.Empty);
+			bool duzenleme = SalesForm2.SelectedDetailId == string.Empty;
+			myCom.Parameters.AddWithValue("@taslakID", duzenleme ? MainForm8.selectedDetailKey : Convert.ToString(SalesForm2.PendingDraftId) ?? string.Empty);
+			myCom.Parameters.AddWithValue("@islemID", Convert.ToString(duzenleme ? MainForm8.currentRecordId : SalesForm2.TransactionId) ?? string.Empty);
 			
 			myReader = myCom.ExecuteReader () ;
 			
