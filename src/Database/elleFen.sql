@@ -265,17 +265,12 @@ CREATE TABLE dbo.Satışlar (
 )
 GO
 
-CREATE TABLE dbo.muhasebe_cari (
-    id int IDENTITY(1,1) PRIMARY KEY,
-    adres nvarchar(500) NULL,
-    binaNo nvarchar(20) NULL,
-    kapiNo nvarchar(20) NULL,
-    tarih datetime NULL,
-    hesap_isim nvarchar(200) NULL,
-    aciklama nvarchar(500) NULL,
-    odenen decimal(18,2) NOT NULL DEFAULT 0,
-    kalan decimal(18,2) NOT NULL DEFAULT 0
-)
+-- Account statement of the instalment plans (ReportForm, printed from MainForm4): one row per instalment.
+CREATE VIEW dbo.muhasebe_cari AS
+SELECT c.adres, N'' AS binaNo, N'' AS kapiNo, t.vade_tarihi AS tarih, c.gorunen_ad AS hesap_isim,
+    N'Taksit ' + CONVERT(nvarchar(10), t.taksit_no) AS aciklama,
+    CASE WHEN t.odendi = 1 THEN t.tutar ELSE 0 END AS odenen, CASE WHEN t.odendi = 1 THEN 0 ELSE t.tutar END AS kalan
+FROM dbo.taksitler t LEFT JOIN dbo.cariler c ON c.id = t.cari_id
 GO
 
 CREATE TABLE dbo.depo_sayimlar (
@@ -334,9 +329,9 @@ CREATE VIEW dbo.STK001 AS
 SELECT id, stok_kodu, stok_adi, resim, durum AS bit_ShowInVS FROM dbo.stoklar
 GO
 
--- Daily cash ledger (ReportViewerForm5): today's cash movements.
+-- Daily cash ledger (ReportViewerForm5): today's cash movements with their accounts.
 CREATE PROCEDURE dbo.sp_gunluk_kasa_cetvel
 AS
-SELECT tarih, evrak_turu, islem_no, aciklama, tutar FROM dbo.kasa_hareketleri
-WHERE tarih >= CAST(GETDATE() AS date) ORDER BY id
+SELECT k.tarih, c.gorunen_ad, k.evrak_turu, k.islem_no, k.aciklama, k.tutar FROM dbo.kasa_hareketleri k
+LEFT JOIN dbo.cariler c ON c.id = k.cari_id WHERE k.tarih >= CAST(GETDATE() AS date) ORDER BY k.id
 GO

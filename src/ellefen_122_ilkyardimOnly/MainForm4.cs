@@ -374,8 +374,8 @@ public sealed class MainForm4 : Form
     {
         try
         {
-            ReportForm.ToDate = MainForm11.SelectedKey;
-            ReportForm.FromDate = MainForm11.SelectedRecordId;
+            ReportForm.ToDate = startDatePicker.Value.AddDays(Convert.ToInt32(intervalBox.Text) * Convert.ToInt32(countBox.Text)).ToShortDateString();
+            ReportForm.FromDate = startDatePicker.Value.ToShortDateString();
             ReportForm reportForm = new ReportForm();
             reportForm.Show();
         }

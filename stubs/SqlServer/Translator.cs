@@ -52,7 +52,7 @@ namespace SqlServerStub
     internal static class Translator
     {
         private static readonly string[] StringFunctions = { "upper", "lower", "ltrim", "rtrim", "replace" };
-        private static readonly string[] IntFunctions = { "count" };
+        private static readonly string[] IntFunctions = { "count", "year", "month" };
         private static readonly string[] PassFunctions = { "sum", "max", "min", "avg", "isnull", "coalesce", "abs", "round", "nullif", "floor", "ceiling", "iif" };
         private const string Now = "strftime('%Y-%m-%d %H:%M:%f','now','localtime')";
 
@@ -152,6 +152,12 @@ namespace SqlServerStub
 
         private static char ColumnKind(List<Token> t, int i, TranslateContext ctx)
         {
+            // a function's result: YEAR(x) = '2026' compares as a number, as SQL Server converts the string
+            if (i > 0 && t[i].Kind == TK.RParen)
+            {
+                int open = FindOpen(t, i, 0);
+                return open > 0 && t[open - 1].Kind == TK.Ident ? KindOf(InferType(t, open - 1, i + 1, ctx)) : '\0';
+            }
             if (i < 0 || !t[i].IsName) return '\0';
             return KindOf(ctx.Catalog.ColumnType(t[i].Text, ctx.Tables));
         }
@@ -381,6 +387,10 @@ namespace SqlServerStub
                     return Literal(ctx.Session.LastIdentity);
                 case "isnull":
                     return "IFNULL(" + Translate(t, s, e, ctx) + ")";
+                case "year":
+                    return "CAST(STRFTIME('%Y', __dt(" + Translate(t, s, e, ctx) + ")) AS INTEGER)";
+                case "month":
+                    return "CAST(STRFTIME('%m', __dt(" + Translate(t, s, e, ctx) + ")) AS INTEGER)";
                 case "convert":
                 {
                     a = Split(t, s, e);
