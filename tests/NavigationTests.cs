@@ -22,7 +22,7 @@ public class NavigationTests
         "MenuItem88 LauncherForm", "MenuItem89 SettingsForm", "MenuItem92 IniSettingsForm", "MenuItem93 RecordEditorForm2",
         "MenuItem94 MainForm6", "ModuleButton02 SearchForm", "ModuleButton03 MainMenuForm", "ModuleButton04 IniSettingsForm",
         "ModuleButton05 RecordEditorForm2", "ModuleButton06 RecordEditorForm", "ModuleButton07 MainForm3",
-        "ModuleButton08 OrderForm", "ModuleButton14 ReturnForm", "ModuleButton15 TotalsForm", "ModuleButton16 RecordForm",
+        "ModuleButton08 OrderForm", "ModuleButton14 AccountBalanceForm", "ModuleButton15 TotalsForm", "ModuleButton16 RecordForm",
         "ModuleButton17 CalendarForm", "ModuleButton18 NoteEntryForm", "ModuleButton19 ItemSearchForm",
         "ModuleButton20 MainForm", "ModuleButton21 MainMenuForm", "ModuleButton22 PatientForm",
     };

@@ -53,6 +53,8 @@ CREATE TABLE dbo.cariler (
     soyadi nvarchar(100) NULL,
     unvan nvarchar(100) NULL,
     tur nvarchar(50) NULL,
+    -- 1 while the account has an open slip on the touch screens (OrderForm, MainForm9)
+    fis_durumu int NOT NULL DEFAULT 0,
     cinsiyet nvarchar(20) NULL,
     uyruk nvarchar(50) NULL,
     dogum_yeri nvarchar(100) NULL,
@@ -122,6 +124,9 @@ CREATE TABLE dbo.faturalar (
     cari_id int NULL,
     tarih datetime NULL,
     saat nvarchar(10) NULL,
+    -- slips of the touch screens (OrderForm, MainForm9): durum 1 = open, odendi 1 = taken and paid
+    durum int NOT NULL DEFAULT 0,
+    odendi int NOT NULL DEFAULT 0,
     odeme_sekli nvarchar(50) NULL,
     vade_tarihi datetime NULL,
     aciklama nvarchar(max) NULL,
@@ -164,6 +169,22 @@ CREATE TABLE dbo.kasa_hareketleri (
     ay int NULL,
     durum int NOT NULL DEFAULT 0,
     aciklama nvarchar(max) NULL
+)
+GO
+
+-- Work sessions, one per login (LoginForm); the shift summary RecordsForm3 resets and closes it.
+CREATE TABLE dbo.oturumlar (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    sicil_no nvarchar(20) NULL,
+    giris_tarihi datetime NULL,
+    giris_saati nvarchar(10) NULL,
+    cikis_tarihi datetime NULL,
+    cikis_saati nvarchar(10) NULL,
+    satis_adedi int NOT NULL DEFAULT 0,
+    durum int NOT NULL DEFAULT 0,
+    iade_adedi int NOT NULL DEFAULT 0,
+    isaret int NOT NULL DEFAULT 0,
+    stok int NOT NULL DEFAULT 0
 )
 GO
 
@@ -331,7 +352,7 @@ GO
 
 -- Products shown as pictures on the touch slip screen (OrderForm); id is the dbo.stoklar id.
 CREATE VIEW dbo.STK001 AS
-SELECT id, stok_kodu, stok_adi, resim, durum AS bit_ShowInVS FROM dbo.stoklar
+SELECT id, stok_kodu, stok_adi, ISNULL(resim, 0x) AS resim, durum AS bit_ShowInVS FROM dbo.stoklar
 GO
 
 -- Daily cash ledger (ReportViewerForm5): today's cash movements.

@@ -467,7 +467,7 @@ public sealed partial class MainForm11 : Form
 
     private void OpenReturnAndHideMenu(object sender, EventArgs e)
     {
-        ReturnForm iade = new ReturnForm();
+        AccountBalanceForm iade = new AccountBalanceForm();
         iade.Show();
         ButtonPanel2.Visible = false;
     }

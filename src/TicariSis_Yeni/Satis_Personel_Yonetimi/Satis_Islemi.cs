@@ -747,7 +747,7 @@ public sealed class PaymentForm : Form
     {
         try
         {
-            string sorgu = ResourceStrings.GetString(1183276874) + fatura_id + ResourceStrings.GetString(1183276721) + MainForm11.SelectedKey + ResourceStrings.GetString(1183317804);
+            string sorgu = ResourceStrings.GetString(1183276874) + fatura_id + ResourceStrings.GetString(1183276721) + currentNumber + ResourceStrings.GetString(1183317804);
 
             SqlConnection baglanti = new SqlConnection(DatabaseConfig.ConnectionString);
 

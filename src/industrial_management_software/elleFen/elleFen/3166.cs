@@ -1071,7 +1071,7 @@ public sealed class OrderForm : Form
 
 			while (reader.Read())
 			{
-				total = reader[ResourceStrings.GetString(1183311975)].ToString();
+				total = reader[ResourceStrings.GetString(1183297275)].ToString();
 			}
 
 			connection.Close();
