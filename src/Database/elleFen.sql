@@ -80,15 +80,17 @@ CREATE TABLE dbo.kasalar (
 GO
 
 -- Products. The *_kdv_dahil flags are int (the code compares them with "1"/"0").
+-- grup, birim: ids in dbo.stok_gruplari, dbo.stok_birimleri; alis_para_birimi, para_birimi (sale): ids in dbo.para_birimleri.
 CREATE TABLE dbo.stoklar (
     id int IDENTITY(1,1) PRIMARY KEY,
     stok_kodu nvarchar(50) NOT NULL,
     stok_adi nvarchar(200) NOT NULL,
-    grup nvarchar(100) NULL,
-    birim nvarchar(20) NULL,
+    grup int NULL,
+    birim int NULL,
     alis_fiyati decimal(18,2) NOT NULL DEFAULT 0,
     satis_fiyati decimal(18,2) NOT NULL DEFAULT 0,
-    para_birimi nvarchar(10) NULL,
+    alis_para_birimi int NULL,
+    para_birimi int NULL,
     kdv_orani int NOT NULL DEFAULT 18,
     alis_kdv_dahil int NOT NULL DEFAULT 0,
     satis_kdv_dahil int NOT NULL DEFAULT 0,
@@ -99,6 +101,31 @@ CREATE TABLE dbo.stoklar (
 )
 GO
 
+-- Product groups, units and currencies of the product card (ProductForm; groups RecordsForm4, units RecordsForm2).
+CREATE TABLE dbo.stok_gruplari (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    grup_adi nvarchar(100) NOT NULL
+)
+GO
+
+CREATE TABLE dbo.stok_birimleri (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    birim_adi nvarchar(50) NOT NULL
+)
+GO
+
+CREATE TABLE dbo.para_birimleri (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    para_birimi nvarchar(10) NOT NULL
+)
+GO
+
+-- The last automatic product code (ProductForm); one row.
+CREATE TABLE dbo.stok_kod_sayaci (
+    son_kod int NOT NULL
+)
+GO
+
 -- Stock items of the simple stock card (RecordEditorForm2, DatabaseHelper2).
 CREATE TABLE dbo.stok_kartlari (
     id int IDENTITY(1,1) PRIMARY KEY,
@@ -106,11 +133,16 @@ CREATE TABLE dbo.stok_kartlari (
     stok_adi nvarchar(200) NULL,
     tip int NOT NULL DEFAULT 0,
     stok int NOT NULL DEFAULT 0,
+    giris int NOT NULL DEFAULT 0,
+    cikis int NOT NULL DEFAULT 0,
     durum int NOT NULL DEFAULT 0,
     isaret int NOT NULL DEFAULT 0,
     kritik_seviye int NOT NULL DEFAULT 0,
     fiyat decimal(18,2) NOT NULL DEFAULT 0
 )
+GO
+
+CREATE UNIQUE INDEX ix_stok_kartlari_stok_kodu ON dbo.stok_kartlari (stok_kodu)
 GO
 
 -- Document headers of every type. evrak_turu: N'Satış Faturası', N'Alış Faturası',
@@ -198,10 +230,24 @@ CREATE TABLE dbo.hatirlatmalar (
 )
 GO
 
--- Lookup list edited by MaintenanceForm.
+-- Lookup list edited by CategoryForm.
 CREATE TABLE dbo.kategoriler (
     id int IDENTITY(1,1) PRIMARY KEY,
     kategori_adi nvarchar(100) NOT NULL
+)
+GO
+
+-- Job titles (RecordManagerForm, opened from the personnel card).
+CREATE TABLE dbo.gorevler (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    gorev_adi nvarchar(100) NOT NULL
+)
+GO
+
+-- Size definitions (RecordManagerForm2); the form reads the name as hesap_adi.
+CREATE TABLE dbo.bedenler (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    hesap_adi nvarchar(50) NOT NULL
 )
 GO
 
@@ -215,6 +261,18 @@ GO
 INSERT INTO dbo.kasalar (hesap_adi, bakiye, varsayilan) VALUES (N'Banka Hesabı', 0, 0)
 GO
 INSERT INTO dbo.kategoriler (kategori_adi) VALUES (N'Genel')
+GO
+INSERT INTO dbo.stok_gruplari (grup_adi) VALUES (N'Genel')
+GO
+INSERT INTO dbo.stok_birimleri (birim_adi) VALUES (N'Adet')
+GO
+INSERT INTO dbo.para_birimleri (para_birimi) VALUES (N'TL')
+GO
+INSERT INTO dbo.para_birimleri (para_birimi) VALUES (N'USD')
+GO
+INSERT INTO dbo.para_birimleri (para_birimi) VALUES (N'EUR')
+GO
+INSERT INTO dbo.stok_kod_sayaci (son_kod) VALUES (1000)
 GO
 
 -- Tables that the forms name in their literal SQL.

@@ -121,7 +121,7 @@ public sealed class RecordListForm : Form
             if (updateRecipe == 1)
             {
                 SqlConnection sqlConnection = new SqlConnection(IniConfig.ReadIniSettings());
-                string cmdText = "Update Recete Set MalzemeId = @Mal , Adet = @adet, Tarih = @tarih, Saat = @saat, IsSee = @sil WHERE ReceteID = @rid";
+                string cmdText = "Update Recete Set MalzemeId = @Mal , Tarih = @tarih, Saat = @saat, IsSee = @sil WHERE ReceteID = @rid";
                 sqlConnection.Open();
                 SqlCommand sqlCommand = new SqlCommand(cmdText, sqlConnection);
                 sqlCommand.Parameters.Add("@rid", SqlDbType.Int);

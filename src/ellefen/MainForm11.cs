@@ -419,7 +419,7 @@ public sealed partial class MainForm11 : Form
         {
             if (AccessRights.HasProductAccess)
             {
-                ProductForm2 form = new ProductForm2();
+                ProductForm form = new ProductForm();
                 form.Show();
             }
             else

@@ -41,7 +41,7 @@ public sealed class RecordsForm : Form
         try
         {
             SqlConnection connection = new SqlConnection(DatabaseConfig.ConnectionString);
-            SqlDataAdapter adapter = new SqlDataAdapter("select id,modul,tarih from depo_sayimlar where onay='0' and iptal='0' and tarih<'" + DateTime.Now.Year + "-" + DateTime.Now.Month + "-" + DateTime.Now.Day + "' order by id desc", connection);
+            SqlDataAdapter adapter = new SqlDataAdapter("select id,modul,id as fis_id,tarih,modul as modul_adi from depo_sayimlar where onay='0' and iptal='0' and tarih<'" + DateTime.Now.Year + "-" + DateTime.Now.Month + "-" + DateTime.Now.Day + "' order by id desc", connection);
             DataSet dataSet = new DataSet();
             adapter.Fill(dataSet, "hareket");
 
