@@ -48,8 +48,8 @@ public class NavigationTests
     public void EveryMenuItemAndButtonOpensTheWindowItNames()
     {
         TestProgram.Start();
-        File.Delete(ErrorLog);
         MainForm11 main = TestProgram.LogIn();
+        File.Delete(ErrorLog);
         MainForm11.UserCode = TestProgram.Scalar("INSERT INTO dbo.cariler (gorunen_ad) VALUES (N'Menü Deneme'); SELECT SCOPE_IDENTITY()").ToString();
         List<string> failed = new List<string>();
 
@@ -73,8 +73,8 @@ public class NavigationTests
     public void EveryWindowOfTheProgramShowsWithItsTexts()
     {
         TestProgram.Start();
-        File.Delete(ErrorLog);
         TestProgram.LogIn();
+        File.Delete(ErrorLog);
         List<string> failed = new List<string>();
         foreach (Type type in typeof(LoginForm).Assembly.GetTypes().Where(t => typeof(Form).IsAssignableFrom(t) && t != typeof(MessageForm)))
         {
