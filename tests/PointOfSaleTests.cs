@@ -67,16 +67,61 @@ public class PointOfSaleTests
             Scan(pos, "PS-1");
             Scan(pos, "PS-1");
             Assert.Equal("23,60", Ui.Get<TextBox>(pos, "totalTextBox").Text);
+            Ui.Call(pos, "TicketGrid_CellDoubleClick", null, new DataGridViewCellEventArgs(2, 0));
+            OrderEntryForm line = Ui.Open<OrderEntryForm>();
+            Ui.Get<TextBox>(line, "txtQuantity").Text = "3";
+            Ui.Answering(() => Ui.Click(line, "btnSave"));
+            Ui.Pump(400);
+            Assert.Equal("35,40", Ui.Get<TextBox>(pos, "totalTextBox").Text);
             Ui.Get<TextBox>(pos, "receivedTextBox").Text = "50";
-            Assert.Equal("26,4", Ui.Get<TextBox>(pos, "changeTextBox").Text);
+            Assert.Equal("14,6", Ui.Get<TextBox>(pos, "changeTextBox").Text);
             string ticket = PointOfSaleForm.TicketNumber;
             Ui.Answering(() => Ui.Click(pos, "completeButton"));
 
-            Assert.Equal(23.60m, Number("SELECT genel_toplam FROM dbo.faturalar WHERE evrak_turu = N'Perakende Satış' AND cari_id = " + account + " AND islem_no = N'" + ticket + "'"));
-            Assert.Equal(2m, Number("SELECT miktar FROM dbo.fatura_detay WHERE stok_kodu = N'PS-1' AND islem_no = N'" + ticket + "'"));
-            Assert.Equal(8m, Number("SELECT stok_miktar FROM dbo.stoklar WHERE stok_kodu = N'PS-1'"));
-            Assert.Equal(cash + 23.60m, CashBalance());
-            Assert.Equal(23.60m, Number("SELECT tutar FROM dbo.kasa_hareketleri WHERE islem_no = N'" + ticket + "'"));
+            Assert.Equal(35.40m, Number("SELECT genel_toplam FROM dbo.faturalar WHERE evrak_turu = N'Perakende Satış' AND cari_id = " + account + " AND islem_no = N'" + ticket + "'"));
+            Assert.Equal(3m, Number("SELECT miktar FROM dbo.fatura_detay WHERE stok_kodu = N'PS-1' AND islem_no = N'" + ticket + "'"));
+            Assert.Equal(7m, Number("SELECT stok_miktar FROM dbo.stoklar WHERE stok_kodu = N'PS-1'"));
+            Assert.Equal(cash + 35.40m, CashBalance());
+            Assert.Equal(35.40m, Number("SELECT tutar FROM dbo.kasa_hareketleri WHERE islem_no = N'" + ticket + "'"));
         });
+    }
+
+    [Fact]
+    public void ASaleIsChangedAndReversedFromTheReturnsScreen()
+    {
+        TestProgram.Start();
+        MainForm11 main = TestProgram.LogIn();
+        CreateProduct("PA-1", 10);
+        string account = CreateAccount("İade Müşterisi");
+        string ticket = TestProgram.Scalar("INSERT INTO dbo.faturalar (islem_no, evrak_turu, cari_id, tarih, genel_toplam) VALUES (N'PA-T', N'Perakende Satış', " + account + ", GETDATE(), 11.80); SELECT SCOPE_IDENTITY()").ToString();
+        TestProgram.Execute("INSERT INTO dbo.fatura_detay (islem_no, stok_kodu, stok_adi, miktar, birim_fiyat, tutar, kdv_orani, kdv_tutari, kdv_durumu, toplam) VALUES (N'PA-T', N'PA-1', N'Ürün PA-1', 1, 11.80, 11.80, 18, 1.80, N'KDV Dahil', 10.00)");
+        TestProgram.Execute("INSERT INTO dbo.kasa_hareketleri (cari_id, evrak_turu, islem_no, tutar) VALUES (" + account + ", N'Hızlı Satış', N'PA-T', 11.80)");
+        decimal cash = CashBalance();
+
+        Ui.Answering(() => Ui.Click(main, "ModuleButton14"));
+        AccountBalanceForm sales = Ui.Open<AccountBalanceForm>();
+        DataGridView grid = Ui.Get<DataGridView>(sales, "balancesGridView");
+        int row = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells[0].Value.ToString() == ticket).Index;
+        Ui.Call(sales, "balancesGridView_CellClick", null, new DataGridViewCellEventArgs(0, row));
+        Ui.Answering(() => Ui.Click(sales, "paymentButton"));
+        PaymentForm payment = Ui.Open<PaymentForm>();
+        Assert.Equal("İade Müşterisi", Ui.Get<Label>(payment, "lbl_musteri_hesabi").Text);
+
+        Ui.Get<TextBox>(payment, "txt_urun_ara").Text = "PA-1";
+        Ui.Call(payment, "txt_urun_ara_KeyPress", null, new KeyPressEventArgs('\r'));
+        Assert.Equal("23,60", Ui.Get<TextBox>(payment, "txt_min_toplam").Text);
+        Ui.Answering(() => Ui.Click(payment, "btn_kaydet"));
+
+        Assert.Equal(23.60m, Number("SELECT genel_toplam FROM dbo.faturalar WHERE id = " + ticket));
+        Assert.Equal(2m, Number("SELECT miktar FROM dbo.fatura_detay WHERE islem_no = N'PA-T'"));
+        Assert.Equal(9m, Number("SELECT stok_miktar FROM dbo.stoklar WHERE stok_kodu = N'PA-1'"));
+        Assert.Equal(23.60m, Number("SELECT tutar FROM dbo.kasa_hareketleri WHERE islem_no = N'PA-T'"));
+        Assert.Equal(cash + 11.80m, CashBalance());
+
+        Ui.Answering(() => Ui.Click(sales, "reverseButton"));
+        Assert.Equal(cash - 11.80m, CashBalance());
+        Assert.Equal(0m, Number("SELECT COUNT(*) FROM dbo.faturalar WHERE id = " + ticket));
+        Assert.Equal(0m, Number("SELECT COUNT(*) FROM dbo.fatura_detay WHERE islem_no = N'PA-T'"));
+        Assert.DoesNotContain(grid.Rows.Cast<DataGridViewRow>(), r => r.Cells[0].Value.ToString() == ticket);
     }
 }

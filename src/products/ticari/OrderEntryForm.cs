@@ -66,7 +66,7 @@ public sealed class OrderEntryForm : Form
             SqlDataReader reader = null;
             SqlConnection con = new SqlConnection(DatabaseConfig.ConnectionString);
             con.Open();
-            str = ResourceStrings.GetString(1183279006) + TransactionForm.editingRecordCode + ResourceStrings.GetString(1183279048) + TransactionForm.currentEntryId + ResourceStrings.GetString(1183312224);
+            str = ResourceStrings.GetString(1183274267) + (PointOfSaleForm.SelectedRecordCode != string.Empty ? PointOfSaleForm.SelectedRecordCode : PaymentForm.selectedItemId) + ResourceStrings.GetString(1183317804);
             SqlCommand cmd = new SqlCommand(str, con);
             reader = cmd.ExecuteReader();
             while (reader.Read()) {
