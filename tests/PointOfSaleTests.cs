@@ -124,4 +124,38 @@ public class PointOfSaleTests
         Assert.Equal(0m, Number("SELECT COUNT(*) FROM dbo.fatura_detay WHERE islem_no = N'PA-T'"));
         Assert.DoesNotContain(grid.Rows.Cast<DataGridViewRow>(), r => r.Cells[0].Value.ToString() == ticket);
     }
+
+    static void ClickPicture(Form form, string panel, string handler, string id)
+    {
+        PictureBox picture = Ui.Get<Panel>(form, panel).Controls.OfType<PictureBox>().First(p => p.AccessibleName == id);
+        Ui.Answering(() => Ui.Call(form, handler, picture, EventArgs.Empty));
+    }
+
+    [Fact]
+    public void OnTheTouchScreenASalespersonSellsByPictures()
+    {
+        TestProgram.Start();
+        MainForm11 main = TestProgram.LogIn();
+        string product = CreateProduct("PT-1", 10);
+        string account = CreateAccount("Dokunmatik Müşteri");
+        Ui.Answering(() => Ui.Click(main, "MenuItem76"));
+        MainForm9 touch = Ui.Open<MainForm9>();
+
+        foreach (string key in new[] { "oneButton", "twoButton", "threeButton", "fourButton" })
+            Ui.Click(touch, key);
+        Ui.Answering(() => Ui.Click(touch, "loginButton"));
+        Assert.Equal(1, Ui.Get<TabControl>(touch, "mainTabControl").SelectedIndex);
+        ClickPicture(touch, "userPanel", "userPicture_Click", account);
+        ClickPicture(touch, "categoryPanel", "categoryPicture_Click", product);
+        Ui.Call(touch, "ticketGridView_CellClick", null, new DataGridViewCellEventArgs(2, 0));
+        Ui.Answering(() => Ui.Click(touch, "increaseButton"));
+        Ui.Answering(() => Ui.Click(touch, "finishSaleButton"));
+
+        Assert.Equal(3, Ui.Get<TabControl>(touch, "mainTabControl").SelectedIndex);
+        string ticket = TestProgram.Scalar("SELECT islem_no FROM dbo.faturalar WHERE durum = 1 AND cari_id = " + account).ToString();
+        Assert.Equal(23.60m, Number("SELECT genel_toplam FROM dbo.faturalar WHERE islem_no = N'" + ticket + "'"));
+        Assert.Equal(2m, Number("SELECT miktar FROM dbo.fatura_detay WHERE stok_kodu = N'PT-1' AND islem_no = N'" + ticket + "'"));
+        Assert.Equal(8m, Number("SELECT stok_miktar FROM dbo.stoklar WHERE id = " + product));
+        Assert.Equal(1m, Number("SELECT fis_durumu FROM dbo.cariler WHERE id = " + account));
+    }
 }

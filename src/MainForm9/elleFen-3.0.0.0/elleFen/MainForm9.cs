@@ -540,6 +540,7 @@ public sealed class MainForm9 : System.Windows.Forms.Form
             DatabaseHelper.InsertRecord(1, selectedCategoryId);
         }
         AddCategoryProducts(selectedProductId);
+        DecreaseHeaderValue(selectedProductId);
         LoadTicketProducts(GetTicketValue(ResourceStrings.GetString(1183317456)));
         CalculateTicketTotals();
     }
