@@ -2,6 +2,8 @@ using System;
 using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
+using CrystalDecisions.CrystalReports.Engine;
+using CrystalDecisions.Windows.Forms;
 using Xunit;
 
 // The cash-desk screens: barcode sale, sale on an account and its returns screen, touch sale, touch slips,
@@ -157,5 +159,44 @@ public class PointOfSaleTests
         Assert.Equal(2m, Number("SELECT miktar FROM dbo.fatura_detay WHERE stok_kodu = N'PT-1' AND islem_no = N'" + ticket + "'"));
         Assert.Equal(8m, Number("SELECT stok_miktar FROM dbo.stoklar WHERE id = " + product));
         Assert.Equal(1m, Number("SELECT fis_durumu FROM dbo.cariler WHERE id = " + account));
+    }
+
+    static int RowOf(DataGridView grid, int cell, string value)
+    {
+        return grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells[cell].Value.ToString() == value).Index;
+    }
+
+    [Fact]
+    public void ASlipIsOpenedFilledPrintedAndTakenWithItsPayment()
+    {
+        TestProgram.Start();
+        MainForm11 main = TestProgram.LogIn();
+        string product = CreateProduct("PF-1", 10);
+        string account = CreateAccount("Fiş Müşterisi");
+        Licensed(() =>
+        {
+            Ui.Answering(() => Ui.Click(main, "ModuleButton08"));
+            OrderForm slips = Ui.Open<OrderForm>();
+            Ui.Call(slips, "ProductsGrid_CellClick", null, new DataGridViewCellEventArgs(1, RowOf(Ui.Get<DataGridView>(slips, "productsGrid"), 0, account)));
+            Ui.Answering(() => Ui.Click(slips, "newReceiptButton"));
+            Assert.Equal(1m, Number("SELECT fis_durumu FROM dbo.cariler WHERE id = " + account));
+            PictureBox picture = Ui.Get<GroupBox>(slips, "movementsGroupBox").Controls.OfType<PictureBox>().First(p => p.AccessibleName == product);
+            Ui.Call(slips, "ProductPicture_Click", picture, EventArgs.Empty);
+            Ui.Call(slips, "ProductPicture_Click", picture, EventArgs.Empty);
+            Assert.Equal("23,60 TL", Ui.Get<Label>(slips, "totalLabel").Text);
+
+            string ticket = TestProgram.Scalar("SELECT islem_no FROM dbo.faturalar WHERE durum = 1 AND cari_id = " + account).ToString();
+            DataGridView receipts = Ui.Get<DataGridView>(slips, "receiptsGrid");
+            Ui.Call(slips, "ReceiptsGrid_CellClick", null, new DataGridViewCellEventArgs(3, RowOf(receipts, 2, ticket)));
+            Ui.Answering(() => Ui.Click(slips, "printButton"));
+            ReportDocument slip = (ReportDocument)Ui.Open<ReportForm2>().Controls.OfType<CrystalReportViewer>().Single().ReportSource;
+            Assert.Equal(2m, Convert.ToDecimal(slip.GetTables().Single().Rows.Cast<System.Data.DataRow>().Single()["miktar"]));
+
+            Ui.Answering(() => Ui.Click(slips, "takeReceiptButton"));
+            Assert.Equal(1m, Number("SELECT odendi FROM dbo.faturalar WHERE durum = 0 AND islem_no = N'" + ticket + "'"));
+            Assert.Equal(0m, Number("SELECT fis_durumu FROM dbo.cariler WHERE id = " + account));
+            Assert.Equal(23.60m, Number("SELECT tutar FROM dbo.kasa_hareketleri WHERE evrak_turu = N'Fiş Satışı' AND islem_no = N'" + ticket + "'"));
+            Assert.Equal(8m, Number("SELECT stok_miktar FROM dbo.stoklar WHERE id = " + product));
+        });
     }
 }
