@@ -71,6 +71,7 @@ public sealed class LoginForm : Form
                 StoredPassword = merhaba["Pass"].ToString();
 
                 MainForm11.IsRunning = true;
+                EmbeddedHomeForm.StartSession(slytxt_no_II, merhaba["AdSoyad"].ToString());
 
                 if (chk_remember_pass.Checked == true)
                     PasswordStore();

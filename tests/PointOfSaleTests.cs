@@ -199,4 +199,49 @@ public class PointOfSaleTests
             Assert.Equal(8m, Number("SELECT stok_miktar FROM dbo.stoklar WHERE id = " + product));
         });
     }
+
+    [Fact]
+    public void TheShiftSummaryShowsTheSessionAndClosesIt()
+    {
+        TestProgram.Start();
+        MainForm11 main = TestProgram.LogIn();
+        string account = CreateAccount("Vardiya Cari");
+        TestProgram.Execute("INSERT INTO dbo.faturalar (islem_no, evrak_turu, cari_id, tarih, genel_toplam) VALUES (N'PV-1', N'Perakende Satış', " + account + ", GETDATE(), 40)");
+        string session = EmbeddedHomeForm.bxd;
+        TestProgram.Execute("UPDATE dbo.oturumlar SET satis_adedi = 5, stok = 2 WHERE id = " + session);
+        MainForm11.UserCode = account;
+
+        Ui.Answering(() => Ui.Click(main, "MenuItem94"));
+        EmbeddedHomeForm home = Ui.Get<Panel>(Ui.Open<MainForm6>(), "panelContainer").Controls.OfType<EmbeddedHomeForm>().Single();
+        Ui.Answering(() => ((Button)home.Controls["summaryButton"]).PerformClick());
+        RecordsForm3 summary = Ui.Open<RecordsForm3>();
+        Assert.Equal("Kullanıcı: Sistem Yöneticisi", Ui.Get<Label>(summary, "userLabel").Text);
+        Assert.Equal("Adı Soyadı: Vardiya Cari", Ui.Get<Label>(summary, "nameLabel").Text);
+        Assert.EndsWith("40,00 TL", Ui.Get<Label>(summary, "summaryLabel").Text);
+        Assert.Equal(1, Ui.Get<DataGridView>(summary, "recordsGrid").Rows.Count);
+
+        Ui.Answering(() => Ui.Click(summary, "actionButton"));
+        Assert.Equal("Teslimi Onayla", Ui.Get<Button>(summary, "actionButton").Text);
+        Ui.Answering(() => Ui.Click(summary, "actionButton"));
+        Assert.Equal(0m, Number("SELECT satis_adedi + stok FROM dbo.oturumlar WHERE id = " + session));
+        Assert.Equal(1m, Number("SELECT COUNT(*) FROM dbo.oturumlar WHERE cikis_saati IS NOT NULL AND id = " + session));
+    }
+
+    [Fact]
+    public void WithoutALicenceNoSaleIsCompletedAndNoSlipTaken()
+    {
+        TestProgram.Start();
+        MainForm11 main = TestProgram.LogIn();
+        string account = CreateAccount("Deneme Sürümü");
+        string licence = "Bu özellik deneme sürümünde kullanılamaz. Lütfen lisans satın alınız.";
+
+        Assert.Contains(licence, Ui.Answering(() => Ui.Click(main, "MenuItem49")));
+        Assert.False(Ui.Get<Button>(Ui.Open<PointOfSaleForm>(), "completeButton").Enabled);
+
+        Ui.Answering(() => Ui.Click(main, "MenuItem75"));
+        OrderForm slips = Ui.Open<OrderForm>();
+        Ui.Call(slips, "ProductsGrid_CellClick", null, new DataGridViewCellEventArgs(1, RowOf(Ui.Get<DataGridView>(slips, "productsGrid"), 0, account)));
+        Assert.Contains(licence, Ui.Answering(() => Ui.Click(slips, "newReceiptButton")));
+        Assert.False(Ui.Get<Button>(slips, "takeReceiptButton").Enabled);
+    }
 }
