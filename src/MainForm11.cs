@@ -39,13 +39,17 @@ public sealed partial class MainForm11 : Form
     private ToolStripStatusLabel StatusLabel;
 
     // Shared with the other forms: the picked account, the document picked in a grid, requests between forms.
-    public static string UserCode = string.Empty, DatabaseName = string.Empty, SelectedKey = string.Empty, SelectedRecordId = string.Empty,
+    public static string UserCode = string.Empty, DatabaseName = string.Empty, SelectedKey = string.Empty,
         PendingFormName = string.Empty, ThemeName = string.Empty, ReportFolder = string.Empty, ExportPath = string.Empty;
+    // The document forms read the picked third-grid document as SelectedRecordId.
+    public static string SelectedRecordId { get { return ReportFolder; } set { ReportFolder = value; } }
+    // The picked payment (fourth grid) and collection (fifth grid), read by their edit windows.
+    public static string LastError = string.Empty, SessionToken = string.Empty;
     public static int ViewMode, LoginAttempts;
     public static bool PendingRefresh, IsRunning;
 
     // The document picked in each grid, the account's name and web address, and the user's permissions.
-    private string DefaultProfileName = string.Empty, LanguageCode = string.Empty, LastError = string.Empty, LastMessage = string.Empty, SessionToken = string.Empty;
+    private string DefaultProfileName = string.Empty, LanguageCode = string.Empty, LastMessage = string.Empty;
     private new string CompanyName = string.Empty;
     private bool CanAdd, CanView, CanEdit, CanDelete, HasFullAccess, IsLocked;
     private int RetryCount, PendingCount;

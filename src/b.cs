@@ -91,14 +91,14 @@ public sealed class SearchForm : Form {
     }
     private void AccountsGrid_CellClick(object sender, DataGridViewCellEventArgs e) {
         try {
-            MainForm11.UserCode = this.accountsGrid.Rows[e.RowIndex].Cells[0].Value.ToString();
+            MainForm11.UserCode = MainForm11.SelectedKey = this.accountsGrid.Rows[e.RowIndex].Cells[0].Value.ToString();
         } catch (System.Exception ex) {
             ErrorLogger.WriteErrorLog(ex.Message + System.Environment.NewLine + ex.StackTrace.ToString(), this.Text, System.DateTime.Now.ToString());
         }
     }
     private void AccountsGrid_CellDoubleClick(object sender, DataGridViewCellEventArgs e) {
         try {
-            MainForm11.UserCode = this.accountsGrid.Rows[e.RowIndex].Cells[0].Value.ToString();
+            MainForm11.UserCode = MainForm11.SelectedKey = this.accountsGrid.Rows[e.RowIndex].Cells[0].Value.ToString();
             if (MainForm11.PendingFormName == ResourceStrings.GetString(1183317399)) {
                 MainForm11.PendingFormName = string.Empty;
                 SalesForm salesForm = new SalesForm();

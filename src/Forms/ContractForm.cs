@@ -1,11 +1,5 @@
-using System.Windows.Forms;
-
-// Edits a document of the account's fifth document grid (MainForm11.DataGrid05).
-public sealed class ContractForm : Form
+// Edits the collection picked in the account's fifth document grid (MainForm11.DataGrid05).
+public sealed class ContractForm : PaymentDocumentForm
 {
-    public ContractForm()
-    {
-        Text = "Tahsilat Düzenle";
-        StartPosition = FormStartPosition.CenterScreen;
-    }
+    public ContractForm() : base("Tahsilat", MainForm11.SessionToken) { }
 }

@@ -1,11 +1,5 @@
-using System.Windows.Forms;
-
-// Edits a document of the account's fourth document grid (MainForm11.DataGrid04).
-public sealed class GroupForm : Form
+// Edits the payment picked in the account's fourth document grid (MainForm11.DataGrid04).
+public sealed class GroupForm : PaymentDocumentForm
 {
-    public GroupForm()
-    {
-        Text = "Ödeme Düzenle";
-        StartPosition = FormStartPosition.CenterScreen;
-    }
+    public GroupForm() : base("Ödeme", MainForm11.LastError) { }
 }

@@ -1,11 +1,5 @@
-using System.Windows.Forms;
-
-// New document of the account's fourth document grid (MainForm11.DataGrid04).
-public sealed class ItemForm : Form
+// New document of the account's fourth document grid (MainForm11.DataGrid04): a payment.
+public sealed class ItemForm : PaymentDocumentForm
 {
-    public ItemForm()
-    {
-        Text = "Ödeme";
-        StartPosition = FormStartPosition.CenterScreen;
-    }
+    public ItemForm() : base("Ödeme", string.Empty) { }
 }

@@ -201,7 +201,7 @@ public sealed partial class MainForm11 : Form
     {
         try
         {
-            UserCode = this.SearchResultsGrid.Rows[e.RowIndex].Cells[0].Value.ToString();
+            UserCode = SelectedKey = this.SearchResultsGrid.Rows[e.RowIndex].Cells[0].Value.ToString();
             CompanyName = this.SearchResultsGrid.Rows[e.RowIndex].Cells[1].Value.ToString();
             this.DefaultProfileName = ResourceStrings.GetString(1183317399);
             this.LoadSummaryGrid();

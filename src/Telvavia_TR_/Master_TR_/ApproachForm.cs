@@ -83,6 +83,8 @@ public sealed class SalesEntryForm : Form
             hconnect.Open();
             string
                 hquery = ResourceStrings.GetString(1183279006) + TransactionForm.editingRecordCode + ResourceStrings.GetString(1183279048) + TransactionForm.currentEntryId + ResourceStrings.GetString(1183312224);
+            if (TransactionForm.selectedRecordNumber == String.Empty)
+                hquery = ResourceStrings.GetString(1183279006) + MainForm10.SelectedDetailId + ResourceStrings.GetString(1183279048) + MainForm10.CurrentCustomerId + ResourceStrings.GetString(1183312224);
             SqlCommand
                 hcommand = new SqlCommand(hquery, hconnect);
             hreader = hcommand.ExecuteReader();
@@ -179,12 +181,12 @@ public sealed class SalesEntryForm : Form
             incommand.Parameters[ResourceStrings.GetString(1183310991)].Value = toplamTextBox.Text;
             incommand.Parameters.Add(ResourceStrings.GetString(1183311643), SqlDbType.Int);
             incommand.Parameters[ResourceStrings.GetString(1183311643)].Value = vatTextBox.Text;
-            if (transferToComboBox.SelectedItem.ToString() == "TAHSİLAT")
+            if (transferToComboBox.SelectedItem.ToString() == "KDV Dahil")
             {
                 incommand.Parameters.Add(ResourceStrings.GetString(1183311018), SqlDbType.Decimal);
                 incommand.Parameters[ResourceStrings.GetString(1183311018)].Value = PriceCalculator.TaxAmount(toplamTextBox.Text, vatTextBox.Text);
             }
-            else if (transferToComboBox.SelectedItem.ToString() == "ÖDEME")
+            else if (transferToComboBox.SelectedItem.ToString() == "KDV Hariç")
             {
                 incommand.Parameters.Add(ResourceStrings.GetString(1183311018), SqlDbType.Decimal);
                 incommand.Parameters[ResourceStrings.GetString(1183311018)].Value = PriceCalculator.PercentageAmount(toplamTextBox.Text, vatTextBox.Text);
@@ -368,11 +370,11 @@ public sealed class SalesEntryForm : Form
     {
         try
         {
-            if (transferToComboBox.SelectedItem.ToString() == "TAHSİLAT")
+            if (transferToComboBox.SelectedItem.ToString() == "KDV Dahil")
             {
                 isVATTextBox.Text = PriceCalculator.ExcludeTax(toplamTextBox.Text, vatTextBox.Text).ToString();
             }
-            else if (transferToComboBox.SelectedItem.ToString() == "ÖDEME")
+            else if (transferToComboBox.SelectedItem.ToString() == "KDV Hariç")
             {
                 isVATTextBox.Text = PriceCalculator.RoundValue(toplamTextBox.Text, vatTextBox.Text).ToString();
             }
@@ -585,8 +587,8 @@ public sealed class SalesEntryForm : Form
         this.transferToComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
         this.transferToComboBox.FormattingEnabled = true;
         this.transferToComboBox.Items.AddRange(new object[] {
-        "TAHSİLAT",
-        "ÖDEME"});
+        "KDV Dahil",
+        "KDV Hariç"});
         this.transferToComboBox.Location = new System.Drawing.Point(495, 32);
         this.transferToComboBox.Name = "gKasaHrktÖdmeCombo";
         this.transferToComboBox.Size = new System.Drawing.Size(75, 21);

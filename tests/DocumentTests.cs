@@ -1,0 +1,135 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+// The retail sale, payment and collection documents, their edit windows, line dialog, instalments and conversion,
+// each opened from the main window with an account picked.
+public class DocumentTests
+{
+    static MainForm11 PickAccount(string name)
+    {
+        TestProgram.Execute("INSERT INTO dbo.cariler (gorunen_ad, adi) VALUES (N'" + name + "', N'Ali')");
+        MainForm11 main = TestProgram.LogIn();
+        Ui.Answering(() => Ui.Get<TextBox>(main, "SearchTextBox").Text = name);
+        Ui.Answering(() => Ui.Call(main, "SelectRowClick", null, new DataGridViewCellEventArgs(1, 0)));
+        return main;
+    }
+
+    // A product at 11,80 TL with 18 % VAT included in the price.
+    static void Product(string code, int stock)
+    {
+        TestProgram.Execute("INSERT INTO dbo.stoklar (stok_kodu, stok_adi, satis_fiyati, kdv_orani, satis_kdv_dahil, alis_kdv_dahil, stok_miktar) VALUES (N'" + code + "', N'Ürün " + code + "', 11.80, 18, 1, 1, " + stock + ")");
+    }
+
+    static int Stock(string code)
+    {
+        return (int)TestProgram.Scalar("SELECT stok_miktar FROM dbo.stoklar WHERE stok_kodu = N'" + code + "'");
+    }
+
+    static decimal Cash()
+    {
+        return (decimal)TestProgram.Scalar("SELECT bakiye FROM dbo.kasalar WHERE varsayilan = 1");
+    }
+
+    static object Document(string kind, string column)
+    {
+        return TestProgram.Scalar("SELECT " + column + " FROM dbo.faturalar WHERE evrak_turu = N'" + kind + "' AND cari_id = " + MainForm11.UserCode);
+    }
+
+    // Reads a product by its barcode into the line fields, sets the quantity and adds the line.
+    static void AddLine(Form form, string code, string quantity)
+    {
+        Ui.Get<TextBox>(form, "txtProductCode").Text = code;
+        Ui.Answering(() => Ui.Call(form, "txtProductCode_KeyPress", null, new KeyPressEventArgs('\r')));
+        Ui.Get<TextBox>(form, "txtQuantity").Text = quantity;
+        Ui.Answering(() => Ui.Click(form, "btnAddItem"));
+    }
+
+    [Fact]
+    public void ANewRetailSaleStoresItsLinesLowersTheStockAndMovesTheCash()
+    {
+        TestProgram.Start();
+        Product("PS1", 10);
+        MainForm11 main = PickAccount("Perakende Müşteri");
+        decimal cash = Cash();
+
+        AccessRights.CanSell = true;
+        try
+        {
+            Ui.Answering(() => Ui.Click(main, "MenuItem07"));
+        }
+        finally
+        {
+            AccessRights.CanSell = false;
+        }
+        TransactionForm form = Ui.Open<TransactionForm>();
+        AddLine(form, "PS1", "2");
+        Assert.Equal(8, Stock("PS1"));
+        Ui.Answering(() => Ui.Pump(1300));
+        Ui.Get<ComboBox>(form, "cmbAccount").Text = "Merkez Kasa";
+        Ui.Answering(() => Ui.Click(form, "btnSave"));
+
+        Assert.Equal(23.60m, (decimal)Document("Perakende Satış", "genel_toplam"));
+        Assert.Equal(3.60m, (decimal)Document("Perakende Satış", "kdv_toplam"));
+        string number = (string)Document("Perakende Satış", "islem_no");
+        Assert.Equal(2, (int)TestProgram.Scalar("SELECT miktar FROM dbo.fatura_detay WHERE islem_no = N'" + number + "'"));
+        Assert.Equal(cash + 23.60m, Cash());
+        Assert.Equal(1, (int)TestProgram.Scalar("SELECT COUNT(*) FROM dbo.kasa_hareketleri WHERE islem_no = N'" + number + "' AND evrak_turu = N'Perakende Satış'"));
+        Ui.Answering(() => form.Close());
+        Assert.Equal(8, Stock("PS1"));
+    }
+
+    // A saved retail sale of the picked account: 2 × PE1 and 1 × PE2 at 11,80 TL with VAT included.
+    static void SavedRetailSale(string number)
+    {
+        TestProgram.Execute("INSERT INTO dbo.faturalar (islem_no, evrak_turu, cari_id, tarih, odeme_sekli, vade_tarihi, toplam, net_toplam, kdv_toplam, genel_toplam) VALUES (N'" + number + "', N'Perakende Satış', " + MainForm11.UserCode + ", GETDATE(), N'Nakit', GETDATE(), 30, 30, 5.40, 35.40)");
+        foreach (string line in new[] { "N'PE1', N'Ürün PE1', 2, 11.80, 23.60, 18, 3.60, N'KDV Dahil', 0, 0, 20", "N'PE2', N'Ürün PE2', 1, 11.80, 11.80, 18, 1.80, N'KDV Dahil', 0, 0, 10" })
+            TestProgram.Execute("INSERT INTO dbo.fatura_detay (islem_no, stok_kodu, stok_adi, miktar, birim_fiyat, tutar, kdv_orani, kdv_tutari, kdv_durumu, iskonto_orani, iskonto_tutari, toplam) VALUES (N'" + number + "', " + line + ")");
+    }
+
+    [Fact]
+    public void EditingARetailSaleChangesAndDeletesLinesWithTheirStockAndSavesTheTotals()
+    {
+        TestProgram.Start();
+        Product("PE1", 8);
+        Product("PE2", 4);
+        MainForm11 main = PickAccount("Düzenleme Müşteri");
+        SavedRetailSale("5550001");
+
+        Ui.Answering(() => Ui.Click(main, "ModuleButton10"));
+        AccessRights.CanWrite = true;
+        try
+        {
+            Ui.Answering(() => Ui.Call(main, "OpenItemDetailClick", null, new DataGridViewCellEventArgs(0, 0)));
+        }
+        finally
+        {
+            AccessRights.CanWrite = false;
+        }
+        MainForm10 form = Ui.Open<MainForm10>();
+        DataGridView lines = Ui.Get<DataGridView>(form, "entriesGrid");
+        Assert.Equal(2, lines.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+
+        // the first line to 4 pieces through the line dialog
+        Ui.Call(form, "entriesGrid_CellClick", null, new DataGridViewCellEventArgs(2, 0));
+        Ui.Answering(() => Ui.Click(form, "detailsButton"));
+        SalesEntryForm dialog = Ui.Open<SalesEntryForm>();
+        Ui.Get<TextBox>(dialog, "isPieceTextBox").Text = "4";
+        Ui.Answering(() => Ui.Click(dialog, "isApproachButton"));
+        Assert.Equal(6, Stock("PE1"));
+        Assert.Equal(7.20m, (decimal)TestProgram.Scalar("SELECT kdv_tutari FROM dbo.fatura_detay WHERE stok_kodu = N'PE1' AND islem_no = N'5550001'"));
+
+        // the second line deleted
+        Ui.Answering(() => Ui.Pump(1100));
+        Ui.Call(form, "entriesGrid_CellClick", null, new DataGridViewCellEventArgs(2, 1));
+        Ui.Answering(() => Ui.Click(form, "deleteButton"));
+        Assert.Equal(5, Stock("PE2"));
+        Assert.Equal(1, (int)TestProgram.Scalar("SELECT COUNT(*) FROM dbo.fatura_detay WHERE islem_no = N'5550001'"));
+
+        Ui.Answering(() => Ui.Pump(1100));
+        Ui.Answering(() => Ui.Click(form, "saveButton"));
+        Assert.Equal(47.20m, (decimal)Document("Perakende Satış", "genel_toplam"));
+        Assert.Equal(40.00m, (decimal)Document("Perakende Satış", "toplam"));
+    }
+}
