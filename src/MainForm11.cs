@@ -40,7 +40,7 @@ public sealed partial class MainForm11 : Form
 
     // Shared with the other forms: the picked account, the document picked in a grid, requests between forms.
     public static string UserCode = string.Empty, DatabaseName = string.Empty, SelectedKey = string.Empty,
-        PendingFormName = string.Empty, ThemeName = string.Empty, ReportFolder = string.Empty, ExportPath = string.Empty;
+        PendingFormName = string.Empty, ThemeName = string.Empty, LanguageCode = string.Empty, ReportFolder = string.Empty, ExportPath = string.Empty;
     // The document forms read the picked third-grid document as SelectedRecordId.
     public static string SelectedRecordId { get { return ReportFolder; } set { ReportFolder = value; } }
     // The picked payment (fourth grid) and collection (fifth grid), read by their edit windows.
@@ -49,7 +49,7 @@ public sealed partial class MainForm11 : Form
     public static bool PendingRefresh, IsRunning;
 
     // The document picked in each grid, the account's name and web address, and the user's permissions.
-    private string DefaultProfileName = string.Empty, LanguageCode = string.Empty, LastMessage = string.Empty;
+    private string DefaultProfileName = string.Empty, LastMessage = string.Empty;
     private new string CompanyName = string.Empty;
     private bool CanAdd, CanView, CanEdit, CanDelete, HasFullAccess, IsLocked;
     private int RetryCount, PendingCount;

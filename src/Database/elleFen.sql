@@ -53,6 +53,8 @@ CREATE TABLE dbo.cariler (
     soyadi nvarchar(100) NULL,
     unvan nvarchar(100) NULL,
     tur nvarchar(50) NULL,
+    -- 1 while the account has an open slip on the touch screens (OrderForm, MainForm9)
+    fis_durumu int NOT NULL DEFAULT 0,
     cinsiyet nvarchar(20) NULL,
     uyruk nvarchar(50) NULL,
     dogum_yeri nvarchar(100) NULL,
@@ -80,15 +82,17 @@ CREATE TABLE dbo.kasalar (
 GO
 
 -- Products. The *_kdv_dahil flags are int (the code compares them with "1"/"0").
+-- grup, birim: ids in dbo.stok_gruplari, dbo.stok_birimleri; alis_para_birimi, para_birimi (sale): ids in dbo.para_birimleri.
 CREATE TABLE dbo.stoklar (
     id int IDENTITY(1,1) PRIMARY KEY,
     stok_kodu nvarchar(50) NOT NULL,
     stok_adi nvarchar(200) NOT NULL,
-    grup nvarchar(100) NULL,
-    birim nvarchar(20) NULL,
+    grup int NULL,
+    birim int NULL,
     alis_fiyati decimal(18,2) NOT NULL DEFAULT 0,
     satis_fiyati decimal(18,2) NOT NULL DEFAULT 0,
-    para_birimi nvarchar(10) NULL,
+    alis_para_birimi int NULL,
+    para_birimi int NULL,
     kdv_orani int NOT NULL DEFAULT 18,
     alis_kdv_dahil int NOT NULL DEFAULT 0,
     satis_kdv_dahil int NOT NULL DEFAULT 0,
@@ -99,6 +103,31 @@ CREATE TABLE dbo.stoklar (
 )
 GO
 
+-- Product groups, units and currencies of the product card (ProductForm; groups RecordsForm4, units RecordsForm2).
+CREATE TABLE dbo.stok_gruplari (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    grup_adi nvarchar(100) NOT NULL
+)
+GO
+
+CREATE TABLE dbo.stok_birimleri (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    birim_adi nvarchar(50) NOT NULL
+)
+GO
+
+CREATE TABLE dbo.para_birimleri (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    para_birimi nvarchar(10) NOT NULL
+)
+GO
+
+-- The last automatic product code (ProductForm); one row.
+CREATE TABLE dbo.stok_kod_sayaci (
+    son_kod int NOT NULL
+)
+GO
+
 -- Stock items of the simple stock card (RecordEditorForm2, DatabaseHelper2).
 CREATE TABLE dbo.stok_kartlari (
     id int IDENTITY(1,1) PRIMARY KEY,
@@ -106,11 +135,16 @@ CREATE TABLE dbo.stok_kartlari (
     stok_adi nvarchar(200) NULL,
     tip int NOT NULL DEFAULT 0,
     stok int NOT NULL DEFAULT 0,
+    giris int NOT NULL DEFAULT 0,
+    cikis int NOT NULL DEFAULT 0,
     durum int NOT NULL DEFAULT 0,
     isaret int NOT NULL DEFAULT 0,
     kritik_seviye int NOT NULL DEFAULT 0,
     fiyat decimal(18,2) NOT NULL DEFAULT 0
 )
+GO
+
+CREATE UNIQUE INDEX ix_stok_kartlari_stok_kodu ON dbo.stok_kartlari (stok_kodu)
 GO
 
 -- Document headers of every type. evrak_turu: N'Satış Faturası', N'Alış Faturası',
@@ -122,6 +156,9 @@ CREATE TABLE dbo.faturalar (
     cari_id int NULL,
     tarih datetime NULL,
     saat nvarchar(10) NULL,
+    -- slips of the touch screens (OrderForm, MainForm9): durum 1 = open, odendi 1 = taken and paid
+    durum int NOT NULL DEFAULT 0,
+    odendi int NOT NULL DEFAULT 0,
     odeme_sekli nvarchar(50) NULL,
     vade_tarihi datetime NULL,
     aciklama nvarchar(max) NULL,
@@ -167,6 +204,22 @@ CREATE TABLE dbo.kasa_hareketleri (
 )
 GO
 
+-- Work sessions, one per login (LoginForm); the shift summary RecordsForm3 resets and closes it.
+CREATE TABLE dbo.oturumlar (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    sicil_no nvarchar(20) NULL,
+    giris_tarihi datetime NULL,
+    giris_saati nvarchar(10) NULL,
+    cikis_tarihi datetime NULL,
+    cikis_saati nvarchar(10) NULL,
+    satis_adedi int NOT NULL DEFAULT 0,
+    durum int NOT NULL DEFAULT 0,
+    iade_adedi int NOT NULL DEFAULT 0,
+    isaret int NOT NULL DEFAULT 0,
+    stok int NOT NULL DEFAULT 0
+)
+GO
+
 -- Instalments of a document.
 CREATE TABLE dbo.taksitler (
     id int IDENTITY(1,1) PRIMARY KEY,
@@ -198,10 +251,24 @@ CREATE TABLE dbo.hatirlatmalar (
 )
 GO
 
--- Lookup list edited by MaintenanceForm.
+-- Lookup list edited by CategoryForm.
 CREATE TABLE dbo.kategoriler (
     id int IDENTITY(1,1) PRIMARY KEY,
     kategori_adi nvarchar(100) NOT NULL
+)
+GO
+
+-- Job titles (RecordManagerForm, opened from the personnel card).
+CREATE TABLE dbo.gorevler (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    gorev_adi nvarchar(100) NOT NULL
+)
+GO
+
+-- Size definitions (RecordManagerForm2); the form reads the name as hesap_adi.
+CREATE TABLE dbo.bedenler (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    hesap_adi nvarchar(50) NOT NULL
 )
 GO
 
@@ -215,6 +282,18 @@ GO
 INSERT INTO dbo.kasalar (hesap_adi, bakiye, varsayilan) VALUES (N'Banka Hesabı', 0, 0)
 GO
 INSERT INTO dbo.kategoriler (kategori_adi) VALUES (N'Genel')
+GO
+INSERT INTO dbo.stok_gruplari (grup_adi) VALUES (N'Genel')
+GO
+INSERT INTO dbo.stok_birimleri (birim_adi) VALUES (N'Adet')
+GO
+INSERT INTO dbo.para_birimleri (para_birimi) VALUES (N'TL')
+GO
+INSERT INTO dbo.para_birimleri (para_birimi) VALUES (N'USD')
+GO
+INSERT INTO dbo.para_birimleri (para_birimi) VALUES (N'EUR')
+GO
+INSERT INTO dbo.stok_kod_sayaci (son_kod) VALUES (1000)
 GO
 
 -- Tables that the forms name in their literal SQL.
@@ -265,17 +344,12 @@ CREATE TABLE dbo.Satışlar (
 )
 GO
 
-CREATE TABLE dbo.muhasebe_cari (
-    id int IDENTITY(1,1) PRIMARY KEY,
-    adres nvarchar(500) NULL,
-    binaNo nvarchar(20) NULL,
-    kapiNo nvarchar(20) NULL,
-    tarih datetime NULL,
-    hesap_isim nvarchar(200) NULL,
-    aciklama nvarchar(500) NULL,
-    odenen decimal(18,2) NOT NULL DEFAULT 0,
-    kalan decimal(18,2) NOT NULL DEFAULT 0
-)
+-- Account statement of the instalment plans (ReportForm, printed from MainForm4): one row per instalment.
+CREATE VIEW dbo.muhasebe_cari AS
+SELECT c.adres, N'' AS binaNo, N'' AS kapiNo, t.vade_tarihi AS tarih, c.gorunen_ad AS hesap_isim,
+    N'Taksit ' + CONVERT(nvarchar(10), t.taksit_no) AS aciklama,
+    CASE WHEN t.odendi = 1 THEN t.tutar ELSE 0 END AS odenen, CASE WHEN t.odendi = 1 THEN 0 ELSE t.tutar END AS kalan
+FROM dbo.taksitler t LEFT JOIN dbo.cariler c ON c.id = t.cari_id
 GO
 
 CREATE TABLE dbo.depo_sayimlar (
@@ -331,12 +405,12 @@ GO
 
 -- Products shown as pictures on the touch slip screen (OrderForm); id is the dbo.stoklar id.
 CREATE VIEW dbo.STK001 AS
-SELECT id, stok_kodu, stok_adi, resim, durum AS bit_ShowInVS FROM dbo.stoklar
+SELECT id, stok_kodu, stok_adi, ISNULL(resim, 0x) AS resim, durum AS bit_ShowInVS FROM dbo.stoklar
 GO
 
--- Daily cash ledger (ReportViewerForm5): today's cash movements.
+-- Daily cash ledger (ReportViewerForm5): today's cash movements with their accounts.
 CREATE PROCEDURE dbo.sp_gunluk_kasa_cetvel
 AS
-SELECT tarih, evrak_turu, islem_no, aciklama, tutar FROM dbo.kasa_hareketleri
-WHERE tarih >= CAST(GETDATE() AS date) ORDER BY id
+SELECT k.tarih, c.gorunen_ad, k.evrak_turu, k.islem_no, k.aciklama, k.tutar FROM dbo.kasa_hareketleri k
+LEFT JOIN dbo.cariler c ON c.id = k.cari_id WHERE k.tarih >= CAST(GETDATE() AS date) ORDER BY k.id
 GO
