@@ -66,7 +66,21 @@ CREATE TABLE dbo.cariler (
     iletisim2 nvarchar(50) NULL,
     email nvarchar(100) NULL,
     isyeri nvarchar(200) NULL,
-    notlar nvarchar(max) NULL
+    notlar nvarchar(max) NULL,
+    kimlik_no nvarchar(11) NULL,
+    baba_adi nvarchar(50) NULL,
+    anne_adi nvarchar(50) NULL,
+    es_adi nvarchar(50) NULL,
+    egitim nvarchar(50) NULL,
+    meslek nvarchar(50) NULL,
+    aciklama nvarchar(500) NULL,
+    posta_kodu nvarchar(10) NULL,
+    semt nvarchar(50) NULL,
+    kodu nvarchar(20) NULL,
+    -- the daily identity notification (MainForm7, DailyRecordsForm): stay dates, bildirildi 1 = marked for the file
+    giris_tarihi datetime NULL,
+    cikis_tarihi datetime NULL,
+    bildirildi int NOT NULL DEFAULT 0
 )
 GO
 

@@ -167,7 +167,7 @@ public sealed class MainForm5 : System.Windows.Forms.Form
 	{
 		if (hasManageAccess == true)
 		{
-			ChildFormTwo childFormTwo = new ChildFormTwo();
+			PatientForm childFormTwo = new PatientForm();
 			childFormTwo.Show();
 		}
 		else
@@ -193,7 +193,7 @@ public sealed class MainForm5 : System.Windows.Forms.Form
 	{
 		if (hasManageAccess == true)
 		{
-			ChildFormFour childFormFour = new ChildFormFour();
+			TotalsForm childFormFour = new TotalsForm();
 			childFormFour.Show();
 		}
 		else

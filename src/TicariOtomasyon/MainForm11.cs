@@ -352,7 +352,7 @@ public sealed partial class MainForm11 : Form
 
     private void OpenExportTool(object sender, EventArgs e)
     {
-        ExportForm adisyon4 = new ExportForm();
+        MainForm7 adisyon4 = new MainForm7();
         adisyon4.Show();
     }
 
@@ -467,7 +467,7 @@ public sealed partial class MainForm11 : Form
 
     private void OpenReturnAndHideMenu(object sender, EventArgs e)
     {
-        ReturnForm iade = new ReturnForm();
+        MainForm iade = new MainForm();
         iade.Show();
         ButtonPanel2.Visible = false;
     }
@@ -562,7 +562,7 @@ public sealed partial class MainForm11 : Form
     {
         try
         {
-            ChildFormFour vergi = new ChildFormFour();
+            TotalsForm vergi = new TotalsForm();
             vergi.Show();
         }
         catch (Exception hata)
@@ -588,7 +588,7 @@ public sealed partial class MainForm11 : Form
     {
         try
         {
-            ChildFormTwo calisan = new ChildFormTwo();
+            PatientForm calisan = new PatientForm();
             calisan.Show();
         }
         catch (Exception hata)

@@ -438,7 +438,7 @@ public sealed partial class MainForm11 : Form
     {
         try
         {
-            SettingsForm form = new SettingsForm();
+            IniSettingsForm form = new IniSettingsForm();
             form.Show();
         }
         catch (Exception ex)
