@@ -224,6 +224,7 @@ public class SettingsTests
     public void TheLicenceScreensRegisterAndStoreAKeyButNothingLicensesTheProgram()
     {
         TestProgram.Start();
+        AccessRights.ajf = AccessRights.CanSell = AccessRights.CanSave = AccessRights.CanWrite = AccessRights.CanEdit = AccessRights.CanTakeReceipt = AccessRights.HasProductAccess = false;
         MainForm11 main = TestProgram.LogIn();
         Ui.Answering(() => Ui.Click(main, "MenuItem88"));
         Ui.Answering(() => Ui.Click(Ui.Open<LauncherForm>(), "registerButton"));
