@@ -53,6 +53,8 @@ CREATE TABLE dbo.cariler (
     soyadi nvarchar(100) NULL,
     unvan nvarchar(100) NULL,
     tur nvarchar(50) NULL,
+    -- 1 while the account has an open slip on the touch screens (OrderForm, MainForm9)
+    fis_durumu int NOT NULL DEFAULT 0,
     cinsiyet nvarchar(20) NULL,
     uyruk nvarchar(50) NULL,
     dogum_yeri nvarchar(100) NULL,
@@ -136,6 +138,9 @@ CREATE TABLE dbo.faturalar (
     cari_id int NULL,
     tarih datetime NULL,
     saat nvarchar(10) NULL,
+    -- slips of the touch screens (OrderForm, MainForm9): durum 1 = open, odendi 1 = taken and paid
+    durum int NOT NULL DEFAULT 0,
+    odendi int NOT NULL DEFAULT 0,
     odeme_sekli nvarchar(50) NULL,
     vade_tarihi datetime NULL,
     aciklama nvarchar(max) NULL,
@@ -178,6 +183,22 @@ CREATE TABLE dbo.kasa_hareketleri (
     ay int NULL,
     durum int NOT NULL DEFAULT 0,
     aciklama nvarchar(max) NULL
+)
+GO
+
+-- Work sessions, one per login (LoginForm); the shift summary RecordsForm3 resets and closes it.
+CREATE TABLE dbo.oturumlar (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    sicil_no nvarchar(20) NULL,
+    giris_tarihi datetime NULL,
+    giris_saati nvarchar(10) NULL,
+    cikis_tarihi datetime NULL,
+    cikis_saati nvarchar(10) NULL,
+    satis_adedi int NOT NULL DEFAULT 0,
+    durum int NOT NULL DEFAULT 0,
+    iade_adedi int NOT NULL DEFAULT 0,
+    isaret int NOT NULL DEFAULT 0,
+    stok int NOT NULL DEFAULT 0
 )
 GO
 
@@ -279,17 +300,12 @@ CREATE TABLE dbo.Satışlar (
 )
 GO
 
-CREATE TABLE dbo.muhasebe_cari (
-    id int IDENTITY(1,1) PRIMARY KEY,
-    adres nvarchar(500) NULL,
-    binaNo nvarchar(20) NULL,
-    kapiNo nvarchar(20) NULL,
-    tarih datetime NULL,
-    hesap_isim nvarchar(200) NULL,
-    aciklama nvarchar(500) NULL,
-    odenen decimal(18,2) NOT NULL DEFAULT 0,
-    kalan decimal(18,2) NOT NULL DEFAULT 0
-)
+-- Account statement of the instalment plans (ReportForm, printed from MainForm4): one row per instalment.
+CREATE VIEW dbo.muhasebe_cari AS
+SELECT c.adres, N'' AS binaNo, N'' AS kapiNo, t.vade_tarihi AS tarih, c.gorunen_ad AS hesap_isim,
+    N'Taksit ' + CONVERT(nvarchar(10), t.taksit_no) AS aciklama,
+    CASE WHEN t.odendi = 1 THEN t.tutar ELSE 0 END AS odenen, CASE WHEN t.odendi = 1 THEN 0 ELSE t.tutar END AS kalan
+FROM dbo.taksitler t LEFT JOIN dbo.cariler c ON c.id = t.cari_id
 GO
 
 CREATE TABLE dbo.depo_sayimlar (
@@ -345,12 +361,12 @@ GO
 
 -- Products shown as pictures on the touch slip screen (OrderForm); id is the dbo.stoklar id.
 CREATE VIEW dbo.STK001 AS
-SELECT id, stok_kodu, stok_adi, resim, durum AS bit_ShowInVS FROM dbo.stoklar
+SELECT id, stok_kodu, stok_adi, ISNULL(resim, 0x) AS resim, durum AS bit_ShowInVS FROM dbo.stoklar
 GO
 
--- Daily cash ledger (ReportViewerForm5): today's cash movements.
+-- Daily cash ledger (ReportViewerForm5): today's cash movements with their accounts.
 CREATE PROCEDURE dbo.sp_gunluk_kasa_cetvel
 AS
-SELECT tarih, evrak_turu, islem_no, aciklama, tutar FROM dbo.kasa_hareketleri
-WHERE tarih >= CAST(GETDATE() AS date) ORDER BY id
+SELECT k.tarih, c.gorunen_ad, k.evrak_turu, k.islem_no, k.aciklama, k.tutar FROM dbo.kasa_hareketleri k
+LEFT JOIN dbo.cariler c ON c.id = k.cari_id WHERE k.tarih >= CAST(GETDATE() AS date) ORDER BY k.id
 GO

@@ -467,7 +467,7 @@ public sealed partial class MainForm11 : Form
 
     private void OpenReturnAndHideMenu(object sender, EventArgs e)
     {
-        MainForm iade = new MainForm();
+        AccountBalanceForm iade = new AccountBalanceForm();
         iade.Show();
         ButtonPanel2.Visible = false;
     }
