@@ -260,4 +260,31 @@ public class StockTests
         Assert.Equal(1, Convert.ToInt32(TestProgram.Scalar("SELECT onay FROM dbo.depo_sayimlar WHERE id = " + count)));
         Assert.DoesNotContain(counts.Rows.Cast<DataGridViewRow>(), r => r.Cells[0].Value.ToString() == count);
     }
+
+    // MainForm6's reports picture embeds the list of stays by date, of all accounts or of the chosen one.
+    [Fact]
+    public void StayListShowsTheRangesRecordsOfAllOrOfTheChosenAccount()
+    {
+        TestProgram.Start();
+        string recent = TestProgram.Scalar("INSERT INTO dbo.cariler (gorunen_ad, adi, soyadi, kimlik_no, uyruk, giris_tarihi) VALUES (N'Ayşe Kaya', N'Ayşe', N'Kaya', N'12345678901', N'TC', '" + DateTime.Today.AddDays(-1).ToString("dd.MM.yyyy") + "'); SELECT SCOPE_IDENTITY()").ToString();
+        string older = TestProgram.Scalar("INSERT INTO dbo.cariler (gorunen_ad, adi, soyadi, giris_tarihi) VALUES (N'John Smith', N'John', N'Smith', '" + DateTime.Today.AddDays(-10).ToString("dd.MM.yyyy") + "'); SELECT SCOPE_IDENTITY()").ToString();
+        MainForm6 menu = OpenFrom<MainForm6>(TestProgram.LogIn(), "MenuItem94");
+        Ui.Answering(() => Ui.Click(menu, "pictureboxRaporlar"));
+        ReportFilterForm form = menu.Controls.Cast<Control>().SelectMany(c => c.Controls.OfType<ReportFilterForm>()).First();
+        DataGridView grid = Ui.Get<DataGridView>(form, "resultGrid");
+        Func<string[]> listed = () => grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[0].Value.ToString()).ToArray();
+
+        Ui.Get<DateTimePicker>(form, "startDatePicker").Value = DateTime.Today.AddDays(-2);
+        Ui.Get<DateTimePicker>(form, "endDatePicker").Value = DateTime.Today;
+        Ui.Answering(() => Ui.Click(form, "listButton"));
+        Assert.Contains(recent, listed());
+        Assert.DoesNotContain(older, listed());
+        Assert.Equal("12345678901", grid.Rows[Array.IndexOf(listed(), recent)].Cells[3].Value);
+
+        Ui.Get<CheckBox>(form, "allProductsCheckBox").Checked = false;
+        Ui.Get<ComboBox>(form, "productComboBox").SelectedValue = Convert.ToInt32(older);
+        Ui.Get<DateTimePicker>(form, "startDatePicker").Value = DateTime.Today.AddDays(-20);
+        Ui.Answering(() => Ui.Click(form, "listButton"));
+        Assert.Equal(new[] { older }, listed());
+    }
 }
