@@ -68,7 +68,21 @@ CREATE TABLE dbo.cariler (
     iletisim2 nvarchar(50) NULL,
     email nvarchar(100) NULL,
     isyeri nvarchar(200) NULL,
-    notlar nvarchar(max) NULL
+    notlar nvarchar(max) NULL,
+    kimlik_no nvarchar(11) NULL,
+    baba_adi nvarchar(50) NULL,
+    anne_adi nvarchar(50) NULL,
+    es_adi nvarchar(50) NULL,
+    egitim nvarchar(50) NULL,
+    meslek nvarchar(50) NULL,
+    aciklama nvarchar(500) NULL,
+    posta_kodu nvarchar(10) NULL,
+    semt nvarchar(50) NULL,
+    kodu nvarchar(20) NULL,
+    -- the daily identity notification (MainForm7, DailyRecordsForm): stay dates, bildirildi 1 = marked for the file
+    giris_tarihi datetime NULL,
+    cikis_tarihi datetime NULL,
+    bildirildi int NOT NULL DEFAULT 0
 )
 GO
 
@@ -82,15 +96,17 @@ CREATE TABLE dbo.kasalar (
 GO
 
 -- Products. The *_kdv_dahil flags are int (the code compares them with "1"/"0").
+-- grup, birim: ids in dbo.stok_gruplari, dbo.stok_birimleri; alis_para_birimi, para_birimi (sale): ids in dbo.para_birimleri.
 CREATE TABLE dbo.stoklar (
     id int IDENTITY(1,1) PRIMARY KEY,
     stok_kodu nvarchar(50) NOT NULL,
     stok_adi nvarchar(200) NOT NULL,
-    grup nvarchar(100) NULL,
-    birim nvarchar(20) NULL,
+    grup int NULL,
+    birim int NULL,
     alis_fiyati decimal(18,2) NOT NULL DEFAULT 0,
     satis_fiyati decimal(18,2) NOT NULL DEFAULT 0,
-    para_birimi nvarchar(10) NULL,
+    alis_para_birimi int NULL,
+    para_birimi int NULL,
     kdv_orani int NOT NULL DEFAULT 18,
     alis_kdv_dahil int NOT NULL DEFAULT 0,
     satis_kdv_dahil int NOT NULL DEFAULT 0,
@@ -101,6 +117,31 @@ CREATE TABLE dbo.stoklar (
 )
 GO
 
+-- Product groups, units and currencies of the product card (ProductForm; groups RecordsForm4, units RecordsForm2).
+CREATE TABLE dbo.stok_gruplari (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    grup_adi nvarchar(100) NOT NULL
+)
+GO
+
+CREATE TABLE dbo.stok_birimleri (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    birim_adi nvarchar(50) NOT NULL
+)
+GO
+
+CREATE TABLE dbo.para_birimleri (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    para_birimi nvarchar(10) NOT NULL
+)
+GO
+
+-- The last automatic product code (ProductForm); one row.
+CREATE TABLE dbo.stok_kod_sayaci (
+    son_kod int NOT NULL
+)
+GO
+
 -- Stock items of the simple stock card (RecordEditorForm2, DatabaseHelper2).
 CREATE TABLE dbo.stok_kartlari (
     id int IDENTITY(1,1) PRIMARY KEY,
@@ -108,11 +149,16 @@ CREATE TABLE dbo.stok_kartlari (
     stok_adi nvarchar(200) NULL,
     tip int NOT NULL DEFAULT 0,
     stok int NOT NULL DEFAULT 0,
+    satis_adedi int NOT NULL DEFAULT 0,
+    iade_adedi int NOT NULL DEFAULT 0,
     durum int NOT NULL DEFAULT 0,
     isaret int NOT NULL DEFAULT 0,
     kritik_seviye int NOT NULL DEFAULT 0,
     fiyat decimal(18,2) NOT NULL DEFAULT 0
 )
+GO
+
+CREATE UNIQUE INDEX ix_stok_kartlari_stok_kodu ON dbo.stok_kartlari (stok_kodu)
 GO
 
 -- Document headers of every type. evrak_turu: N'Satış Faturası', N'Alış Faturası',
@@ -153,7 +199,8 @@ CREATE TABLE dbo.fatura_detay (
     kdv_durumu nvarchar(20) NULL,
     iskonto_orani int NOT NULL DEFAULT 0,
     iskonto_tutari decimal(18,2) NOT NULL DEFAULT 0,
-    toplam decimal(18,2) NOT NULL DEFAULT 0
+    toplam decimal(18,2) NOT NULL DEFAULT 0,
+    para_birimi nvarchar(10) NOT NULL DEFAULT N'TL'
 )
 GO
 
@@ -219,10 +266,24 @@ CREATE TABLE dbo.hatirlatmalar (
 )
 GO
 
--- Lookup list edited by MaintenanceForm.
+-- Lookup list edited by CategoryForm.
 CREATE TABLE dbo.kategoriler (
     id int IDENTITY(1,1) PRIMARY KEY,
     kategori_adi nvarchar(100) NOT NULL
+)
+GO
+
+-- Job titles (RecordManagerForm, opened from the personnel card).
+CREATE TABLE dbo.gorevler (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    gorev_adi nvarchar(100) NOT NULL
+)
+GO
+
+-- Size definitions (RecordManagerForm2); the form reads the name as hesap_adi.
+CREATE TABLE dbo.bedenler (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    hesap_adi nvarchar(50) NOT NULL
 )
 GO
 
@@ -237,33 +298,33 @@ INSERT INTO dbo.kasalar (hesap_adi, bakiye, varsayilan) VALUES (N'Banka Hesabı'
 GO
 INSERT INTO dbo.kategoriler (kategori_adi) VALUES (N'Genel')
 GO
-
--- Tables that the forms name in their literal SQL.
-CREATE TABLE dbo.tbl_stoklar (
-    stok_id int IDENTITY(1,1) PRIMARY KEY,
-    stok_kodu nvarchar(50) NULL,
-    stok_ad nvarchar(200) NULL,
-    stok_birim nvarchar(20) NULL,
-    miktar int NOT NULL DEFAULT 0,
-    stok_miktar int NOT NULL DEFAULT 0,
-    stok_girisfiyat decimal(18,2) NOT NULL DEFAULT 0,
-    stok_faturafiyat decimal(18,2) NOT NULL DEFAULT 0,
-    stok_birinci int NOT NULL DEFAULT 0,
-    stok_net decimal(18,2) NOT NULL DEFAULT 0,
-    stok_kdv int NOT NULL DEFAULT 0,
-    stok_kdvtutar decimal(18,2) NOT NULL DEFAULT 0,
-    stok_sonfiyat decimal(18,2) NOT NULL DEFAULT 0
-)
+INSERT INTO dbo.stok_gruplari (grup_adi) VALUES (N'Genel')
+GO
+INSERT INTO dbo.stok_birimleri (birim_adi) VALUES (N'Adet')
+GO
+INSERT INTO dbo.para_birimleri (para_birimi) VALUES (N'TL')
+GO
+INSERT INTO dbo.para_birimleri (para_birimi) VALUES (N'USD')
+GO
+INSERT INTO dbo.para_birimleri (para_birimi) VALUES (N'EUR')
+GO
+INSERT INTO dbo.stok_kod_sayaci (son_kod) VALUES (1000)
 GO
 
-CREATE TABLE dbo.tbl_siparisler (
-    id int IDENTITY(1,1) PRIMARY KEY,
-    stok_kodu nvarchar(50) NULL,
-    stok_ad nvarchar(200) NULL,
-    stok_miktar int NOT NULL DEFAULT 0,
-    siparis_taslakid nvarchar(50) NULL,
-    siparis_islemid nvarchar(50) NULL
-)
+-- Tables that the forms name in their literal SQL.
+-- The document lines as the line dialog SalesEntryForm2 names them: a line (stok_id, its quantity stok_miktar, prices,
+-- VAT, discount) with its product's stock (miktar); updating the view updates the line or the product.
+CREATE VIEW dbo.tbl_stoklar AS
+SELECT d.id AS stok_id, d.stok_kodu, d.stok_adi AS stok_ad, d.para_birimi AS stok_birim, s.stok_miktar AS miktar,
+    d.miktar AS stok_miktar, d.birim_fiyat AS stok_girisfiyat, d.tutar AS stok_faturafiyat, d.iskonto_orani AS stok_birinci,
+    d.iskonto_tutari AS stok_net, d.kdv_orani AS stok_kdv, d.kdv_tutari AS stok_kdvtutar, d.toplam AS stok_sonfiyat, s.id AS urun_id
+FROM dbo.fatura_detay d INNER JOIN dbo.stoklar s ON s.stok_kodu = d.stok_kodu AND s.stok_adi = d.stok_adi
+GO
+
+-- The same lines by document (siparis_islemid = islem_no) and line (siparis_taslakid) for SalesEntryForm2.
+CREATE VIEW dbo.tbl_siparisler AS
+SELECT id, stok_kodu, stok_adi AS stok_ad, miktar AS stok_miktar, id AS siparis_taslakid, islem_no AS siparis_islemid
+FROM dbo.fatura_detay
 GO
 
 CREATE TABLE dbo.Müsteriler (

@@ -201,7 +201,7 @@ public sealed partial class MainForm11 : Form
     {
         try
         {
-            UserCode = this.SearchResultsGrid.Rows[e.RowIndex].Cells[0].Value.ToString();
+            UserCode = SelectedKey = this.SearchResultsGrid.Rows[e.RowIndex].Cells[0].Value.ToString();
             CompanyName = this.SearchResultsGrid.Rows[e.RowIndex].Cells[1].Value.ToString();
             this.DefaultProfileName = ResourceStrings.GetString(1183317399);
             this.LoadSummaryGrid();
@@ -419,7 +419,7 @@ public sealed partial class MainForm11 : Form
         {
             if (AccessRights.HasProductAccess)
             {
-                ProductForm2 form = new ProductForm2();
+                ProductForm form = new ProductForm();
                 form.Show();
             }
             else
@@ -438,7 +438,7 @@ public sealed partial class MainForm11 : Form
     {
         try
         {
-            SettingsForm form = new SettingsForm();
+            IniSettingsForm form = new IniSettingsForm();
             form.Show();
         }
         catch (Exception ex)
