@@ -59,6 +59,7 @@ public sealed class ConfigurableViewForm : Form
         ClientSize = new Size(951, 571);
         StartPosition = FormStartPosition.CenterScreen;
         WindowState = FormWindowState.Maximized;
+        TopMost = true;
         Load += delegate
         {
             Text = "Rapor - " + ReportKey;

@@ -23,7 +23,7 @@ public sealed class ReportViewerForm4 : System.Windows.Forms.Form
 
             cnx.Open();
 
-            string query = ResourceStrings.GetString(1183200172) + MainForm11.UserCode + ResourceStrings.GetString(1183317804);
+            string query = ResourceStrings.GetString(1183200172) + MainForm11.SelectedKey + ResourceStrings.GetString(1183317804);
             SqlCommand cm = new SqlCommand(query, cnx);
             SqlDataAdapter da = new SqlDataAdapter(cm);
 
