@@ -76,6 +76,7 @@ public sealed class ConfigurableViewForm : Form
             {
                 return;
             }
+            startPicker.Enabled = endPicker.Enabled = report[2].Contains("@baslangic");
             ReportDataSet dataSet = new ReportDataSet();
             using (SqlConnection connection = new SqlConnection(DatabaseConfig.ConnectionString))
             {
