@@ -158,6 +158,15 @@ public class ReportTests
             Assert.Equal("Rapor Ticaret", tables[0].Rows.Cast<DataRow>().Single()["gorunen_ad"]);
             Assert.Equal(Convert.ToDecimal(tables[0].Rows[0]["genel_toplam"]), Convert.ToDecimal(tables[1].Rows.Cast<DataRow>().Single()["toplam"]));
         }
+
+        // the touch screen's slip (OrderForm): the open slip of the account it picked, header with each line
+        string slipAccount = TestProgram.Scalar("INSERT INTO dbo.cariler (gorunen_ad) VALUES (N'Fiş Müşterisi'); SELECT SCOPE_IDENTITY()").ToString();
+        TestProgram.Execute("INSERT INTO dbo.faturalar (islem_no, evrak_turu, cari_id, tarih, durum, toplam) VALUES (N'R-F1', N'Perakende Satış', " + slipAccount + ", GETDATE(), 1, 30)");
+        TestProgram.Execute("INSERT INTO dbo.faturalar (islem_no, evrak_turu, cari_id, tarih, durum, toplam) VALUES (N'R-F0', N'Perakende Satış', " + slipAccount + ", GETDATE(), 0, 5)");
+        TestProgram.Execute("INSERT INTO dbo.fatura_detay (islem_no, stok_kodu, miktar, toplam) VALUES (N'R-F1', N'RK1', 1, 10), (N'R-F1', N'RK2', 2, 20), (N'R-F0', N'RK1', 1, 5)");
+        MainForm11.SelectedKey = slipAccount;
+        DataTable slip = Tables(Show(new ReportViewerForm4())).Single();
+        Assert.Equal("R-F1 RK1, R-F1 RK2", string.Join(", ", slip.Rows.Cast<DataRow>().Select(r => r["islem_no"] + " " + r["stok_kodu"])));
     }
 
     [Fact]
