@@ -76,8 +76,149 @@ public class DocumentTests
         Assert.Equal(2, (int)TestProgram.Scalar("SELECT miktar FROM dbo.fatura_detay WHERE islem_no = N'" + number + "'"));
         Assert.Equal(cash + 23.60m, Cash());
         Assert.Equal(1, (int)TestProgram.Scalar("SELECT COUNT(*) FROM dbo.kasa_hareketleri WHERE islem_no = N'" + number + "' AND evrak_turu = N'Perakende Satış'"));
+        Ui.Answering(() => Ui.Click(form, "btnPrint"));
+        Assert.Equal(number, ReportViewerForm.ReportFilter);
+        Assert.NotNull(Ui.Open<ReportViewerForm>());
         Ui.Answering(() => form.Close());
         Assert.Equal(8, Stock("PS1"));
+    }
+
+    static TransactionForm NewRetailSale(MainForm11 main)
+    {
+        AccessRights.CanSell = true;
+        try
+        {
+            Ui.Answering(() => Ui.Click(main, "MenuItem07"));
+        }
+        finally
+        {
+            AccessRights.CanSell = false;
+        }
+        return Ui.Open<TransactionForm>();
+    }
+
+    [Fact]
+    public void CancellingANewRetailSaleGivesTheStockBackAndDropsTheDocument()
+    {
+        TestProgram.Start();
+        Product("PC1", 10);
+        MainForm11 main = PickAccount("İptal Müşteri");
+        TransactionForm form = NewRetailSale(main);
+        AddLine(form, "PC1", "3");
+        Assert.Equal(7, Stock("PC1"));
+
+        Assert.Contains("Fatura iptal edilecek ve stoklar geri alınacak. Onaylıyor musunuz?", Ui.Answering(() => Ui.Click(form, "btnCancel")));
+        Assert.Equal(10, Stock("PC1"));
+        Assert.Null(Document("Perakende Satış", "id"));
+        Assert.Equal(0, (int)TestProgram.Scalar("SELECT COUNT(*) FROM dbo.fatura_detay WHERE stok_kodu = N'PC1'"));
+    }
+
+    // Demo mode closes saving with its message; a missing product or amount gives the form's own message.
+    [Fact]
+    public void TheDocumentWindowsRefuseToSaveInDemoModeAndWithoutAProductOrAmount()
+    {
+        TestProgram.Start();
+        MainForm11 main = PickAccount("Demo Müşteri");
+        string demo = "Bu özellik deneme sürümünde kullanılamaz. Lütfen lisans satın alınız.";
+        Assert.Contains(demo, Ui.Answering(() => Ui.Click(main, "MenuItem07")));
+        Assert.False(Ui.Get<Button>(Ui.Open<TransactionForm>(), "btnSave").Enabled);
+        Assert.Contains(demo, Ui.Answering(() => Ui.Click(main, "MenuItem17")));
+        Assert.False(Ui.Get<Button>(Ui.Open<ItemForm>(), "saveButton").Enabled);
+
+        TransactionForm form = NewRetailSale(main);
+        Assert.Contains("Lütfen önce malzeme seçiniz.", Ui.Answering(() => Ui.Click(form, "btnAddItem")));
+        Ui.Get<TextBox>(form, "txtProductCode").Text = "YOK-1";
+        Assert.Contains("Bu barkoda ait malzeme bulunamadı.", Ui.Answering(() => Ui.Call(form, "txtProductCode_KeyPress", null, new KeyPressEventArgs('\r'))));
+        ItemForm payment = new ItemForm();
+        Ui.Answering(() => payment.Show());
+        Assert.Contains("Lütfen tutarı giriniz.", Ui.Answering(() => Ui.Click(payment, "saveButton")));
+        Assert.Null(Document("Ödeme", "id"));
+    }
+
+    static T OpenAllowed<T>(MainForm11 main, Action open) where T : Form
+    {
+        AccessRights.CanSell = AccessRights.CanWrite = true;
+        try
+        {
+            Ui.Answering(open);
+        }
+        finally
+        {
+            AccessRights.CanSell = AccessRights.CanWrite = false;
+        }
+        return Ui.Open<T>();
+    }
+
+    [Fact]
+    public void PaymentsAndCollectionsMoveTheCashAndTheirEditMovesTheDifference()
+    {
+        TestProgram.Start();
+        MainForm11 main = PickAccount("Ödeme Müşteri");
+        decimal cash = Cash();
+
+        ItemForm payment = OpenAllowed<ItemForm>(main, () => Ui.Click(main, "MenuItem17"));
+        payment.bmo.Text = "150";
+        payment.bmn.Text = "Kira";
+        Ui.Answering(() => Ui.Click(payment, "saveButton"));
+        Assert.Equal(150m, (decimal)Document("Ödeme", "genel_toplam"));
+        Assert.Equal(cash - 150m, Cash());
+        Assert.Equal(-150m, (decimal)TestProgram.Scalar("SELECT tutar FROM dbo.kasa_hareketleri WHERE evrak_turu = N'Ödeme' AND cari_id = " + MainForm11.UserCode));
+
+        CustomersForm collection = OpenAllowed<CustomersForm>(main, () => Ui.Click(main, "MenuItem18"));
+        collection.bmo.Text = "400";
+        Ui.Answering(() => Ui.Click(collection, "saveButton"));
+        Assert.Equal(400m, (decimal)Document("Tahsilat", "genel_toplam"));
+        Assert.Equal(cash + 250m, Cash());
+
+        Ui.Answering(() => Ui.Click(main, "ModuleButton12"));
+        ContractForm edit = OpenAllowed<ContractForm>(main, () => Ui.Call(main, "OpenSubGroupClick", null, new DataGridViewCellEventArgs(0, 0)));
+        Assert.Equal("400,00", edit.bmo.Text);
+        edit.bmo.Text = "250";
+        Ui.Answering(() => Ui.Click(edit, "saveButton"));
+        Assert.Equal(250m, (decimal)Document("Tahsilat", "genel_toplam"));
+        Assert.Equal(250m, (decimal)TestProgram.Scalar("SELECT tutar FROM dbo.kasa_hareketleri WHERE evrak_turu = N'Tahsilat' AND cari_id = " + MainForm11.UserCode));
+        Assert.Equal(cash + 100m, Cash());
+    }
+
+    [Fact]
+    public void AnInstalmentPlanMovesDueDatesOffWeekendsStoresRemindersCollectsAndDeletes()
+    {
+        TestProgram.Start();
+        Product("PE1", 8);
+        Product("PE2", 4);
+        MainForm11 main = PickAccount("Taksit Müşteri");
+        SavedRetailSale("5550002");
+        Ui.Answering(() => Ui.Click(main, "ModuleButton10"));
+        Ui.Call(main, "SelectItemDetailCell", null, new DataGridViewCellEventArgs(0, 0));
+        Ui.Answering(() => Ui.Click(main, "MenuItem86"));
+        MainForm4 plan = Ui.Open<MainForm4>();
+        Assert.Equal("35,40 TL", plan.totalBox.Text);
+
+        DateTime saturday = DateTime.Today.AddDays(((int)DayOfWeek.Saturday - (int)DateTime.Today.DayOfWeek + 7) % 7 + 7);
+        Ui.Get<DateTimePicker>(plan, "startDatePicker").Value = saturday;
+        Ui.Get<TextBox>(plan, "countBox").Text = "3";
+        Ui.Get<TextBox>(plan, "intervalBox").Text = "9";
+        Ui.Answering(() => Ui.Click(plan, "previewButton"));
+        Assert.Equal(new[] { "Taksit: 13,40 TL - Vade: " + saturday.AddDays(-1).ToShortDateString(), "Taksit: 11,00 TL - Vade: " + saturday.AddDays(9).ToShortDateString(), "Taksit: 11,00 TL - Vade: " + saturday.AddDays(18).ToShortDateString() },
+            Ui.Get<ListBox>(plan, "previewList").Items.Cast<string>());
+
+        Ui.Get<CheckBox>(plan, "logCheckBox").Checked = true;
+        Ui.Answering(() => Ui.Click(plan, "saveButton"));
+        string id = Document("Perakende Satış", "id").ToString();
+        Assert.Equal(saturday.AddDays(-1), (DateTime)TestProgram.Scalar("SELECT vade_tarihi FROM dbo.taksitler WHERE taksit_no = 1 AND fatura_id = " + id));
+        Assert.Equal(35.40m, (decimal)TestProgram.Scalar("SELECT SUM(tutar) FROM dbo.taksitler WHERE fatura_id = " + id));
+        Assert.Equal(3, (int)TestProgram.Scalar("SELECT COUNT(*) FROM dbo.hatirlatmalar WHERE mesaj LIKE N'Taksit hatırlatması: Taksit Müşteri%'"));
+
+        // the first instalment collected through the collection window
+        Ui.Call(plan, "installmentGrid_CellClick", null, new DataGridViewCellEventArgs(1, 0));
+        CustomersForm collection = OpenAllowed<CustomersForm>(main, () => Ui.Call(plan, "detailMenuItem_Click", null, EventArgs.Empty));
+        Assert.Equal("13,40", collection.bmo.Text);
+        Ui.Answering(() => Ui.Click(collection, "saveButton"));
+        Assert.True((bool)TestProgram.Scalar("SELECT odendi FROM dbo.taksitler WHERE taksit_no = 1 AND fatura_id = " + id));
+        Assert.Equal(13.40m, (decimal)Document("Tahsilat", "genel_toplam"));
+
+        Ui.Answering(() => Ui.Click(plan, "deleteButton"));
+        Assert.Equal(0, (int)TestProgram.Scalar("SELECT COUNT(*) FROM dbo.taksitler WHERE fatura_id = " + id));
     }
 
     // A saved retail sale of the picked account: 2 × PE1 and 1 × PE2 at 11,80 TL with VAT included.

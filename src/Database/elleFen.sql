@@ -241,6 +241,7 @@ CREATE TABLE dbo.taksitler (
     fatura_id int NULL,
     cari_id int NULL,
     taksit_no int NOT NULL DEFAULT 1,
+    kayit_tarihi datetime NULL,
     vade_tarihi datetime NULL,
     tutar decimal(18,2) NOT NULL DEFAULT 0,
     odendi bit NOT NULL DEFAULT 0

@@ -18,7 +18,7 @@ public class ItemForm : Form
     readonly DateTimePicker datePicker = new DateTimePicker();
     readonly ComboBox paymentTypeCombo = new ComboBox();
     readonly ComboBox cashAccountCombo = new ComboBox();
-    readonly Button saveButton = new Button();
+    protected readonly Button saveButton = new Button();
     string number = string.Empty;
     decimal savedAmount;
 
