@@ -273,4 +273,27 @@ public class DocumentTests
         Assert.Equal(47.20m, (decimal)Document("Perakende Satış", "genel_toplam"));
         Assert.Equal(40.00m, (decimal)Document("Perakende Satış", "toplam"));
     }
+
+    // A sales invoice becomes a retail sale under a number of its own: header, lines and a cash row copied, the invoice deleted.
+    [Fact]
+    public void ConvertingASalesInvoiceCopiesItsLinesAndCashRowAndDeletesTheInvoice()
+    {
+        TestProgram.Start();
+        MainForm11 main = PickAccount("Aktarım Müşteri");
+        TestProgram.Execute("INSERT INTO dbo.faturalar (islem_no, evrak_turu, cari_id, tarih, odeme_sekli, vade_tarihi, toplam, net_toplam, kdv_toplam, genel_toplam) VALUES (N'4440001', N'Satış Faturası', " + MainForm11.UserCode + ", GETDATE(), N'Nakit', GETDATE(), 30, 30, 5.40, 35.40)");
+        foreach (string line in new[] { "N'PE1', N'Ürün PE1', 2, 11.80, 23.60, 18, 3.60, N'KDV Dahil', 0, 0, 20", "N'PE2', N'Ürün PE2', 1, 11.80, 11.80, 18, 1.80, N'KDV Dahil', 0, 0, 10" })
+            TestProgram.Execute("INSERT INTO dbo.fatura_detay (islem_no, stok_kodu, stok_adi, miktar, birim_fiyat, tutar, kdv_orani, kdv_tutari, kdv_durumu, iskonto_orani, iskonto_tutari, toplam) VALUES (N'4440001', " + line + ")");
+        Ui.Answering(() => Ui.Click(main, "ModuleButton01"));
+        Ui.Call(main, "SelectCategoryCell", null, new DataGridViewCellEventArgs(0, 0));
+
+        Ui.Answering(() => Ui.Click(main, "MenuItem80"));
+
+        Assert.Null(Document("Satış Faturası", "id"));
+        Assert.Equal("14440001", Document("Perakende Satış", "islem_no"));
+        Assert.Equal(35.40m, (decimal)Document("Perakende Satış", "genel_toplam"));
+        Assert.Equal(0, (int)TestProgram.Scalar("SELECT COUNT(*) FROM dbo.fatura_detay WHERE islem_no = N'4440001'"));
+        Assert.Equal(2, (int)TestProgram.Scalar("SELECT miktar FROM dbo.fatura_detay WHERE islem_no = N'14440001' AND stok_kodu = N'PE1'"));
+        Assert.Equal(1, (int)TestProgram.Scalar("SELECT miktar FROM dbo.fatura_detay WHERE islem_no = N'14440001' AND stok_kodu = N'PE2'"));
+        Assert.Equal(1, (int)TestProgram.Scalar("SELECT COUNT(*) FROM dbo.kasa_hareketleri WHERE islem_no = N'4440001' AND evrak_turu = N'Perakende Satış'"));
+    }
 }
