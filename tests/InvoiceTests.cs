@@ -5,7 +5,7 @@ using Xunit;
 
 // The sales and purchase invoices: new (SalesForm2, SalesForm) and edit (MainForm8, AppState) as MainForm11 opens them,
 // lines through the product picker, a barcode and the line dialogs; stock, cash and the headers in the database.
-public class InvoiceTests
+public class InvoiceTests : IDisposable
 {
     static string account;
 
@@ -15,12 +15,18 @@ public class InvoiceTests
         TestProgram.Start();
         account = TestProgram.Scalar("INSERT INTO dbo.cariler (gorunen_ad, vergi_no, il) VALUES (N'" + name + "', N'1234567890', N'İzmir'); SELECT SCOPE_IDENTITY()").ToString();
         TestProgram.Execute("INSERT INTO dbo.stoklar (stok_kodu, stok_adi, alis_fiyati, satis_fiyati, kdv_orani, alis_kdv_dahil, satis_kdv_dahil, stok_miktar) VALUES (N'" + code + "A', N'" + name + " Vida', 8, 12.5, 18, 0, 0, 10)");
-        TestProgram.Execute("INSERT INTO dbo.stoklar (stok_kodu, stok_adi, alis_fiyati, satis_fiyati, kdv_orani, alis_kdv_dahil, satis_kdv_dahil, stok_miktar) VALUES (N'" + code + "B', N'" + name + " Somun', 40, 59, 18, 1, 1, 5)");
+        TestProgram.Execute("INSERT INTO dbo.stoklar (stok_kodu, stok_adi, alis_fiyati, satis_fiyati, kdv_orani, alis_kdv_dahil, satis_kdv_dahil, stok_miktar) VALUES (N'" + code + "B', N'" + name + " Somun', 59, 59, 18, 1, 1, 5)");
         AccessRights.CanSell = AccessRights.CanSave = AccessRights.CanEdit = true;
         MainForm11 main = TestProgram.LogIn();
         Ui.Answering(() => Ui.Get<TextBox>(main, "SearchTextBox").Text = name);
         Ui.Answering(() => Ui.Call(main, "SelectRowClick", null, new DataGridViewCellEventArgs(1, 0)));
         return main;
+    }
+
+    // The program's own state between tests: demo mode.
+    public void Dispose()
+    {
+        AccessRights.CanSell = AccessRights.CanSave = AccessRights.CanEdit = false;
     }
 
     static int Stock(string code)
@@ -94,6 +100,10 @@ public class InvoiceTests
         Assert.Equal(8, Stock("EHA"));
         Assert.Equal(4, Stock("EHB"));
         Assert.Equal(cash + 86m, Cash("Merkez Kasa"));
+
+        Ui.Answering(() => Ui.Click(form, "btnYazdir"));
+        Assert.Equal(SalesForm2.TransactionId.ToString(), SubreportViewerForm.SelectedReportName);
+        Assert.NotNull(Ui.Open<SubreportViewerForm>());
     }
 
     // MainForm8 from the sales grid: the line dialog SalesEntryForm2 changes a quantity and the stock by the difference,
@@ -126,5 +136,153 @@ public class InvoiceTests
         Ui.Answering(() => Ui.Call(form, "Timer1_Tick", null, EventArgs.Empty));
         Ui.Answering(() => Ui.Click(form, "ButtonOnayla"));
         Assert.Equal(37.5m, (decimal)Header("Satış Faturası", "genel_toplam"));
+    }
+
+    [Fact]
+    public void ANewPurchaseInvoiceRaisesTheStockAndTakesItsTotalFromTheCash()
+    {
+        MainForm11 main = PickAccount("Trakya Tarım", "TT");
+        decimal cash = Cash("Merkez Kasa");
+
+        Ui.Answering(() => Ui.Click(main, "MenuItem15"));
+        SalesForm form = Ui.Open<SalesForm>();
+        PickProduct(form, "pickItemButton", "TTA");
+        Ui.Answering(() => Ui.Call(form, "refreshTimer_Tick", null, EventArgs.Empty));
+        Assert.Equal("8,00", Ui.Get<TextBox>(form, "unitPriceTextBox").Text);
+        Type(form, "quantityTextBox", "3");
+        Ui.Answering(() => Ui.Click(form, "addItemButton"));
+        Type(form, "itemCodeTextBox", "TTB");
+        Ui.Answering(() => Ui.Call(form, "itemCodeTextBox_KeyPress", null, new KeyPressEventArgs('\r')));
+        Ui.Answering(() => Ui.Click(form, "addItemButton"));
+        Ui.Get<ComboBox>(form, "accountComboBox").Text = "Merkez Kasa";
+        Ui.Answering(() => Ui.Call(form, "refreshTimer_Tick", null, EventArgs.Empty));
+        Ui.Answering(() => Ui.Click(form, "saveButton"));
+
+        // 3 × 8 without VAT and 59 with VAT: 24 + 50 goods, 4,32 + 9 VAT
+        Assert.Equal(87.32m, (decimal)Header("Alış Faturası", "genel_toplam"));
+        Assert.Equal(2, Lines(SalesForm.transactionId.ToString()));
+        Assert.Equal(13, Stock("TTA"));
+        Assert.Equal(6, Stock("TTB"));
+        Assert.Equal(cash - 87.32m, Cash("Merkez Kasa"));
+
+        Ui.Answering(() => Ui.Click(form, "printButton"));
+        Assert.Equal(SalesForm.transactionId.ToString(), ReportViewerWithSubreport.ReportCriteria);
+        Assert.NotNull(Ui.Open<ReportViewerWithSubreport>());
+    }
+
+    // Cancelling a new document gives its lines' stock back (a sale's to the shelf, a purchase's from it) and removes it.
+    [Fact]
+    public void CancellingANewInvoiceRestoresTheStockAndRemovesTheDocument()
+    {
+        MainForm11 main = PickAccount("Karadeniz Çay", "KC");
+
+        Ui.Answering(() => Ui.Click(main, "MenuItem71"));
+        SalesForm2 sale = Ui.Open<SalesForm2>();
+        Type(sale, "txtBarkodNo", "KCA");
+        Ui.Answering(() => Ui.Call(sale, "txtBarkodNo_KeyPress", null, new KeyPressEventArgs('\r')));
+        Type(sale, "txtMiktar", "4");
+        Ui.Answering(() => Ui.Click(sale, "btnEkle"));
+        Assert.Equal(6, Stock("KCA"));
+        Assert.Contains("Fatura iptal edilecek ve stoklar geri alınacak. Onaylıyor musunuz?", Ui.Answering(() => Ui.Click(sale, "btnIptal")));
+        Assert.Equal(10, Stock("KCA"));
+
+        Ui.Answering(() => Ui.Click(main, "MenuItem15"));
+        SalesForm purchase = Ui.Open<SalesForm>();
+        Type(purchase, "itemCodeTextBox", "KCB");
+        Ui.Answering(() => Ui.Call(purchase, "itemCodeTextBox_KeyPress", null, new KeyPressEventArgs('\r')));
+        Type(purchase, "quantityTextBox", "2");
+        Ui.Answering(() => Ui.Click(purchase, "addItemButton"));
+        Assert.Equal(7, Stock("KCB"));
+        Ui.Answering(() => Ui.Click(purchase, "cancelButton"));
+        Assert.Equal(5, Stock("KCB"));
+
+        Assert.Equal(0, (int)TestProgram.Scalar("SELECT COUNT(*) FROM dbo.faturalar WHERE cari_id = " + account));
+        Assert.Equal(0, Lines(SalesForm2.TransactionId.ToString()) + Lines(SalesForm.transactionId.ToString()));
+    }
+
+    // AppState from the purchase grid: SalesForm on the saved document; the line dialog InventoryAdjustmentForm raises the
+    // stock by a purchase line's added quantity, deleting a line takes its quantity off, saving writes the new totals.
+    [Fact]
+    public void EditingAPurchaseInvoiceChangesAndDeletesLinesAndTheStockFollows()
+    {
+        MainForm11 main = PickAccount("Çukurova Tekstil", "CT");
+        SaveDocument("Alış Faturası", "4712", "CT");
+        decimal cash = Cash("Merkez Kasa");
+        Ui.Answering(() => Ui.Click(main, "ModuleButton09"));
+        Ui.Answering(() => Ui.Call(main, "OpenItemEditClick", null, new DataGridViewCellEventArgs(0, 0)));
+        AppState form = Ui.Open<AppState>();
+        Ui.Answering(() => Ui.Call(form, "refreshTimer_Tick", null, EventArgs.Empty));
+        DataGridView grid = Ui.Get<DataGridView>(form, "itemsGrid");
+        Assert.Equal(2, grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+
+        Ui.Call(form, "itemsGrid_CellClick", null, new DataGridViewCellEventArgs(1, 0));
+        Ui.Answering(() => Ui.Call(form, "itemsGrid_CellDoubleClick", null, new DataGridViewCellEventArgs(1, 0)));
+        InventoryAdjustmentForm line = Ui.Open<InventoryAdjustmentForm>();
+        Assert.Equal("CTA", Ui.Get<TextBox>(line, "txtpu").Text);
+        Type(line, "txtadet", "5");
+        Ui.Answering(() => Ui.Click(line, "btnTamam"));
+        Assert.Equal(13, Stock("CTA"));
+
+        Ui.Answering(() => Ui.Call(form, "refreshTimer_Tick", null, EventArgs.Empty));
+        Ui.Call(form, "itemsGrid_CellClick", null, new DataGridViewCellEventArgs(1, 1));
+        Ui.Answering(() => Ui.Click(form, "deleteLineButton"));
+        Assert.Equal(4, Stock("CTB"));
+        Assert.Equal(1, Lines("4712"));
+
+        Ui.Get<ComboBox>(form, "accountComboBox").Text = "Merkez Kasa";
+        Ui.Answering(() => Ui.Call(form, "refreshTimer_Tick", null, EventArgs.Empty));
+        Ui.Answering(() => Ui.Click(form, "saveButton"));
+        // 5 × 12,50 without VAT: 62,50 and 11,25 VAT
+        Assert.Equal(73.75m, (decimal)Header("Alış Faturası", "genel_toplam"));
+        Assert.Equal(cash - 73.75m, Cash("Merkez Kasa"));
+    }
+
+    // In demo mode (the flags false, as the program leaves them) each window says so and its add and save buttons are off.
+    [Fact]
+    public void InDemoModeTheInvoiceWindowsDisableAddingAndSaving()
+    {
+        MainForm11 main = PickAccount("Deneme Ltd", "DL");
+        SaveDocument("Satış Faturası", "4713", "DL");
+        SaveDocument("Alış Faturası", "4714", "DL");
+        AccessRights.CanSell = AccessRights.CanSave = AccessRights.CanEdit = false;
+        string demo = "Bu özellik deneme sürümünde kullanılamaz. Lütfen lisans satın alınız.";
+
+        Assert.Contains(demo, Ui.Answering(() => Ui.Click(main, "MenuItem71")));
+        Ui.Answering(() => Ui.Click(main, "ModuleButton01"));
+        Assert.Contains(demo, Ui.Answering(() => Ui.Call(main, "OpenDetailFromCategoryClick", null, new DataGridViewCellEventArgs(0, 0))));
+        Assert.Contains(demo, Ui.Answering(() => Ui.Click(main, "MenuItem15")));
+        Ui.Answering(() => Ui.Click(main, "ModuleButton09"));
+        Assert.Contains(demo, Ui.Answering(() => Ui.Call(main, "OpenItemEditClick", null, new DataGridViewCellEventArgs(0, 0))));
+
+        string[][] buttons =
+        {
+            new[] { "SalesForm2", "btnEkle", "btnKaydet" }, new[] { "MainForm8", "ButtonEkle", "ButtonOnayla" },
+            new[] { "SalesForm", "addItemButton", "saveButton" }, new[] { "AppState", "addItemButton", "saveButton" },
+        };
+        foreach (string[] window in buttons)
+        {
+            Form form = Application.OpenForms.Cast<Form>().Last(f => f.GetType().Name == window[0]);
+            Assert.False(Ui.Get<Button>(form, window[1]).Enabled, window[0]);
+            Assert.False(Ui.Get<Button>(form, window[2]).Enabled, window[0]);
+        }
+    }
+
+    // A line without a product or a price, or an unknown barcode, gives the window's message and adds nothing.
+    [Fact]
+    public void AMissingProductOrPriceGivesTheWindowsMessage()
+    {
+        MainForm11 main = PickAccount("Eksik Bilgi", "EB");
+        Ui.Answering(() => Ui.Click(main, "MenuItem71"));
+        SalesForm2 form = Ui.Open<SalesForm2>();
+
+        Assert.Contains("Lütfen önce malzeme seçiniz.", Ui.Answering(() => Ui.Click(form, "btnEkle")));
+        Type(form, "txtBarkodNo", "YOK");
+        Assert.Contains("Bu barkoda ait malzeme bulunamadı.", Ui.Answering(() => Ui.Call(form, "txtBarkodNo_KeyPress", null, new KeyPressEventArgs('\r'))));
+        Type(form, "txtBarkodNo", "EBA");
+        Ui.Answering(() => Ui.Call(form, "txtBarkodNo_KeyPress", null, new KeyPressEventArgs('\r')));
+        Type(form, "txtFiyat", "");
+        Assert.Contains("Lütfen birim fiyat giriniz.", Ui.Answering(() => Ui.Click(form, "btnEkle")));
+        Assert.Equal(0, Lines(SalesForm2.TransactionId.ToString()));
+        Assert.Equal(10, Stock("EBA"));
     }
 }

@@ -57,6 +57,8 @@ static class Ui
     {
         Type type = owner as Type ?? owner.GetType();
         FieldInfo field = type.GetField(name, Members);
+        for (Type b = type.BaseType; field == null && b != null; b = b.BaseType)
+            field = b.GetField(name, Members); // a window built on another keeps its controls there
         if (field != null)
             return (T)field.GetValue(owner is Type ? null : owner);
         return (T)type.GetProperty(name, Members).GetValue(owner is Type ? null : owner);
@@ -71,7 +73,9 @@ static class Ui
     public static object Call(object owner, string method, params object[] args)
     {
         Type type = owner as Type ?? owner.GetType();
-        MethodInfo info = type.GetMethods(Members).First(m => m.Name == method && m.GetParameters().Length == args.Length);
+        MethodInfo info = null;
+        for (Type b = type; info == null; b = b.BaseType)
+            info = b.GetMethods(Members).FirstOrDefault(m => m.Name == method && m.GetParameters().Length == args.Length);
         try
         {
             return info.Invoke(owner is Type ? null : owner, args);
