@@ -486,7 +486,7 @@ public sealed class MainForm8 : Form
 		{
 			SqlDataReader dr;
 			SqlConnection baglanti = new SqlConnection(DatabaseConfig.ConnectionString);
-			string sorgu = ResourceStrings.GetString(1183146577) + SqlMetni(MainForm11.ThemeName) + ResourceStrings.GetString(1183297400) + SqlMetni(MainForm11.UserCode) + ResourceStrings.GetString(1183317804);
+			string sorgu = ResourceStrings.GetString(1183146577) + SqlMetni(MainForm11.ThemeName) + ResourceStrings.GetString(1183297400) + SqlMetni(MainForm11.SelectedKey) + ResourceStrings.GetString(1183317804);
 			baglanti.Open();
 			SqlCommand komut = new SqlCommand(sorgu, baglanti);
 			dr = komut.ExecuteReader();
@@ -524,7 +524,7 @@ public sealed class MainForm8 : Form
 			SqlDataReader dr;
 			SqlConnection baglanti = new SqlConnection(DatabaseConfig.ConnectionString);
 			baglanti.Open();
-			string sorgu = ResourceStrings.GetString(1183302254) + SqlMetni(MainForm11.UserCode) + ResourceStrings.GetString(1183317804);
+			string sorgu = ResourceStrings.GetString(1183302254) + SqlMetni(MainForm11.SelectedKey) + ResourceStrings.GetString(1183317804);
 			SqlCommand komut = new SqlCommand(sorgu, baglanti);
 			dr = komut.ExecuteReader();
 

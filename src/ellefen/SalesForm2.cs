@@ -301,7 +301,7 @@ public sealed partial class SalesForm2 : Form
             komut.Parameters.Add(ResourceStrings.GetString(1183310426), SqlDbType.VarChar);
             komut.Parameters[ResourceStrings.GetString(1183310426)].Value = ResourceStrings.GetString(1183147550);
             komut.Parameters.Add(ResourceStrings.GetString(1183309209), SqlDbType.Int);
-            komut.Parameters[ResourceStrings.GetString(1183309209)].Value = MainForm11.UserCode;
+            komut.Parameters[ResourceStrings.GetString(1183309209)].Value = MainForm11.SelectedKey;
             komut.Parameters.Add(ResourceStrings.GetString(1183147570), SqlDbType.DateTime);
             komut.Parameters[ResourceStrings.GetString(1183147570)].Value = dtFaturaTarihi.Value.ToShortDateString();
             komut.Parameters.Add(ResourceStrings.GetString(1183147558), SqlDbType.VarChar);
@@ -329,7 +329,7 @@ public sealed partial class SalesForm2 : Form
         {
             SqlConnection gs = new SqlConnection(DatabaseConfig.ConnectionString);
             gs.Open();
-            string q1 = ResourceStrings.GetString(1183302254) + MainForm11.UserCode + ResourceStrings.GetString(1183317804);
+            string q1 = ResourceStrings.GetString(1183302254) + MainForm11.SelectedKey + ResourceStrings.GetString(1183317804);
             SqlCommand komut2 = new SqlCommand(q1, gs);
             SqlDataReader oku2 = komut2.ExecuteReader();
             while (oku2.Read())
