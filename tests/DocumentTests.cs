@@ -124,6 +124,10 @@ public class DocumentTests
         Assert.False(Ui.Get<Button>(Ui.Open<TransactionForm>(), "btnSave").Enabled);
         Assert.Contains(demo, Ui.Answering(() => Ui.Click(main, "MenuItem17")));
         Assert.False(Ui.Get<Button>(Ui.Open<ItemForm>(), "saveButton").Enabled);
+        SavedRetailSale("5550003");
+        Ui.Answering(() => Ui.Click(main, "ModuleButton10"));
+        Assert.Contains(demo, Ui.Answering(() => Ui.Call(main, "OpenItemDetailClick", null, new DataGridViewCellEventArgs(0, 0))));
+        Assert.False(Ui.Get<Button>(Ui.Open<MainForm10>(), "saveButton").Enabled);
 
         TransactionForm form = NewRetailSale(main);
         Assert.Contains("Lütfen önce malzeme seçiniz.", Ui.Answering(() => Ui.Click(form, "btnAddItem")));
