@@ -124,7 +124,7 @@ public class DocumentTests
         Assert.False(Ui.Get<Button>(Ui.Open<TransactionForm>(), "btnSave").Enabled);
         Assert.Contains(demo, Ui.Answering(() => Ui.Click(main, "MenuItem17")));
         Assert.False(Ui.Get<Button>(Ui.Open<ItemForm>(), "saveButton").Enabled);
-        SavedRetailSale("5550003");
+        SavedDocument("5550003");
         Ui.Answering(() => Ui.Click(main, "ModuleButton10"));
         Assert.Contains(demo, Ui.Answering(() => Ui.Call(main, "OpenItemDetailClick", null, new DataGridViewCellEventArgs(0, 0))));
         Assert.False(Ui.Get<Button>(Ui.Open<MainForm10>(), "saveButton").Enabled);
@@ -188,10 +188,8 @@ public class DocumentTests
     public void AnInstalmentPlanMovesDueDatesOffWeekendsStoresRemindersCollectsAndDeletes()
     {
         TestProgram.Start();
-        Product("PE1", 8);
-        Product("PE2", 4);
         MainForm11 main = PickAccount("Taksit Müşteri");
-        SavedRetailSale("5550002");
+        SavedDocument("5550002");
         Ui.Answering(() => Ui.Click(main, "ModuleButton10"));
         Ui.Call(main, "SelectItemDetailCell", null, new DataGridViewCellEventArgs(0, 0));
         Ui.Answering(() => Ui.Click(main, "MenuItem86"));
@@ -225,10 +223,10 @@ public class DocumentTests
         Assert.Equal(0, (int)TestProgram.Scalar("SELECT COUNT(*) FROM dbo.taksitler WHERE fatura_id = " + id));
     }
 
-    // A saved retail sale of the picked account: 2 × PE1 and 1 × PE2 at 11,80 TL with VAT included.
-    static void SavedRetailSale(string number)
+    // A saved document of the picked account: 2 × PE1 and 1 × PE2 at 11,80 TL with VAT included.
+    static void SavedDocument(string number, string kind = "Perakende Satış")
     {
-        TestProgram.Execute("INSERT INTO dbo.faturalar (islem_no, evrak_turu, cari_id, tarih, odeme_sekli, vade_tarihi, toplam, net_toplam, kdv_toplam, genel_toplam) VALUES (N'" + number + "', N'Perakende Satış', " + MainForm11.UserCode + ", GETDATE(), N'Nakit', GETDATE(), 30, 30, 5.40, 35.40)");
+        TestProgram.Execute("INSERT INTO dbo.faturalar (islem_no, evrak_turu, cari_id, tarih, odeme_sekli, vade_tarihi, toplam, net_toplam, kdv_toplam, genel_toplam) VALUES (N'" + number + "', N'" + kind + "', " + MainForm11.UserCode + ", GETDATE(), N'Nakit', GETDATE(), 30, 30, 5.40, 35.40)");
         foreach (string line in new[] { "N'PE1', N'Ürün PE1', 2, 11.80, 23.60, 18, 3.60, N'KDV Dahil', 0, 0, 20", "N'PE2', N'Ürün PE2', 1, 11.80, 11.80, 18, 1.80, N'KDV Dahil', 0, 0, 10" })
             TestProgram.Execute("INSERT INTO dbo.fatura_detay (islem_no, stok_kodu, stok_adi, miktar, birim_fiyat, tutar, kdv_orani, kdv_tutari, kdv_durumu, iskonto_orani, iskonto_tutari, toplam) VALUES (N'" + number + "', " + line + ")");
     }
@@ -240,7 +238,7 @@ public class DocumentTests
         Product("PE1", 8);
         Product("PE2", 4);
         MainForm11 main = PickAccount("Düzenleme Müşteri");
-        SavedRetailSale("5550001");
+        SavedDocument("5550001");
 
         Ui.Answering(() => Ui.Click(main, "ModuleButton10"));
         AccessRights.CanWrite = true;
@@ -284,9 +282,7 @@ public class DocumentTests
     {
         TestProgram.Start();
         MainForm11 main = PickAccount("Aktarım Müşteri");
-        TestProgram.Execute("INSERT INTO dbo.faturalar (islem_no, evrak_turu, cari_id, tarih, odeme_sekli, vade_tarihi, toplam, net_toplam, kdv_toplam, genel_toplam) VALUES (N'4440001', N'Satış Faturası', " + MainForm11.UserCode + ", GETDATE(), N'Nakit', GETDATE(), 30, 30, 5.40, 35.40)");
-        foreach (string line in new[] { "N'PE1', N'Ürün PE1', 2, 11.80, 23.60, 18, 3.60, N'KDV Dahil', 0, 0, 20", "N'PE2', N'Ürün PE2', 1, 11.80, 11.80, 18, 1.80, N'KDV Dahil', 0, 0, 10" })
-            TestProgram.Execute("INSERT INTO dbo.fatura_detay (islem_no, stok_kodu, stok_adi, miktar, birim_fiyat, tutar, kdv_orani, kdv_tutari, kdv_durumu, iskonto_orani, iskonto_tutari, toplam) VALUES (N'4440001', " + line + ")");
+        SavedDocument("4440001", "Satış Faturası");
         Ui.Answering(() => Ui.Click(main, "ModuleButton01"));
         Ui.Call(main, "SelectCategoryCell", null, new DataGridViewCellEventArgs(0, 0));
 
