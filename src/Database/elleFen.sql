@@ -274,6 +274,14 @@ CREATE TABLE dbo.kategoriler (
 )
 GO
 
+-- Report folder per report (ReportPathResolver): 1 = the program's own folder Raporlar/Ozel, 0 or no row = Raporlar.
+CREATE TABLE dbo.rapor_klasorleri (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    rapor_adi nvarchar(100) NOT NULL,
+    klasor nvarchar(10) NOT NULL DEFAULT N'0'
+)
+GO
+
 -- Job titles (RecordManagerForm, opened from the personnel card).
 CREATE TABLE dbo.gorevler (
     id int IDENTITY(1,1) PRIMARY KEY,
