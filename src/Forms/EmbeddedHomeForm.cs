@@ -30,13 +30,20 @@ public sealed class EmbeddedHomeForm : Form
         bwz = space < 0 ? fullName : fullName.Substring(0, space);
         bxa = space < 0 ? string.Empty : fullName.Substring(space + 1);
         bxe = bxf = DateTime.Now;
-        SqlConnection connection = new SqlConnection(DatabaseConfig.ConnectionString);
-        connection.Open();
-        SqlCommand command = new SqlCommand("INSERT INTO dbo.oturumlar (sicil_no, giris_tarihi, giris_saati) VALUES (@sicil_no, @giris_tarihi, @giris_saati); SELECT SCOPE_IDENTITY()", connection);
-        command.Parameters.AddWithValue("@sicil_no", userNumber);
-        command.Parameters.AddWithValue("@giris_tarihi", bxe);
-        command.Parameters.AddWithValue("@giris_saati", bxf.ToShortTimeString());
-        bxd = Convert.ToInt32(command.ExecuteScalar()).ToString();
-        connection.Close();
+        try
+        {
+            SqlConnection connection = new SqlConnection(DatabaseConfig.ConnectionString);
+            connection.Open();
+            SqlCommand command = new SqlCommand("INSERT INTO dbo.oturumlar (sicil_no, giris_tarihi, giris_saati) VALUES (@sicil_no, @giris_tarihi, @giris_saati); SELECT SCOPE_IDENTITY()", connection);
+            command.Parameters.AddWithValue("@sicil_no", userNumber);
+            command.Parameters.AddWithValue("@giris_tarihi", bxe);
+            command.Parameters.AddWithValue("@giris_saati", bxf.ToShortTimeString());
+            bxd = Convert.ToInt32(command.ExecuteScalar()).ToString();
+            connection.Close();
+        }
+        catch (Exception ex)
+        {
+            ErrorLogger.WriteErrorLog(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), "Ana Sayfa", DateTime.Now.ToString());
+        }
     }
 }
