@@ -151,6 +151,9 @@ public class PointOfSaleTests
         ClickPicture(touch, "categoryPanel", "categoryPicture_Click", product);
         Ui.Call(touch, "ticketGridView_CellClick", null, new DataGridViewCellEventArgs(2, 0));
         Ui.Answering(() => Ui.Click(touch, "increaseButton"));
+        Ui.Answering(() => Ui.Click(touch, "increaseButton"));
+        Ui.Call(touch, "ticketGridView_CellClick", null, new DataGridViewCellEventArgs(2, 0));
+        Ui.Answering(() => Ui.Click(touch, "decreaseButton"));
         Ui.Answering(() => Ui.Click(touch, "finishSaleButton"));
 
         Assert.Equal(3, Ui.Get<TabControl>(touch, "mainTabControl").SelectedIndex);

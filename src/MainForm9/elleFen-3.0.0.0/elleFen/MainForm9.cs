@@ -742,8 +742,8 @@ public sealed class MainForm9 : System.Windows.Forms.Form
         //DECREASE QUANTITY OF TABLE ROW
         try
         {
-            DecreaseProductRow(selectedRowProductId);
             UpdateHeaderValue(selectedRowProductId);
+            DecreaseProductRow(selectedRowProductId);
             LoadTicketProducts(ticketNumber);
             CalculateTicketTotals();
         }
@@ -861,7 +861,7 @@ public sealed class MainForm9 : System.Windows.Forms.Form
             connection.Dispose();
             connection.ConnectionString = DatabaseConfig.ConnectionString;
             connection.Open();
-            total = headerValue + quantity;
+            total = headerValue + Math.Min(quantity, 1);
             query = ResourceStrings.GetString(1183312130) + total + ResourceStrings.GetString(1183312079) + productId + ResourceStrings.GetString(1183312224);
             command.Connection = connection;
             command.CommandText = query;
