@@ -66,7 +66,27 @@ CREATE TABLE dbo.cariler (
     iletisim2 nvarchar(50) NULL,
     email nvarchar(100) NULL,
     isyeri nvarchar(200) NULL,
-    notlar nvarchar(max) NULL
+    notlar nvarchar(max) NULL,
+    kimlik_no nvarchar(11) NULL,
+    baba_adi nvarchar(50) NULL,
+    anne_adi nvarchar(50) NULL,
+    es_adi nvarchar(50) NULL,
+    egitim nvarchar(50) NULL,
+    meslek nvarchar(50) NULL,
+    aciklama nvarchar(500) NULL,
+    posta_kodu nvarchar(10) NULL,
+    semt nvarchar(50) NULL,
+    -- the customer card (RecordEditorForm): firma = the firm's name in dbo.Müsteriler, varsayilan 1 = the default firm
+    firma_adi nvarchar(200) NULL,
+    durum int NOT NULL DEFAULT 0,
+    vergi_il nvarchar(50) NULL,
+    ticari_unvan nvarchar(200) NULL,
+    vergi_dairesi nvarchar(100) NULL,
+    is_telefonu nvarchar(50) NULL,
+    ek_not nvarchar(500) NULL,
+    varsayilan int NOT NULL DEFAULT 0,
+    bildirildi int NOT NULL DEFAULT 0,
+    isaret int NOT NULL DEFAULT 0
 )
 GO
 
@@ -205,6 +225,59 @@ CREATE TABLE dbo.kategoriler (
 )
 GO
 
+-- Personnel (PatientForm): bolum_id in dbo.kategoriler (CategoryForm), gorev_id in dbo.gorevler (RecordManagerForm);
+-- tur 0 single / 1 married, kan_grubu = index in the blood group list.
+CREATE TABLE dbo.personel (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    ad_soyad nvarchar(100) NOT NULL,
+    email nvarchar(100) NULL,
+    tc_no nvarchar(11) NULL,
+    isyeri nvarchar(200) NULL,
+    notlar nvarchar(max) NULL,
+    aktif int NOT NULL DEFAULT 1,
+    maas decimal(18,2) NOT NULL DEFAULT 0,
+    bolum_id int NULL,
+    gorev_id int NULL,
+    ise_giris datetime NULL,
+    sicil_no nvarchar(20) NULL,
+    unvan nvarchar(100) NULL,
+    uyruk nvarchar(50) NULL,
+    dogum_yeri nvarchar(100) NULL,
+    dogum_tarihi datetime NULL,
+    tur int NOT NULL DEFAULT 0,
+    kan_grubu int NOT NULL DEFAULT 0,
+    ek_not nvarchar(500) NULL
+)
+GO
+
+-- Personnel positions (RecordManagerForm).
+CREATE TABLE dbo.gorevler (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    gorev_adi nvarchar(100) NOT NULL
+)
+GO
+
+-- Personnel income and expense (EntryForm), paid from the cash account kasa_id.
+CREATE TABLE dbo.personel_odemeleri (
+    id int IDENTITY(1,1) PRIMARY KEY,
+    personel_id int NOT NULL,
+    tarih datetime NULL,
+    islem_turu nvarchar(50) NULL,
+    odeme_sekli nvarchar(50) NULL,
+    kasa_id int NULL,
+    tutar decimal(18,2) NOT NULL DEFAULT 0,
+    aciklama nvarchar(500) NULL
+)
+GO
+
+-- Movements by cash account (RecordsViewerForm): the document cash movements go to the default account.
+CREATE VIEW dbo.kasa_hareket_listesi AS
+SELECT h.tarih, h.evrak_turu AS islem, h.islem_no AS aciklama, h.tutar, k.id AS kasa_id
+FROM dbo.kasa_hareketleri h INNER JOIN dbo.kasalar k ON k.varsayilan = 1
+UNION ALL
+SELECT tarih, islem_turu, aciklama, 0 - tutar, kasa_id FROM dbo.personel_odemeleri
+GO
+
 -- Rows needed before first use.
 INSERT INTO dbo.PerDefaultTbl (SicilNo, Pass, Rol, AdSoyad) VALUES (N'1001', N'1234', N'Yonetici', N'Sistem Yöneticisi')
 GO
@@ -215,6 +288,8 @@ GO
 INSERT INTO dbo.kasalar (hesap_adi, bakiye, varsayilan) VALUES (N'Banka Hesabı', 0, 0)
 GO
 INSERT INTO dbo.kategoriler (kategori_adi) VALUES (N'Genel')
+GO
+INSERT INTO dbo.gorevler (gorev_adi) VALUES (N'Genel')
 GO
 
 -- Tables that the forms name in their literal SQL.
@@ -245,12 +320,17 @@ CREATE TABLE dbo.tbl_siparisler (
 )
 GO
 
+-- Firms (the firm list of the customer card and of the receipts); the first one is the default.
 CREATE TABLE dbo.Müsteriler (
     id int IDENTITY(1,1) PRIMARY KEY,
     firmalar nvarchar(200) NOT NULL
 )
 GO
 
+INSERT INTO dbo.Müsteriler (firmalar) VALUES (N'Bireysel Müşteri')
+GO
+
+-- Receipts (RecordBrowserForm, RecordEntryForm): firmalar = the firm's name, ilgili = the description.
 CREATE TABLE dbo.Satışlar (
     id int IDENTITY(1,1) PRIMARY KEY,
     fisno nvarchar(50) NULL,
@@ -261,7 +341,19 @@ CREATE TABLE dbo.Satışlar (
     borc decimal(18,2) NOT NULL DEFAULT 0,
     alacak decimal(18,2) NOT NULL DEFAULT 0,
     fat nvarchar(50) NULL,
-    Silindi bit NOT NULL DEFAULT 0
+    Silindi bit NOT NULL DEFAULT 0,
+    cari_id int NULL,
+    adi nvarchar(100) NULL,
+    soyadi nvarchar(100) NULL,
+    cinsiyet nvarchar(20) NULL,
+    tur nvarchar(50) NULL,
+    saat nvarchar(10) NULL,
+    gorunen_ad nvarchar(200) NULL,
+    iletisim1 nvarchar(50) NULL,
+    iletisim2 nvarchar(50) NULL,
+    adres nvarchar(500) NULL,
+    isyeri nvarchar(200) NULL,
+    notlar nvarchar(max) NULL
 )
 GO
 
@@ -274,7 +366,8 @@ CREATE TABLE dbo.muhasebe_cari (
     hesap_isim nvarchar(200) NULL,
     aciklama nvarchar(500) NULL,
     odenen decimal(18,2) NOT NULL DEFAULT 0,
-    kalan decimal(18,2) NOT NULL DEFAULT 0
+    kalan decimal(18,2) NOT NULL DEFAULT 0,
+    cari_id int NULL
 )
 GO
 

@@ -38,7 +38,7 @@ public sealed partial class RecordBrowserForm : Form
             SqlDataAdapter da = new SqlDataAdapter("SELECT id, firmalar FROM Müsteriler", baglanti);
             DataTable tablo = new DataTable();
             da.Fill(tablo);
-            cboMusteriler.ValueMember = "id";
+            cboMusteriler.ValueMember = "firmalar";
             cboMusteriler.DisplayMember = "firmalar";
             cboMusteriler.DataSource = tablo;
             baglanti.Close();
@@ -59,12 +59,12 @@ public sealed partial class RecordBrowserForm : Form
             string sorgu= "";
             if (rad_tumHareketler.Checked)
             {
-                sorgu = "SELECT id, fisno as 'Fiş No', firmalar as Cari, tarih as Tarih, miktar as Miktar, ilgili as Açıklama ,(case when borc-alacak<0 then 'Alacak' else 'Borç' end ) as 'B/A', abs(borc-alacak) as Bakiye,fat FROM Satışlar  WHERE     (tarih BETWEEN @baslangic and @bitis) and (miktar=0) order by id DESC";
+                sorgu = "SELECT id, cari_id, fisno as 'Fiş No', firmalar as Cari, tarih as Tarih, miktar as Miktar, ilgili as Açıklama ,(case when borc-alacak<0 then 'Alacak' else 'Borç' end ) as 'B/A', abs(borc-alacak) as Bakiye,fat FROM Satışlar  WHERE     (tarih BETWEEN @baslangic and @bitis) and (miktar=0) order by id DESC";
 
             }
             else
             {
-                sorgu = "SELECT id, fisno as 'Fiş No', firmalar as Cari, tarih as Tarih, miktar as Miktar, ilgili as Açıklama ,(case when borc-alacak<0 then 'Alacak' else 'Borç' end ) as 'B/A', abs(borc-alacak) as Bakiye,fat FROM Satışlar  WHERE  (tarih BETWEEN @baslangic and @bitis) and (miktar=0) and (firmalar=@firma) order by id DESC";
+                sorgu = "SELECT id, cari_id, fisno as 'Fiş No', firmalar as Cari, tarih as Tarih, miktar as Miktar, ilgili as Açıklama ,(case when borc-alacak<0 then 'Alacak' else 'Borç' end ) as 'B/A', abs(borc-alacak) as Bakiye,fat FROM Satışlar  WHERE  (tarih BETWEEN @baslangic and @bitis) and (miktar=0) and (firmalar=@firma) order by id DESC";
             }
 
             // DataSet oluştur
