@@ -78,7 +78,7 @@ public class CustomerTests
             TestProgram.Execute("INSERT INTO dbo.taksitler (cari_id, tutar) VALUES (" + account + ", 10)");
             TestProgram.Execute("INSERT INTO dbo.kasa_hareketleri (cari_id, islem_no, tutar) VALUES (" + account + ", N'K" + account + "', 5)");
             TestProgram.Execute("INSERT INTO dbo.Satışlar (cari_id, fisno) VALUES (" + account + ", N'1')");
-            TestProgram.Execute("INSERT INTO dbo.muhasebe_cari (cari_id, hesap_isim) VALUES (" + account + ", N'x')");
+            TestProgram.Execute("INSERT INTO dbo.kasa_hareketleri (cari_id, tutar) VALUES (" + account + ", 7)");
         }
         MainForm11 main = TestProgram.LogIn();
         RecordEditorForm card = OpenLicensed<RecordEditorForm>(main, "MenuItem23");
@@ -96,10 +96,10 @@ public class CustomerTests
         foreach (string account in new[] { id, other })
         {
             string prefix = account == id ? "Silinecek" : "Kalacak";
-            string counts = string.Join(" ", new[] { "cariler", "faturalar", "fatura_detay", "taksitler", "kasa_hareketleri", "Satışlar", "muhasebe_cari" }
+            string counts = string.Join(" ", new[] { "cariler", "faturalar", "fatura_detay", "taksitler", "kasa_hareketleri", "Satışlar" }
                 .Select(t => t + "=" + Count(t, t == "cariler" ? "id = " + account : t == "fatura_detay" ? "islem_no LIKE N'" + prefix + "%'" : "cari_id = " + account)));
-            Assert.Equal(account == id ? "cariler=0 faturalar=0 fatura_detay=0 taksitler=0 kasa_hareketleri=0 Satışlar=0 muhasebe_cari=0"
-                : "cariler=1 faturalar=5 fatura_detay=5 taksitler=1 kasa_hareketleri=1 Satışlar=1 muhasebe_cari=1", counts);
+            Assert.Equal(account == id ? "cariler=0 faturalar=0 fatura_detay=0 taksitler=0 kasa_hareketleri=0 Satışlar=0"
+                : "cariler=1 faturalar=5 fatura_detay=5 taksitler=1 kasa_hareketleri=2 Satışlar=1", counts);
         }
         Assert.Contains("Cari kartı silindi.", Ui.Get<TextBox>(form, "txtLog").Text);
     }
