@@ -87,7 +87,7 @@ public class CustomerTests
 
         Assert.Contains("Cari hesap tüm hareketleriyle birlikte silinsin mi?\n(Hayır derseniz yalnızca cari kartı silinir.)", Ui.Answering(() => Ui.Click(card, "btn_sil")));
         RecordForm form = Ui.Open<RecordForm>();
-        Assert.Equal("Cari : Silinecek Ticaret", Ui.Get<Label>(form, "lblInfo1").Text);
+        Assert.Equal("Ünvan: Silinecek Ticaret", Ui.Get<Label>(form, "lblInfo1").Text);
         Assert.False(Ui.Get<Button>(form, "btnDelete").Enabled);
         Ui.Get<CheckBox>(form, "chkConfirm").Checked = true;
         Assert.True(Ui.Get<Button>(form, "btnDelete").Enabled);

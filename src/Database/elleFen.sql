@@ -250,7 +250,7 @@ GO
 -- tur 0 single / 1 married, kan_grubu = index in the blood group list.
 CREATE TABLE dbo.personel (
     id int IDENTITY(1,1) PRIMARY KEY,
-    ad_soyad nvarchar(100) NOT NULL,
+    adi nvarchar(100) NOT NULL,
     email nvarchar(100) NULL,
     tc_no nvarchar(11) NULL,
     isyeri nvarchar(200) NULL,
