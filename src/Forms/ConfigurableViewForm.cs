@@ -59,6 +59,7 @@ public sealed class ConfigurableViewForm : Form
         ClientSize = new Size(951, 571);
         StartPosition = FormStartPosition.CenterScreen;
         WindowState = FormWindowState.Maximized;
+        TopMost = true;
         Load += delegate
         {
             Text = "Rapor - " + ReportKey;
@@ -75,6 +76,7 @@ public sealed class ConfigurableViewForm : Form
             {
                 return;
             }
+            startPicker.Enabled = endPicker.Enabled = report[2].Contains("@baslangic");
             ReportDataSet dataSet = new ReportDataSet();
             using (SqlConnection connection = new SqlConnection(DatabaseConfig.ConnectionString))
             {
