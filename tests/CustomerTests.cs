@@ -103,4 +103,182 @@ public class CustomerTests
         }
         Assert.Contains("Cari kartı silindi.", Ui.Get<TextBox>(form, "txtLog").Text);
     }
+
+    static PatientForm OpenPersonnelCard(out MainForm11 main)
+    {
+        TestProgram.Start();
+        main = TestProgram.LogIn();
+        return OpenLicensed<PatientForm>(main, "MenuItem32");
+    }
+
+    static void PickPersonnel(PatientForm card, string id)
+    {
+        DataGridView list = Ui.Get<DataGridView>(card, "recordsGridView");
+        Ui.Call(card, "recordsGridView_CellClick", null, new DataGridViewCellEventArgs(1, RowOf(list, 0, id)));
+    }
+
+    [Fact]
+    public void ThePersonnelCardSavesUpdatesAndDeletesAPersonWithTheirPayments()
+    {
+        PatientForm card = OpenPersonnelCard(out MainForm11 main);
+
+        Ui.Click(card, "newButton");
+        Assert.Contains("Personel adı boş bırakılamaz.", Ui.Answering(() => Ui.Click(card, "newButton")));
+        Ui.Get<TextBox>(card, "nameTextBox").Text = "Zeynep Kaya";
+        Ui.Get<TextBox>(card, "extra1TextBox").Text = "P-7";
+        Ui.Get<TextBox>(card, "amountTextBox").Text = "15000";
+        Assert.Contains("Personel kaydedildi.", Ui.Answering(() => Ui.Click(card, "newButton")));
+        string id = TestProgram.Scalar("SELECT p.id FROM dbo.personel p INNER JOIN dbo.kategoriler k ON k.id = p.bolum_id INNER JOIN dbo.gorevler g ON g.id = p.gorev_id WHERE p.adi = N'Zeynep Kaya' AND p.sicil_no = N'P-7' AND p.maas = 15000").ToString();
+
+        PickPersonnel(card, id);
+        Assert.Equal("P-7", Ui.Get<TextBox>(card, "extra1TextBox").Text);
+        Ui.Click(card, "editButton");
+        Ui.Get<TextBox>(card, "amountTextBox").Text = "16500,50";
+        Assert.Contains("Personel bilgileri güncellendi.", Ui.Answering(() => Ui.Click(card, "editButton")));
+        Assert.Equal(16500.50m, TestProgram.Scalar("SELECT maas FROM dbo.personel WHERE id = " + id));
+
+        // the departments are kept by CategoryForm
+        Ui.Answering(() => Ui.Click(card, "categoryButton"));
+        Assert.NotNull(Ui.Open<CategoryForm>());
+
+        TestProgram.Execute("INSERT INTO dbo.personel_odemeleri (personel_id, tutar) VALUES (" + id + ", 100)");
+        PickPersonnel(card, id);
+        Assert.Contains("Zeynep Kaya adlı personel ve tüm ödemeleri silinecek. Onaylıyor musunuz?", Ui.Answering(() => Ui.Click(card, "deleteButton")));
+        Assert.Equal(0, Count("personel", "id = " + id));
+        Assert.Equal(0, Count("personel_odemeleri", "personel_id = " + id));
+    }
+
+    // EntryForm, opened from the card, records a payment from a cash account, which the card's history and totals show;
+    // the payment is edited and deleted through the history.
+    [Fact]
+    public void APersonnelPaymentMovesTheCashBalanceAndShowsInTheHistory()
+    {
+        PatientForm card = OpenPersonnelCard(out MainForm11 main);
+        string id = TestProgram.Scalar("INSERT INTO dbo.personel (adi, gorev_id, bolum_id, ise_giris, dogum_tarihi) VALUES (N'Cem Ak', 1, 1, GETDATE(), GETDATE()); SELECT SCOPE_IDENTITY()").ToString();
+        string cash = TestProgram.Scalar("SELECT id FROM dbo.kasalar WHERE hesap_adi = N'Banka Hesabı'").ToString();
+        TestProgram.Execute("UPDATE dbo.kasalar SET bakiye = 10000 WHERE id = " + cash);
+        Ui.Answering(() => Ui.Get<TextBox>(card, "searchTextBox").Text = "Cem");
+        PickPersonnel(card, id);
+
+        Ui.Answering(() => Ui.Click(card, "addEntryButton"));
+        EntryForm entry = Ui.Open<EntryForm>();
+        Ui.Get<ComboBox>(entry, "accountComboBox").SelectedValue = int.Parse(cash);
+        Ui.Get<ComboBox>(entry, "typeComboBox").SelectedItem = "Avans";
+        Ui.Get<TextBox>(entry, "amountTextBox").Text = "2500";
+        Ui.Answering(() => Ui.Click(entry, "actionButton"));
+        Assert.Equal(7500m, TestProgram.Scalar("SELECT bakiye FROM dbo.kasalar WHERE id = " + cash));
+        Assert.Equal(1, Count("personel_odemeleri", "personel_id = " + id + " AND islem_turu = N'Avans' AND tutar = 2500 AND kasa_id = " + cash));
+
+        Ui.Answering(() => Ui.Pump(1200));
+        DataGridView history = Ui.Get<DataGridView>(card, "historyGridView");
+        Assert.Equal(1, history.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+        Assert.Equal("2500,00 TL", Ui.Get<Label>(card, "totalCountLabel").Text);
+        Assert.Equal("2500,00 TL", Ui.Get<Label>(card, "monthCountLabel").Text);
+        Assert.Equal("2500,00 TL", Ui.Get<Label>(card, "yearCountLabel").Text);
+
+        Ui.Answering(() => Ui.Call(card, "historyGridView_CellDoubleClick", null, new DataGridViewCellEventArgs(1, 0)));
+        entry = Ui.Open<EntryForm>();
+        Assert.Equal("2500,00", Ui.Get<TextBox>(entry, "amountTextBox").Text);
+        Ui.Get<TextBox>(entry, "amountTextBox").Text = "3000";
+        Ui.Answering(() => Ui.Click(entry, "actionButton"));
+        Assert.Equal(3000m, TestProgram.Scalar("SELECT tutar FROM dbo.personel_odemeleri WHERE personel_id = " + id));
+
+        Ui.Answering(() => Ui.Click(card, "deleteEntryButton"));
+        entry = Ui.Open<EntryForm>();
+        Assert.Contains("Seçili ödeme kaydı silinecek. Onaylıyor musunuz?", Ui.Answering(() => Ui.Click(entry, "actionButton")));
+        Assert.Equal(0, Count("personel_odemeleri", "personel_id = " + id));
+    }
+
+    static int Rows(DataGridView grid)
+    {
+        return grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow);
+    }
+
+    // Receipts, embedded in MainForm6: a receipt entered for an account and a firm is listed by date and by firm,
+    // marked debit or credit, opened for viewing, for its recipe (RecordListForm) and as a new customer card.
+    [Fact]
+    public void AReceiptIsEnteredListedByFirmMarkedAndOpened()
+    {
+        TestProgram.Start();
+        string account = TestProgram.Scalar("INSERT INTO dbo.cariler (gorunen_ad) VALUES (N'Makbuz Cari'); SELECT SCOPE_IDENTITY()").ToString();
+        TestProgram.Execute("INSERT INTO dbo.Müsteriler (firmalar) VALUES (N'Aras Kargo')");
+        MainForm11 main = TestProgram.LogIn();
+        Ui.Answering(() => Ui.Click(main, "MenuItem94"));
+        MainForm6 menu = Ui.Open<MainForm6>();
+        Ui.Answering(() => Ui.Click(menu, "pictureboxCariler"));
+        RecordBrowserForm browser = Ui.Get<Panel>(menu, "panelContainer").Controls.OfType<RecordBrowserForm>().First();
+
+        Ui.Answering(() => Ui.Click(browser, "btn_makbuzCikar"));
+        RecordEntryForm entry = Ui.Open<RecordEntryForm>();
+        Assert.Contains("Adı ve Soyadı alanları boş bırakılamaz.", Ui.Answering(() => Ui.Click(entry, "saveButton")));
+        Ui.Get<TextBox>(entry, "codeTextBox").Text = "Ali";
+        Ui.Get<TextBox>(entry, "nameTextBox").Text = "Can";
+        Ui.Get<TextBox>(entry, "field6TextBox").Text = "Kira";
+        Ui.Get<TextBox>(entry, "amountTextBox").Text = "Can Ticaret";
+        Ui.Get<ComboBox>(entry, "optionComboBox").Text = "Aras Kargo";
+        Ui.Get<ComboBox>(entry, "accountComboBox").SelectedValue = int.Parse(account);
+        Assert.Contains("Makbuz kaydedildi.", Ui.Answering(() => Ui.Click(entry, "saveButton")));
+        string receipt = TestProgram.Scalar("SELECT id FROM dbo.Satışlar WHERE cari_id = " + account + " AND firmalar = N'Aras Kargo' AND adi = N'Ali' AND ilgili = N'Kira' AND CAST(tarih AS date) = CAST(GETDATE() AS date)").ToString();
+
+        DataGridView grid = Ui.Get<DataGridView>(browser, "dgv_makbuzlar");
+        Ui.Answering(() => Ui.Click(browser, "btn_makbuzlariGoster"));
+        Assert.Equal("Fatura", grid.Columns[9].HeaderText);
+        Assert.Equal("Aras Kargo", grid.Rows[RowOf(grid, 0, receipt)].Cells[3].Value);
+        Ui.Get<CheckBox>(browser, "rad_tumHareketler").Checked = false;
+        foreach (string firm in new[] { "Bireysel Müşteri", "Aras Kargo" })
+        {
+            Ui.Get<ComboBox>(browser, "cboMusteriler").Text = firm;
+            Ui.Answering(() => Ui.Click(browser, "btn_makbuzlariGoster"));
+            Assert.Equal(firm == "Aras Kargo" ? 1 : 0, Rows(grid));
+        }
+
+        Ui.Call(browser, "dgv_makbuzlar_CellClick", null, new DataGridViewCellEventArgs(2, 0));
+        Ui.Click(browser, "borçToolStripMenuItem");
+        Assert.Equal(true, TestProgram.Scalar("SELECT Silindi FROM dbo.Satışlar WHERE id = " + receipt));
+        Ui.Click(browser, "alacakToolStripMenuItem");
+        Assert.Equal(false, TestProgram.Scalar("SELECT Silindi FROM dbo.Satışlar WHERE id = " + receipt));
+
+        Ui.Answering(() => Ui.Call(browser, "dgv_makbuzlarGS_CellFormatting", null, new DataGridViewCellEventArgs(2, 0)));
+        Assert.Equal("Ali", Ui.Get<TextBox>(Ui.Open<RecordEntryForm>(), "codeTextBox").Text);
+        Ui.Answering(() => Ui.Click(browser, "makbuzuDüzenleToolStripMenuItem"));
+        Assert.Equal(int.Parse(account), Ui.Open<RecordListForm>().UserId);
+        AccessRights.ajf = true;
+        try
+        {
+            Ui.Answering(() => { Ui.Click(browser, "sipariyiGoruntuleToolStripMenuItem"); Ui.Pump(1500); });
+        }
+        finally
+        {
+            AccessRights.ajf = false;
+        }
+        RecordEditorForm card = Ui.Open<RecordEditorForm>();
+        Assert.Equal("Ali Can", Ui.Get<TextBox>(card, "txt_adi").Text + " " + Ui.Get<TextBox>(card, "txt_soyadi").Text);
+        Assert.Equal("Can Ticaret", Ui.Get<TextBox>(card, "txt_gorunenAd").Text);
+    }
+
+    // Movements by cash account: the document cash movements are the default account's, the personnel payments their own account's.
+    [Fact]
+    public void TheMovementsOfACashAccountAreListedByAccount()
+    {
+        TestProgram.Start();
+        TestProgram.Execute("DELETE FROM dbo.kasa_hareketleri");
+        TestProgram.Execute("DELETE FROM dbo.personel_odemeleri");
+        TestProgram.Execute("INSERT INTO dbo.kasa_hareketleri (evrak_turu, islem_no, tutar, tarih) VALUES (N'Tahsilat', N'T-1', 50, GETDATE())");
+        string bank = TestProgram.Scalar("SELECT id FROM dbo.kasalar WHERE hesap_adi = N'Banka Hesabı'").ToString();
+        TestProgram.Execute("INSERT INTO dbo.personel_odemeleri (personel_id, tarih, islem_turu, kasa_id, tutar, aciklama) VALUES (1, GETDATE(), N'Maaş', " + bank + ", 100, N'Aralık')");
+        MainForm11 main = TestProgram.LogIn();
+        Ui.Answering(() => Ui.Click(main, "MenuItem47"));
+        RecordsViewerForm viewer = Ui.Open<RecordsViewerForm>();
+        DataGridView grid = Ui.Get<DataGridView>(viewer, "dataGridViewRecords");
+
+        Assert.Equal(2, Rows(grid));
+        Assert.Equal("TUTAR", grid.Columns[3].HeaderText);
+        Ui.Answering(() => Ui.Get<CheckBox>(viewer, "checkBoxAll").Checked = false);
+        Ui.Answering(() => Ui.Get<ComboBox>(viewer, "comboBoxFilter").SelectedValue = int.Parse(bank));
+        Assert.Equal(1, Rows(grid));
+        Assert.Equal("Maaş Aralık -100,00", grid.Rows[0].Cells[1].Value + " " + grid.Rows[0].Cells[2].Value + " " + grid.Rows[0].Cells[3].FormattedValue);
+        Ui.Answering(() => Ui.Get<ComboBox>(viewer, "comboBoxFilter").Text = "Merkez Kasa");
+        Assert.Equal(1, Rows(grid));
+        Assert.Equal("T-1", grid.Rows[0].Cells[2].Value);
+    }
 }
