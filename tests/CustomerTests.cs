@@ -53,7 +53,7 @@ public class CustomerTests
         Ui.Click(card, "btn_aktifpasif");
         Ui.Get<TextBox>(card, "txt_adres").Text = "Kordon 5";
         Assert.Contains("Kemal Sunal adlı cari kaydı güncellendi.", Ui.Answering(() => Ui.Click(card, "btn_aktifpasif")));
-        Assert.Equal("Kordon 5", TestProgram.Scalar("SELECT adres FROM dbo.cariler WHERE id = " + id));
+        Assert.Equal("Kordon 5 İzmir 12345678901", TestProgram.Scalar("SELECT adres + N' ' + il + N' ' + kimlik_no FROM dbo.cariler WHERE id = " + id));
 
         Ui.Answering(() => Ui.Get<TextBox>(main, "SearchTextBox").Text = "Kemal");
         Assert.Equal(id, Ui.Get<DataGridView>(main, "SearchResultsGrid").Rows[0].Cells[0].Value.ToString());
