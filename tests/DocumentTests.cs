@@ -66,6 +66,7 @@ public class DocumentTests
         TransactionForm form = Ui.Open<TransactionForm>();
         AddLine(form, "PS1", "2");
         Assert.Equal(8, Stock("PS1"));
+        InvoiceTests.HeadersStandOverTheirColumns(Ui.Get<DataGridView>(form, "dgvItems"));
         Ui.Answering(() => Ui.Pump(1300));
         Ui.Get<ComboBox>(form, "cmbAccount").Text = "Merkez Kasa";
         Ui.Answering(() => Ui.Click(form, "btnSave"));
@@ -161,6 +162,8 @@ public class DocumentTests
         decimal cash = Cash();
 
         ItemForm payment = OpenAllowed<ItemForm>(main, () => Ui.Click(main, "MenuItem17"));
+        Assert.Equal("Yeni " + payment.Text, Ui.Get<ToolStripMenuItem>(main, "MenuItem17").Text);
+        Assert.Equal(payment.Text + " Ekle", Ui.Get<ToolStripMenuItem>(main, "MenuItem10").Text);
         payment.bmo.Text = "150";
         payment.bmn.Text = "Kira";
         Ui.Answering(() => Ui.Click(payment, "saveButton"));
@@ -169,10 +172,16 @@ public class DocumentTests
         Assert.Equal(-150m, (decimal)TestProgram.Scalar("SELECT tutar FROM dbo.kasa_hareketleri WHERE evrak_turu = N'Ödeme' AND cari_id = " + MainForm11.UserCode));
 
         CustomersForm collection = OpenAllowed<CustomersForm>(main, () => Ui.Click(main, "MenuItem18"));
+        Assert.Equal("Yeni " + collection.Text, Ui.Get<ToolStripMenuItem>(main, "MenuItem18").Text);
+        Assert.Equal(collection.Text + " Ekle", Ui.Get<ToolStripMenuItem>(main, "MenuItem37").Text);
         collection.bmo.Text = "400";
         Ui.Answering(() => Ui.Click(collection, "saveButton"));
         Assert.Equal(400m, (decimal)Document("Tahsilat", "genel_toplam"));
         Assert.Equal(cash + 250m, Cash());
+        // the balance panel's row of the two: "Ödenen" beside the payments' sum, "Tahsil Edilen" beside the collections'
+        Ui.Call(main, "CalculateBalances");
+        Label paid = Ui.Get<Label>(main, "InfoLabel10");
+        Assert.Equal("Ödenen : 150,00 TL Tahsil Edilen : 400,00 TL", string.Join(" ", paid.Parent.Controls.OfType<Label>().Where(l => l.Top == paid.Top).OrderBy(l => l.Left).Select(l => l.Text)));
 
         Ui.Answering(() => Ui.Click(main, "ModuleButton12"));
         ContractForm edit = OpenAllowed<ContractForm>(main, () => Ui.Call(main, "OpenSubGroupClick", null, new DataGridViewCellEventArgs(0, 0)));
@@ -253,6 +262,7 @@ public class DocumentTests
         MainForm10 form = Ui.Open<MainForm10>();
         DataGridView lines = Ui.Get<DataGridView>(form, "entriesGrid");
         Assert.Equal(2, lines.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+        InvoiceTests.HeadersStandOverTheirColumns(lines);
 
         // the first line to 4 pieces through the line dialog
         Ui.Call(form, "entriesGrid_CellClick", null, new DataGridViewCellEventArgs(2, 0));

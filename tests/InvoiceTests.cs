@@ -23,6 +23,13 @@ public class InvoiceTests : IDisposable
         return main;
     }
 
+    // The line grids of every invoice window: each header stands over its own column, no column shows its raw name.
+    internal static void HeadersStandOverTheirColumns(DataGridView grid)
+    {
+        Assert.Equal("Stok Kodu=stok_kodu MALZEME ADI=stok_adi Miktar=miktar Fiyat=birim_fiyat Tutar=tutar KDV %=kdv_orani KDV Durumu=kdv_durumu KDV TUTARI=kdv_tutari İSKONTO %=iskonto_orani Toplam Tutar=toplam",
+            string.Join(" ", grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Select(c => c.HeaderText + "=" + c.DataPropertyName)));
+    }
+
     // The program's own state between tests: demo mode.
     public void Dispose()
     {
@@ -89,6 +96,7 @@ public class InvoiceTests : IDisposable
         Type(form, "txtBarkodNo", "EHB");
         Ui.Answering(() => Ui.Call(form, "txtBarkodNo_KeyPress", null, new KeyPressEventArgs('\r')));
         Ui.Answering(() => Ui.Click(form, "btnEkle"));
+        HeadersStandOverTheirColumns(Ui.Get<DataGridView>(form, "dataGridView1"));
         Ui.Get<ComboBox>(form, "cmbCari").Text = "Merkez Kasa";
         Ui.Answering(() => Ui.Call(form, "timer1_Tick", null, EventArgs.Empty));
         Ui.Answering(() => Ui.Click(form, "btnKaydet"));
@@ -117,6 +125,7 @@ public class InvoiceTests : IDisposable
         Ui.Answering(() => Ui.Call(main, "OpenDetailFromCategoryClick", null, new DataGridViewCellEventArgs(0, 0)));
         MainForm8 form = Ui.Open<MainForm8>();
         Assert.Equal("Marmara Yapı", Ui.Get<Label>(form, "Label21").Text);
+        HeadersStandOverTheirColumns(Ui.Get<DataGridView>(form, "DataGridView1"));
 
         Ui.Call(form, "DataGridView1_CellClick", null, new DataGridViewCellEventArgs(1, 0));
         Ui.Answering(() => Ui.Call(form, "DataGridView1_CellDoubleClick", null, new DataGridViewCellEventArgs(1, 0)));
@@ -213,6 +222,7 @@ public class InvoiceTests : IDisposable
         AppState form = Ui.Open<AppState>();
         Ui.Answering(() => Ui.Call(form, "refreshTimer_Tick", null, EventArgs.Empty));
         DataGridView grid = Ui.Get<DataGridView>(form, "itemsGrid");
+        HeadersStandOverTheirColumns(grid);
         Assert.Equal(2, grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
 
         Ui.Call(form, "itemsGrid_CellClick", null, new DataGridViewCellEventArgs(1, 0));
