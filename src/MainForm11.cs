@@ -45,8 +45,10 @@ public sealed partial class MainForm11 : Form
     public static string SelectedRecordId { get { return ReportFolder; } set { ReportFolder = value; } }
     // The picked payment (fourth grid) and collection (fifth grid), read by their edit windows.
     public static string LastError = string.Empty, SessionToken = string.Empty;
-    public static int ViewMode, LoginAttempts;
+    public static int LoginAttempts;
     public static bool PendingRefresh, IsRunning;
+    // A saved document (ViewMode = 1) and a saved or deleted account (PendingRefresh) are the refresh timer's flags.
+    public static int ViewMode { get { return LoginAttempts; } set { LoginAttempts = value; } }
 
     // The document picked in each grid, the account's name and web address, and the user's permissions.
     private string DefaultProfileName = string.Empty, LastMessage = string.Empty;

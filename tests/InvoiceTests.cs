@@ -100,6 +100,10 @@ public class InvoiceTests : IDisposable
         Assert.Equal(8, Stock("EHA"));
         Assert.Equal(4, Stock("EHB"));
         Assert.Equal(cash + 86m, Cash("Merkez Kasa"));
+        // the main window's refresh timer shows the saved invoice without picking the account again
+        Ui.Answering(() => Ui.Pump(300));
+        Assert.Equal("86,00 TL", Ui.Get<Label>(main, "InfoLabel18").Text);
+        Assert.Equal(1, Ui.Get<DataGridView>(main, "DataGrid01").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
 
         Ui.Answering(() => Ui.Click(form, "btnYazdir"));
         Assert.Equal(SalesForm2.TransactionId.ToString(), SubreportViewerForm.SelectedReportName);
