@@ -49,11 +49,12 @@ public sealed partial class MainForm11 : Form
     public static bool PendingRefresh, IsRunning;
     // A saved document (ViewMode = 1) and a saved or deleted account (PendingRefresh) are the refresh timer's flags.
     public static int ViewMode { get { return LoginAttempts; } set { LoginAttempts = value; } }
+    private static bool IsLocked { get { return PendingRefresh; } set { PendingRefresh = value; } }
 
     // The document picked in each grid, the account's name and web address, and the user's permissions.
     private string DefaultProfileName = string.Empty, LastMessage = string.Empty;
     private new string CompanyName = string.Empty;
-    private bool CanAdd, CanView, CanEdit, CanDelete, HasFullAccess, IsLocked;
+    private bool CanAdd, CanView, CanEdit, CanDelete, HasFullAccess;
     private int RetryCount, PendingCount;
     private StringBuilder ProfileBuffer = new StringBuilder(255);
 

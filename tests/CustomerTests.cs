@@ -45,6 +45,8 @@ public class CustomerTests
         Ui.Get<TextBox>(card, "txt_kimlikNo").Text = "12345678901";
         Assert.Contains("Cari kaydı eklendi.", Ui.Answering(() => Ui.Click(card, "btn_kaydet")));
         string id = TestProgram.Scalar("SELECT id FROM dbo.cariler WHERE gorunen_ad = N'Kemal Sunal' AND il = N'İzmir' AND ilce = N'Konak' AND kimlik_no = N'12345678901' AND firma = N'Bireysel Müşteri'").ToString();
+        Ui.Answering(() => Ui.Pump(300));
+        Assert.Contains(id, AccountsInMainWindow(main));
 
         // pick it in the list, edit and update
         DataGridView list = Ui.Get<DataGridView>(card, "dg_firmalar");
@@ -57,6 +59,12 @@ public class CustomerTests
 
         Ui.Answering(() => Ui.Get<TextBox>(main, "SearchTextBox").Text = "Kemal");
         Assert.Equal(id, Ui.Get<DataGridView>(main, "SearchResultsGrid").Rows[0].Cells[0].Value.ToString());
+    }
+
+    // The ids in the main window's account list.
+    static string[] AccountsInMainWindow(MainForm11 main)
+    {
+        return Ui.Get<DataGridView>(main, "SearchResultsGrid").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value.ToString()).ToArray();
     }
 
     static int Count(string table, string where)
@@ -102,6 +110,8 @@ public class CustomerTests
                 : "cariler=1 faturalar=5 fatura_detay=5 taksitler=1 kasa_hareketleri=2 Satışlar=1", counts);
         }
         Assert.Contains("Cari kartı silindi.", Ui.Get<TextBox>(form, "txtLog").Text);
+        Ui.Answering(() => Ui.Pump(300));
+        Assert.DoesNotContain(id, AccountsInMainWindow(main));
     }
 
     static PatientForm OpenPersonnelCard(out MainForm11 main)
