@@ -183,7 +183,7 @@ public sealed class LoginForm : Form
                 while (lakin.Read())
                 {
                     isaretci = 1;
-                    NoticeForm fonk062 = new NoticeForm();
+                    NoticeForm fonk062 = new NoticeForm(lakin);
                     fonk062.Show();
                 }
 
@@ -203,7 +203,7 @@ public sealed class LoginForm : Form
 
                     while (lakin.Read())
                     {
-                        NoticeForm dalga08 = new NoticeForm();
+                        NoticeForm dalga08 = new NoticeForm(lakin);
                         dalga08.Show();
                     }
 
@@ -251,7 +251,7 @@ public sealed class LoginForm : Form
                 while (lakin.Read())
                 {
                     isaretci = 1;
-                    NoticeForm fonk062 = new NoticeForm();
+                    NoticeForm fonk062 = new NoticeForm(lakin);
                     fonk062.Show();
                 }
 
@@ -271,7 +271,7 @@ public sealed class LoginForm : Form
 
                     while (lakin.Read())
                     {
-                        NoticeForm dalga08 = new NoticeForm();
+                        NoticeForm dalga08 = new NoticeForm(lakin);
                         dalga08.Show();
                     }
 
@@ -319,7 +319,7 @@ public sealed class LoginForm : Form
                 while (lakin.Read())
                 {
                     isaretci = 1;
-                    NoticeForm fonk062 = new NoticeForm();
+                    NoticeForm fonk062 = new NoticeForm(lakin);
                     fonk062.Show();
                 }
 
@@ -339,7 +339,7 @@ public sealed class LoginForm : Form
 
                     while (lakin.Read())
                     {
-                        NoticeForm dalga08 = new NoticeForm();
+                        NoticeForm dalga08 = new NoticeForm(lakin);
                         dalga08.Show();
                     }
 
@@ -364,7 +364,7 @@ public sealed class LoginForm : Form
 
             while (pande.Read())
             {
-                NoticeForm fonk_godrops = new NoticeForm();
+                NoticeForm fonk_godrops = new NoticeForm(pande);
                 fonk_godrops.Show();
             }
 

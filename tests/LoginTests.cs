@@ -103,7 +103,8 @@ public class LoginTests
         TestProgram.Start();
         TestProgram.Execute("DELETE FROM dbo.hatirlatmalar; DELETE FROM dbo.taksitler; DELETE FROM dbo.notlar; DELETE FROM dbo.ZIRVE_ODEMELER");
         TestProgram.Execute("INSERT INTO dbo.ZIRVE_ODEMELER (TARIH, YEDEK_CEKSENEDI) VALUES ('" + DateTime.Now.ToShortDateString() + "', N'Çek 1')");
-        TestProgram.Execute("INSERT INTO dbo.taksitler (cari_id, taksit_no, vade_tarihi, tutar) VALUES (1, 1, '" + DateTime.Now.ToShortDateString() + "', 50)");
+        string account = TestProgram.Scalar("INSERT INTO dbo.cariler (gorunen_ad) VALUES (N'Vade Ticaret'); SELECT SCOPE_IDENTITY()").ToString();
+        TestProgram.Execute("INSERT INTO dbo.taksitler (cari_id, taksit_no, vade_tarihi, tutar) VALUES (" + account + ", 1, '" + DateTime.Now.ToShortDateString() + "', 50)");
         TestProgram.Execute("INSERT INTO dbo.taksitler (cari_id, taksit_no, vade_tarihi, tutar) VALUES (1, 2, '" + DateTime.Now.ToShortDateString() + "', 50)");
         TestProgram.Execute("INSERT INTO dbo.taksitler (cari_id, taksit_no, vade_tarihi, tutar) VALUES (1, 3, '" + DateTime.Now.AddMonths(1).ToShortDateString() + "', 50)");
 
@@ -113,5 +114,9 @@ public class LoginTests
 
         Assert.Contains("Vadesi gelen ödemeleriniz bulunmaktadır. Lütfen ödeme listesini kontrol ediniz.", messages);
         Assert.Equal(3, Application.OpenForms.OfType<NoticeForm>().Count());
+        // each notice shows its row: the cheque's note, the instalment's account, number and amount
+        string[] notices = Application.OpenForms.OfType<NoticeForm>().Select(f => f.Controls[0].Text).ToArray();
+        Assert.Contains(notices, n => n.Contains("Çek 1"));
+        Assert.Contains(notices, n => n.Contains("Cari: Vade Ticaret") && n.Contains("Taksit No: 1") && n.Contains("Tutar: 50,00"));
     }
 }

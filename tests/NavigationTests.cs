@@ -78,7 +78,7 @@ public class NavigationTests
         TestProgram.LogIn();
         File.Delete(ErrorLog);
         List<string> failed = new List<string>();
-        foreach (Type type in typeof(LoginForm).Assembly.GetTypes().Where(t => typeof(Form).IsAssignableFrom(t) && t != typeof(MessageForm)))
+        foreach (Type type in typeof(LoginForm).Assembly.GetTypes().Where(t => typeof(Form).IsAssignableFrom(t) && t != typeof(MessageForm) && t != typeof(NoticeForm)))
         {
             try
             {
