@@ -107,13 +107,15 @@ public class LoginTests
         TestProgram.Execute("INSERT INTO dbo.taksitler (cari_id, taksit_no, vade_tarihi, tutar) VALUES (" + account + ", 1, '" + DateTime.Now.ToShortDateString() + "', 50)");
         TestProgram.Execute("INSERT INTO dbo.taksitler (cari_id, taksit_no, vade_tarihi, tutar) VALUES (1, 2, '" + DateTime.Now.ToShortDateString() + "', 50)");
         TestProgram.Execute("INSERT INTO dbo.taksitler (cari_id, taksit_no, vade_tarihi, tutar) VALUES (1, 3, '" + DateTime.Now.AddMonths(1).ToShortDateString() + "', 50)");
+        // a reminder of today and one left from yesterday: each shows once
+        TestProgram.Execute("INSERT INTO dbo.hatirlatmalar (mesaj, tarih, saat) VALUES (N'Bugün', '" + DateTime.Now.ToShortDateString() + "', '00:00'), (N'Dün', '" + DateTime.Now.AddDays(-1).ToShortDateString() + "', '09:00')");
 
         LoginForm login = new LoginForm();
         var messages = Ui.Answering(() => login.Show());
         TestProgram.TypeLogin(login, "1001", "1234");
 
         Assert.Contains("Vadesi gelen ödemeleriniz bulunmaktadır. Lütfen ödeme listesini kontrol ediniz.", messages);
-        Assert.Equal(3, Application.OpenForms.OfType<NoticeForm>().Count());
+        Assert.Equal(5, Application.OpenForms.OfType<NoticeForm>().Count());
         // each notice shows its row: the cheque's note, the instalment's account, number and amount
         string[] notices = Application.OpenForms.OfType<NoticeForm>().Select(f => f.Controls[0].Text).ToArray();
         Assert.Contains(notices, n => n.Contains("Çek 1"));
