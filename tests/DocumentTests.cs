@@ -27,9 +27,9 @@ public class DocumentTests
         return (int)TestProgram.Scalar("SELECT stok_miktar FROM dbo.stoklar WHERE stok_kodu = N'" + code + "'");
     }
 
-    static decimal Cash()
+    static decimal Cash(string name = "Merkez Kasa")
     {
-        return (decimal)TestProgram.Scalar("SELECT bakiye FROM dbo.kasalar WHERE varsayilan = 1");
+        return (decimal)TestProgram.Scalar("SELECT bakiye FROM dbo.kasalar WHERE hesap_adi = N'" + name + "'");
     }
 
     static object Document(string kind, string column)
@@ -182,6 +182,29 @@ public class DocumentTests
         Assert.Equal(250m, (decimal)Document("Tahsilat", "genel_toplam"));
         Assert.Equal(250m, (decimal)TestProgram.Scalar("SELECT tutar FROM dbo.kasa_hareketleri WHERE evrak_turu = N'Tahsilat' AND cari_id = " + MainForm11.UserCode));
         Assert.Equal(cash + 100m, Cash());
+    }
+
+    // A collection by transfer to the bank: its edit shows the bank and corrects it, not the cash desk.
+    [Fact]
+    public void EditingACollectionCorrectsTheCashAccountItWasBookedTo()
+    {
+        TestProgram.Start();
+        MainForm11 main = PickAccount("Havale Müşteri");
+        decimal cash = Cash(), bank = Cash("Banka Hesabı");
+        CustomersForm collection = OpenAllowed<CustomersForm>(main, () => Ui.Click(main, "MenuItem18"));
+        Ui.Get<ComboBox>(collection, "paymentTypeCombo").Text = "Havale / EFT";
+        Ui.Get<ComboBox>(collection, "cashAccountCombo").Text = "Banka Hesabı";
+        collection.bmo.Text = "500";
+        Ui.Answering(() => Ui.Click(collection, "saveButton"));
+        Assert.Equal(bank + 500m, Cash("Banka Hesabı"));
+
+        Ui.Answering(() => Ui.Click(main, "ModuleButton12"));
+        ContractForm edit = OpenAllowed<ContractForm>(main, () => Ui.Call(main, "OpenSubGroupClick", null, new DataGridViewCellEventArgs(0, 0)));
+        Assert.Equal("Banka Hesabı", Ui.Get<ComboBox>(edit, "cashAccountCombo").Text);
+        edit.bmo.Text = "450";
+        Ui.Answering(() => Ui.Click(edit, "saveButton"));
+        Assert.Equal(bank + 450m, Cash("Banka Hesabı"));
+        Assert.Equal(cash, Cash());
     }
 
     [Fact]

@@ -191,7 +191,9 @@ CREATE TABLE dbo.faturalar (
     kdv_toplam decimal(18,2) NOT NULL DEFAULT 0,
     net_toplam decimal(18,2) NOT NULL DEFAULT 0,
     genel_toplam decimal(18,2) NOT NULL DEFAULT 0,
-    silindi bit NOT NULL DEFAULT 0
+    silindi bit NOT NULL DEFAULT 0,
+    -- the cash account a payment or collection (ItemForm) was booked to
+    kasa_id int NULL
 )
 GO
 

@@ -7,7 +7,8 @@ using System.Windows.Forms;
 // account; the same window makes a collection (Tahsilat, CustomersForm) and edits either (GroupForm, ContractForm).
 // Date, payment type, cash account, amount (bmo) and description (bmn). Saving a new one stores it in dbo.faturalar,
 // moves the cash account's balance (a collection raises it, a payment lowers it, as MainForm11's delete reverses them),
-// gives a cash payment its cash movement and marks an instalment (blr) paid through it; an edit moves the difference.
+// gives a cash payment its cash movement and marks an instalment (blr) paid through it; an edit shows the cash
+// account the document was booked to (kasa_id) and moves the difference there.
 public class ItemForm : Form
 {
     public TextBox bmo = new TextBox();
@@ -73,7 +74,7 @@ public class ItemForm : Form
                 cashAccountCombo.DataSource = accounts;
                 if (documentId != string.Empty)
                 {
-                    SqlDataReader reader = Command(connection, "SELECT islem_no, tarih, odeme_sekli, aciklama, genel_toplam FROM dbo.faturalar WHERE id = @id", "@id", Convert.ToInt32(documentId)).ExecuteReader();
+                    SqlDataReader reader = Command(connection, "SELECT islem_no, tarih, odeme_sekli, aciklama, genel_toplam, kasa_id FROM dbo.faturalar WHERE id = @id", "@id", Convert.ToInt32(documentId)).ExecuteReader();
                     while (reader.Read())
                     {
                         number = reader["islem_no"].ToString();
@@ -82,6 +83,7 @@ public class ItemForm : Form
                         bmn.Text = reader["aciklama"].ToString();
                         savedAmount = Convert.ToDecimal(reader["genel_toplam"]);
                         bmo.Text = savedAmount.ToString("N2");
+                        cashAccountCombo.SelectedValue = reader["kasa_id"];
                     }
                     reader.Close();
                 }
@@ -114,12 +116,12 @@ public class ItemForm : Form
             using (SqlConnection connection = new SqlConnection(DatabaseConfig.ConnectionString))
             {
                 connection.Open();
-                object[] header = { "@tarih", datePicker.Value.Date, "@saat", DateTime.Now.ToShortTimeString(), "@odeme_sekli", paymentTypeCombo.Text, "@aciklama", bmn.Text, "@tutar", amount, "@islem_no", number, "@evrak_turu", kind, "@cari_id", Convert.ToInt32(MainForm11.UserCode) };
+                object[] header = { "@tarih", datePicker.Value.Date, "@saat", DateTime.Now.ToShortTimeString(), "@odeme_sekli", paymentTypeCombo.Text, "@aciklama", bmn.Text, "@tutar", amount, "@islem_no", number, "@evrak_turu", kind, "@cari_id", Convert.ToInt32(MainForm11.UserCode), "@kasa_id", Convert.ToInt32(cashAccountCombo.SelectedValue) };
                 if (documentId == string.Empty)
                 {
                     number = new Random().Next(1, 9999999).ToString();
                     header[11] = number;
-                    Command(connection, "INSERT INTO dbo.faturalar (islem_no, evrak_turu, cari_id, tarih, saat, odeme_sekli, vade_tarihi, aciklama, toplam, net_toplam, genel_toplam) VALUES (@islem_no, @evrak_turu, @cari_id, @tarih, @saat, @odeme_sekli, @tarih, @aciklama, @tutar, @tutar, @tutar)", header).ExecuteNonQuery();
+                    Command(connection, "INSERT INTO dbo.faturalar (islem_no, evrak_turu, cari_id, tarih, saat, odeme_sekli, vade_tarihi, aciklama, toplam, net_toplam, genel_toplam, kasa_id) VALUES (@islem_no, @evrak_turu, @cari_id, @tarih, @saat, @odeme_sekli, @tarih, @aciklama, @tutar, @tutar, @tutar, @kasa_id)", header).ExecuteNonQuery();
                     if (paymentTypeCombo.Text == "Nakit")
                         Command(connection, "INSERT INTO dbo.kasa_hareketleri (cari_id, evrak_turu, islem_no, tutar, tarih, yil, ay, durum, aciklama) VALUES (@cari_id, @evrak_turu, @islem_no, @tutar, @tarih, @yil, @ay, 1, @aciklama)",
                             "@cari_id", Convert.ToInt32(MainForm11.UserCode), "@evrak_turu", kind, "@islem_no", number, "@tutar", sign * amount, "@tarih", datePicker.Value.Date, "@yil", datePicker.Value.Year, "@ay", datePicker.Value.Month, "@aciklama", bmn.Text).ExecuteNonQuery();
