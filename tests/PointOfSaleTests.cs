@@ -203,6 +203,25 @@ public class PointOfSaleTests
         });
     }
 
+    // "Fiş Al" right after "Yeni Fiş", without a click in Açık Fişler.
+    [Fact]
+    public void ASlipTakenRightAfterOpeningItIsPaidAndLeavesTheOpenSlips()
+    {
+        TestProgram.Start();
+        MainForm11 main = TestProgram.LogIn();
+        string account = CreateAccount("Hemen Alınan");
+        Licensed(() =>
+        {
+            Ui.Answering(() => Ui.Click(main, "ModuleButton08"));
+            OrderForm slips = Ui.Open<OrderForm>();
+            Ui.Call(slips, "ProductsGrid_CellClick", null, new DataGridViewCellEventArgs(1, RowOf(Ui.Get<DataGridView>(slips, "productsGrid"), 0, account)));
+            Ui.Answering(() => Ui.Click(slips, "newReceiptButton"));
+            Ui.Answering(() => Ui.Click(slips, "takeReceiptButton"));
+            Assert.Equal(1m, Number("SELECT odendi FROM dbo.faturalar WHERE durum = 0 AND cari_id = " + account));
+            Assert.DoesNotContain(Ui.Get<DataGridView>(slips, "receiptsGrid").Rows.Cast<DataGridViewRow>(), r => account.Equals(r.Cells[1].Value?.ToString()));
+        });
+    }
+
     [Fact]
     public void TheShiftSummaryShowsTheSessionAndClosesIt()
     {

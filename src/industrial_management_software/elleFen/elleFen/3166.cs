@@ -881,6 +881,8 @@ public sealed class OrderForm : Form
 			command.Parameters[ResourceStrings.GetString(1183309080)].Value = 0;
 			command.CommandText = query;
 			command.ExecuteNonQuery();
+			command.CommandText = ResourceStrings.GetString(1183158861) + this.receiptNumber + ResourceStrings.GetString(1183312224);
+			this.selectedReceiptId = command.ExecuteScalar().ToString();
 			connection.Close();
 		}
 		catch (Exception ex)
