@@ -202,7 +202,7 @@ public class ReportTests
     public void PaymentPlanPrintShowsTheInstalmentsOfItsDateRange()
     {
         Seed();
-        foreach (string instalment in new[] { "'15.05.2019', 100, 0", "'14.06.2019', 80, 1", "'15.09.2019', 60, 0" })
+        foreach (string instalment in new[] { "'15.05.2019', 6.60, 0", "'14.06.2019', 80, 1", "'15.09.2019', 60, 0" })
             TestProgram.Execute("INSERT INTO dbo.taksitler (cari_id, vade_tarihi, tutar, odendi) VALUES (" + account + ", " + instalment + ")");
         MainForm11 main = TestProgram.LogIn();
         Ui.Answering(() => Ui.Click(main, "MenuItem86"));
@@ -214,6 +214,6 @@ public class ReportTests
 
         DataTable statement = Tables(Ui.Open<ReportForm>()).Single();
         Assert.Equal("Rapor Ticaret", statement.Rows[0]["hesap_isim"]);
-        Assert.Equal("0/100 80/0", string.Join(" ", statement.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["odenen"]).ToString("0") + "/" + Convert.ToDecimal(r["kalan"]).ToString("0"))));
+        Assert.Equal("0,00/6,60 80,00/0,00", string.Join(" ", statement.Rows.Cast<DataRow>().Select(r => r["odenen"] + "/" + r["kalan"])));
     }
 }

@@ -103,6 +103,20 @@ namespace SqlServerStub
                     while (r.Read()) cols[Convert.ToString(r.GetValue(1))] = Convert.ToString(r.GetValue(2));
                 catalog.Tables[name] = cols;
             }
+            // a view's computed columns have no type in SQLite: they get the type SQL Server gives their expression
+            using (var cmd = new SqliteCommand("SELECT name, sql FROM sqlite_master WHERE type = 'view'", db))
+            using (var r = cmd.ExecuteReader())
+                while (r.Read())
+                {
+                    var t = Lexer.Tokenize(r.GetString(1));
+                    var ctx = new TranslateContext { Catalog = catalog };
+                    Translator.MarkDateContext(t, ctx);
+                    foreach (var item in Translator.SelectItems(t, t.FindIndex(x => x.Is("SELECT")), t.Count).Where(x => x.Alias != null && catalog.Tables[r.GetString(0)][x.Alias] == ""))
+                    {
+                        SqlType type = Translator.InferType(t, item.Start, item.End, ctx);
+                        if (type != null) catalog.Tables[r.GetString(0)][item.Alias] = type.Kind == SqlKind.Decimal ? "decimal(" + type.Precision + "," + type.Scale + ")" : type.Kind.ToString();
+                    }
+                }
         }
 
         /// <summary>Runs a script of GO-separated batches (the schema) in one transaction.</summary>

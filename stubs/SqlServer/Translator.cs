@@ -584,9 +584,11 @@ namespace SqlServerStub
             }
             if (first.Is("CASE"))
             {
+                // the result type of a CASE is the widest of its THEN and ELSE results (0 and a decimal column: decimal)
+                SqlType result = null;
                 for (int i = s + 1; i < e; i++)
                 {
-                    if (t[i].Is("THEN"))
+                    if (t[i].Is("THEN") || t[i].Is("ELSE"))
                     {
                         int j = i + 1, depth = 0;
                         while (j < e && !(depth == 0 && (t[j].Is("WHEN") || t[j].Is("ELSE") || t[j].Is("END"))))
@@ -595,11 +597,10 @@ namespace SqlServerStub
                             else if (t[j].Kind == TK.RParen || t[j].Is("END")) depth--;
                             j++;
                         }
-                        SqlType r = InferType(t, i + 1, j, ctx);
-                        if (r != null) return r;
+                        result = Wider(result, InferType(t, i + 1, j, ctx));
                     }
                 }
-                return null;
+                return result;
             }
             if (first.Is("SELECT"))
             {
