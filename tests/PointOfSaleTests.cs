@@ -184,6 +184,7 @@ public class PointOfSaleTests
             Ui.Answering(() => Ui.Click(slips, "newReceiptButton"));
             Assert.Equal(1m, Number("SELECT fis_durumu FROM dbo.cariler WHERE id = " + account));
             PictureBox picture = Ui.Get<GroupBox>(slips, "movementsGroupBox").Controls.OfType<PictureBox>().First(p => p.AccessibleName == product);
+            Assert.True(System.IO.File.Exists(picture.ImageLocation)); // a product without a picture shows the blank one
             Ui.Call(slips, "ProductPicture_Click", picture, EventArgs.Empty);
             Ui.Call(slips, "ProductPicture_Click", picture, EventArgs.Empty);
             Assert.Equal("23,60 TL", Ui.Get<Label>(slips, "totalLabel").Text);
