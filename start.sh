@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # Starts elleFen with its stand-ins: builds, starts the SQL Server stand-in on 127.0.0.1:${ELLEFEN_PORT:-14330}
-# (data in data/elleFen.sqlite, made from src/Database/elleFen.sql when new), then the program; stops the stand-in after.
+# (data in data/elleFen.sqlite, made from src/Database/elleFen.sql when new), then the program; stops the stand-in after
+# it and the program it restarts (ActivationForm) have exited.
 set -euo pipefail
 cd "$(dirname "$0")"
 port=${ELLEFEN_PORT:-14330}
@@ -12,3 +13,4 @@ server=$!
 trap 'kill $server 2>/dev/null' EXIT
 sleep 1
 mono src/bin/Debug/net48/elleFen.exe
+while pgrep -f "$PWD/src/bin/Debug/net48/elleFen.exe" >/dev/null; do sleep 1; done
