@@ -184,6 +184,7 @@ public class PointOfSaleTests
             Ui.Answering(() => Ui.Click(slips, "newReceiptButton"));
             Assert.Equal(1m, Number("SELECT fis_durumu FROM dbo.cariler WHERE id = " + account));
             PictureBox picture = Ui.Get<GroupBox>(slips, "movementsGroupBox").Controls.OfType<PictureBox>().First(p => p.AccessibleName == product);
+            Assert.True(System.IO.File.Exists(picture.ImageLocation)); // a product without a picture shows the blank one
             Ui.Call(slips, "ProductPicture_Click", picture, EventArgs.Empty);
             Ui.Call(slips, "ProductPicture_Click", picture, EventArgs.Empty);
             Assert.Equal("23,60 TL", Ui.Get<Label>(slips, "totalLabel").Text);
@@ -200,6 +201,25 @@ public class PointOfSaleTests
             Assert.Equal(0m, Number("SELECT fis_durumu FROM dbo.cariler WHERE id = " + account));
             Assert.Equal(23.60m, Number("SELECT tutar FROM dbo.kasa_hareketleri WHERE evrak_turu = N'Fiş Satışı' AND islem_no = N'" + ticket + "'"));
             Assert.Equal(8m, Number("SELECT stok_miktar FROM dbo.stoklar WHERE id = " + product));
+        });
+    }
+
+    // "Fiş Al" right after "Yeni Fiş", without a click in Açık Fişler.
+    [Fact]
+    public void ASlipTakenRightAfterOpeningItIsPaidAndLeavesTheOpenSlips()
+    {
+        TestProgram.Start();
+        MainForm11 main = TestProgram.LogIn();
+        string account = CreateAccount("Hemen Alınan");
+        Licensed(() =>
+        {
+            Ui.Answering(() => Ui.Click(main, "ModuleButton08"));
+            OrderForm slips = Ui.Open<OrderForm>();
+            Ui.Call(slips, "ProductsGrid_CellClick", null, new DataGridViewCellEventArgs(1, RowOf(Ui.Get<DataGridView>(slips, "productsGrid"), 0, account)));
+            Ui.Answering(() => Ui.Click(slips, "newReceiptButton"));
+            Ui.Answering(() => Ui.Click(slips, "takeReceiptButton"));
+            Assert.Equal(1m, Number("SELECT odendi FROM dbo.faturalar WHERE durum = 0 AND cari_id = " + account));
+            Assert.DoesNotContain(Ui.Get<DataGridView>(slips, "receiptsGrid").Rows.Cast<DataGridViewRow>(), r => account.Equals(r.Cells[1].Value?.ToString()));
         });
     }
 
