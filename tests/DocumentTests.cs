@@ -214,6 +214,13 @@ public class DocumentTests
         Ui.Answering(() => Ui.Click(edit, "saveButton"));
         Assert.Equal(bank + 450m, Cash("Banka Hesabı"));
         Assert.Equal(cash, Cash());
+
+        // booked again on the cash desk: the bank gives it back
+        edit = OpenAllowed<ContractForm>(main, () => Ui.Call(main, "OpenSubGroupClick", null, new DataGridViewCellEventArgs(0, 0)));
+        Ui.Get<ComboBox>(edit, "cashAccountCombo").Text = "Merkez Kasa";
+        Ui.Answering(() => Ui.Click(edit, "saveButton"));
+        Assert.Equal(bank, Cash("Banka Hesabı"));
+        Assert.Equal(cash + 450m, Cash());
     }
 
     [Fact]

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 // Date, payment type, cash account, amount (bmo) and description (bmn). Saving a new one stores it in dbo.faturalar,
 // moves the cash account's balance (a collection raises it, a payment lowers it, as MainForm11's delete reverses them),
 // gives a cash payment its cash movement and marks an instalment (blr) paid through it; an edit shows the cash
-// account the document was booked to (kasa_id) and moves the difference there.
+// account the document was booked to (kasa_id), gives it the old amount back and books the new one on the account shown.
 public class ItemForm : Form
 {
     public TextBox bmo = new TextBox();
@@ -22,6 +22,7 @@ public class ItemForm : Form
     protected readonly Button saveButton = new Button();
     string number = string.Empty;
     decimal savedAmount;
+    object bookedAccount = 0;
 
     public ItemForm() : this("Ödeme", string.Empty) { }
 
@@ -83,7 +84,7 @@ public class ItemForm : Form
                         bmn.Text = reader["aciklama"].ToString();
                         savedAmount = Convert.ToDecimal(reader["genel_toplam"]);
                         bmo.Text = savedAmount.ToString("N2");
-                        cashAccountCombo.SelectedValue = reader["kasa_id"];
+                        cashAccountCombo.SelectedValue = bookedAccount = reader["kasa_id"];
                     }
                     reader.Close();
                 }
@@ -133,10 +134,12 @@ public class ItemForm : Form
                 }
                 else
                 {
-                    Command(connection, "UPDATE dbo.faturalar SET tarih = @tarih, saat = @saat, odeme_sekli = @odeme_sekli, vade_tarihi = @tarih, aciklama = @aciklama, toplam = @tutar, net_toplam = @tutar, genel_toplam = @tutar WHERE islem_no = @islem_no AND evrak_turu = @evrak_turu", header).ExecuteNonQuery();
+                    Command(connection, "UPDATE dbo.faturalar SET tarih = @tarih, saat = @saat, odeme_sekli = @odeme_sekli, vade_tarihi = @tarih, aciklama = @aciklama, toplam = @tutar, net_toplam = @tutar, genel_toplam = @tutar, kasa_id = @kasa_id WHERE islem_no = @islem_no AND evrak_turu = @evrak_turu", header).ExecuteNonQuery();
                     Command(connection, "UPDATE dbo.kasa_hareketleri SET tutar = @tutar WHERE islem_no = @islem_no", "@tutar", sign * amount, "@islem_no", number).ExecuteNonQuery();
+                    // the booked account gives the old amount back, the one picked now takes the new amount
+                    Command(connection, "UPDATE dbo.kasalar SET bakiye = bakiye - @eski WHERE id = @id", "@eski", sign * savedAmount, "@id", Convert.ToInt32(bookedAccount)).ExecuteNonQuery();
                 }
-                Command(connection, "UPDATE dbo.kasalar SET bakiye = bakiye + @fark WHERE id = @id", "@fark", sign * (amount - savedAmount), "@id", Convert.ToInt32(cashAccountCombo.SelectedValue)).ExecuteNonQuery();
+                Command(connection, "UPDATE dbo.kasalar SET bakiye = bakiye + @tutar WHERE id = @id", "@tutar", sign * amount, "@id", Convert.ToInt32(cashAccountCombo.SelectedValue)).ExecuteNonQuery();
             }
             MainForm11.LoginAttempts = 1;
             Close();
