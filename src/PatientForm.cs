@@ -1244,6 +1244,7 @@ public sealed class PatientForm : Form
         this.recordsGridView.Name = ResourceStrings.GetString(1183203471);
         this.recordsGridView.ReadOnly = true;
         this.recordsGridView.RowHeadersVisible = false;
+        this.recordsGridView.RowTemplate.Height = 35;
         this.recordsGridView.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
         this.recordsGridView.Size = new Size(378, 247);
         this.recordsGridView.TabIndex = 50;
@@ -1312,6 +1313,7 @@ public sealed class PatientForm : Form
         this.historyGridView.Name = ResourceStrings.GetString(1183203346);
         this.historyGridView.ReadOnly = true;
         this.historyGridView.RowHeadersVisible = false;
+        this.historyGridView.RowTemplate.Height = 35;
         this.historyGridView.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
         this.historyGridView.Size = new Size(774, 226);
         this.historyGridView.TabIndex = 51;

@@ -1185,6 +1185,7 @@ public sealed class ProductForm : Form
         this.dataGridViewProducts.Name = ResourceStrings.GetString(1183153766);
         this.dataGridViewProducts.ReadOnly = true;
         this.dataGridViewProducts.RowHeadersVisible = false;
+        this.dataGridViewProducts.RowTemplate.Height = 35;
         this.dataGridViewProducts.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
         this.dataGridViewProducts.Size = new Size(417, 361);
         this.dataGridViewProducts.TabIndex = 49;

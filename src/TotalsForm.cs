@@ -272,6 +272,7 @@ public sealed class TotalsForm : Form
         this.dgFaturaListesi.Name = ResourceStrings.GetString(1183154940);
         this.dgFaturaListesi.ReadOnly = true;
         this.dgFaturaListesi.RowHeadersVisible = false;
+        this.dgFaturaListesi.RowTemplate.Height = 35;
         this.dgFaturaListesi.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
         this.dgFaturaListesi.Size = new Size(908, 477);
         this.dgFaturaListesi.TabIndex = 49;

@@ -180,6 +180,7 @@ public sealed class SearchForm : Form {
         this.accountsGrid.Name = ResourceStrings.GetString(1183317084);
         this.accountsGrid.ReadOnly = true;
         this.accountsGrid.RowHeadersVisible = false;
+        this.accountsGrid.RowTemplate.Height = 35;
         this.accountsGrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
         this.accountsGrid.Size = new System.Drawing.Size(397, 473);
         this.accountsGrid.TabIndex = 50;
@@ -354,6 +355,7 @@ public sealed class CategoryForm : Form {
         this.categoriesGrid.Name = ResourceStrings.GetString(1183207183);
         this.categoriesGrid.ReadOnly = true;
         this.categoriesGrid.RowHeadersVisible = false;
+        this.categoriesGrid.RowTemplate.Height = 35;
         this.categoriesGrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
         this.categoriesGrid.Size = new System.Drawing.Size(274, 271);
         this.categoriesGrid.TabIndex = 50;

@@ -97,6 +97,35 @@ public class NavigationTests
         AssertTheLogShowsNoGap();
     }
 
+    // Lists with padded cells leave their rows room for the text: mono draws a cell's text only where the row
+    // leaves it the font's height and 5 pixels inside the padding.
+    [Fact]
+    public void EveryPaddedListLeavesItsRowsRoomForTheirText()
+    {
+        TestProgram.Start();
+        MainWindowTests.CreateAccount("Liste Deneme");
+        TestProgram.LogIn();
+        List<string> failed = new List<string>();
+        foreach (Type type in typeof(LoginForm).Assembly.GetTypes().Where(t => typeof(Form).IsAssignableFrom(t) && t != typeof(MessageForm)))
+        {
+            Form form = (Form)Activator.CreateInstance(type);
+            Ui.Answering(() => form.Show());
+            foreach (DataGridView grid in Descendants(form).OfType<DataGridView>().Where(g => g.DefaultCellStyle.Padding.Vertical > 0))
+            {
+                int lowest = grid.Rows.Cast<DataGridViewRow>().Select(r => r.Height).Concat(new[] { grid.RowTemplate.Height }).Min();
+                if (lowest < grid.DefaultCellStyle.Font.Height + grid.DefaultCellStyle.Padding.Vertical + 5)
+                    failed.Add(type.Name + "." + grid.Name + " " + lowest);
+            }
+            form.Dispose();
+        }
+        Assert.True(failed.Count == 0, string.Join("; ", failed));
+    }
+
+    static IEnumerable<Control> Descendants(Control control)
+    {
+        return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
+    }
+
     static string ErrorLog
     {
         get { return Application.StartupPath + "/HataKayitlari.log"; }

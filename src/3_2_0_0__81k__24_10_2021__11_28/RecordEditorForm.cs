@@ -1098,6 +1098,7 @@ public sealed class RecordEditorForm : Form
         this.dg_firmalar.Name = ResourceStrings.GetString(1183317084);
         this.dg_firmalar.ReadOnly = true;
         this.dg_firmalar.RowHeadersVisible = false;
+        this.dg_firmalar.RowTemplate.Height = 35;
         this.dg_firmalar.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
         this.dg_firmalar.Size = new Size(263, 513);
         this.dg_firmalar.TabIndex = 51;

@@ -1823,6 +1823,7 @@ public sealed class MainForm8 : Form
 		this.DataGridView1.Name = ResourceStrings.GetString(1183277160);
 		this.DataGridView1.ReadOnly = true;
 		this.DataGridView1.RowHeadersVisible = false;
+		this.DataGridView1.RowTemplate.Height = 35;
 		this.DataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
 		this.DataGridView1.Size = new Size(871, 225);
 		this.DataGridView1.TabIndex = 49;

@@ -286,6 +286,7 @@ public sealed class MainForm5 : System.Windows.Forms.Form
 		recordsGrid.Name = ResourceStrings.GetString(1183242558);
 		recordsGrid.ReadOnly = true;
 		recordsGrid.RowHeadersVisible = false;
+		recordsGrid.RowTemplate.Height = 35;
 		recordsGrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
 		recordsGrid.Size = new System.Drawing.Size(524, 270);
 		recordsGrid.TabIndex = 50;

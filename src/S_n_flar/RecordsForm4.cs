@@ -182,6 +182,7 @@ public sealed class RecordsForm4 : Form
         this.dataGridView1.Name = ResourceStrings.GetString(1183152814);
         this.dataGridView1.ReadOnly = true;
         this.dataGridView1.RowHeadersVisible = false;
+        this.dataGridView1.RowTemplate.Height = 35;
         this.dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
         this.dataGridView1.Size = new Size(274, 270);
         this.dataGridView1.TabIndex = 49;

@@ -363,6 +363,7 @@ public sealed class RecordListForm : Form
         this.stockGrid.Name = "TabloStok";
         this.stockGrid.ReadOnly = true;
         this.stockGrid.RowHeadersVisible = false;
+        this.stockGrid.RowTemplate.Height = 35;
         this.stockGrid.ScrollBars = ScrollBars.Vertical;
         this.stockGrid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
         this.stockGrid.Size = new Size(659, 278);

@@ -156,6 +156,7 @@ public sealed partial class RecordBrowserForm
         this.dgv_makbuzlar.Name = "dgv_makbuzlar";
         this.dgv_makbuzlar.ReadOnly = true;
         this.dgv_makbuzlar.RowHeadersVisible = false;
+        this.dgv_makbuzlar.RowTemplate.Height = 35;
         this.dgv_makbuzlar.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
         this.dgv_makbuzlar.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
         this.dgv_makbuzlar.Size = new System.Drawing.Size(962, 352);

@@ -351,6 +351,7 @@ public sealed class AccountBalanceForm : System.Windows.Forms.Form
 		this.balancesGridView.Name = ResourceStrings.GetString(1183275768);
 		this.balancesGridView.ReadOnly = true;
 		this.balancesGridView.RowHeadersVisible = false;
+		this.balancesGridView.RowTemplate.Height = 35;
 		this.balancesGridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
 		this.balancesGridView.Size = new System.Drawing.Size(840, 469);
 		this.balancesGridView.TabIndex = 49;

@@ -157,6 +157,7 @@ public sealed class ItemSearchForm : System.Windows.Forms.Form
 		this.itemsGridView.Name = ResourceStrings.GetString(1183153766);
 		this.itemsGridView.ReadOnly = true;
 		this.itemsGridView.RowHeadersVisible = false;
+		this.itemsGridView.RowTemplate.Height = 35;
 		this.itemsGridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
 		this.itemsGridView.Size = new System.Drawing.Size(726, 406);
 		this.itemsGridView.TabIndex = 49;

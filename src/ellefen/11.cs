@@ -1487,6 +1487,7 @@ public sealed class PointOfSaleForm : Form
         this.ticketGrid.Name = "ticketGrid";
         this.ticketGrid.ReadOnly = true;
         this.ticketGrid.RowHeadersVisible = false;
+        this.ticketGrid.RowTemplate.Height = 35;
         this.ticketGrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
         this.ticketGrid.Size = new System.Drawing.Size(597, 385);
         this.ticketGrid.TabIndex = 50;
@@ -1675,6 +1676,7 @@ public sealed class PointOfSaleForm : Form
         this.productsGrid.Name = "productsGrid";
         this.productsGrid.ReadOnly = true;
         this.productsGrid.RowHeadersVisible = false;
+        this.productsGrid.RowTemplate.Height = 35;
         this.productsGrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
         this.productsGrid.Size = new System.Drawing.Size(353, 506);
         this.productsGrid.TabIndex = 50;

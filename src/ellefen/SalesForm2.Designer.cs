@@ -692,6 +692,7 @@ partial class SalesForm2 : System.Windows.Forms.Form
         this.dataGridView1.Name = ResourceStrings.GetString(1183298526);
         this.dataGridView1.ReadOnly = true;
         this.dataGridView1.RowHeadersVisible = false;
+        this.dataGridView1.RowTemplate.Height = 35;
         this.dataGridView1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
         this.dataGridView1.Size = new System.Drawing.Size(871, 225);
         this.dataGridView1.TabIndex = 49;

@@ -221,6 +221,7 @@ public sealed class DailyRecordsForm : Form
 		recordsGridView.Name = ResourceStrings.GetString(1183224128);
 		recordsGridView.ReadOnly = true;
 		recordsGridView.RowHeadersVisible = false;
+		recordsGridView.RowTemplate.Height = 31;
 		recordsGridView.ScrollBars = global::System.Windows.Forms.ScrollBars.Vertical;
 		recordsGridView.SelectionMode = global::System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
 		recordsGridView.Size = new global::System.Drawing.Size(978, 390);

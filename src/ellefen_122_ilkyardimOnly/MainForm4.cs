@@ -550,6 +550,7 @@ public sealed class MainForm4 : Form
         this.installmentGrid.Name = ResourceStrings.GetString(1183156040);
         this.installmentGrid.ReadOnly = true;
         this.installmentGrid.RowHeadersVisible = false;
+        this.installmentGrid.RowTemplate.Height = 27;
         this.installmentGrid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
         this.installmentGrid.Size = new Size(434, 344);
         this.installmentGrid.TabIndex = 50;

@@ -171,6 +171,7 @@ public sealed class RecordsViewerForm : System.Windows.Forms.Form
         this.dataGridViewRecords.Name = ResourceStrings.GetString(1183241802);
         this.dataGridViewRecords.ReadOnly = true;
         this.dataGridViewRecords.RowHeadersVisible = false;
+        this.dataGridViewRecords.RowTemplate.Height = 35;
         this.dataGridViewRecords.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
         this.dataGridViewRecords.Size = new System.Drawing.Size(714, 357);
         this.dataGridViewRecords.TabIndex = 50;

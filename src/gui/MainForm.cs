@@ -354,6 +354,7 @@ public sealed class MainForm : Form
         this.recordsGrid.Name = ResourceStrings.GetString(1183144894);
         this.recordsGrid.ReadOnly = true;
         this.recordsGrid.RowHeadersVisible = false;
+        this.recordsGrid.RowTemplate.Height = 35;
         this.recordsGrid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
         this.recordsGrid.Size = new System.Drawing.Size(984, 448);
         this.recordsGrid.TabIndex = 49;

@@ -533,6 +533,7 @@ public sealed class MainForm7 : Form {
         this.recordsGrid.Name = ResourceStrings.GetString(1183224128);
         this.recordsGrid.ReadOnly = true;
         this.recordsGrid.RowHeadersVisible = false;
+        this.recordsGrid.RowTemplate.Height = 35;
         this.recordsGrid.ScrollBars = ScrollBars.Vertical;
         this.recordsGrid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
         this.recordsGrid.Size = new Size(636, 330);

@@ -348,6 +348,7 @@ public sealed class RecordsForm3 : System.Windows.Forms.Form
         this.recordsGrid.Name = ResourceStrings.GetString(1183290821);
         this.recordsGrid.ReadOnly = true;
         this.recordsGrid.RowHeadersVisible = false;
+        this.recordsGrid.RowTemplate.Height = 35;
         this.recordsGrid.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
         this.recordsGrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
         this.recordsGrid.Size = new System.Drawing.Size(727, 269);

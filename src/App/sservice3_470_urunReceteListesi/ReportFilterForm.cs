@@ -250,6 +250,7 @@ public sealed class ReportFilterForm : Form
         this.resultGrid.Name = ResourceStrings.GetString(1183224128);
         this.resultGrid.ReadOnly = true;
         this.resultGrid.RowHeadersVisible = false;
+        this.resultGrid.RowTemplate.Height = 35;
         this.resultGrid.ScrollBars = ScrollBars.Vertical;
         this.resultGrid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
         this.resultGrid.Size = new Size(978, 390);

@@ -185,6 +185,7 @@ using System.Data.SqlClient;
             this.itemsGrid.Name = ResourceStrings.GetString(1183153766);
             this.itemsGrid.ReadOnly = true;
             this.itemsGrid.RowHeadersVisible = false;
+            this.itemsGrid.RowTemplate.Height = 35;
             this.itemsGrid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.itemsGrid.Size = new Size(500, 403);
             this.itemsGrid.TabIndex = 49;

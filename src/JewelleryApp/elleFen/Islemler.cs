@@ -1745,6 +1745,7 @@ public sealed class TransactionForm : Form
         this.dgvItems.Name = ResourceStrings.GetString(1183298526);
         this.dgvItems.ReadOnly = true;
         this.dgvItems.RowHeadersVisible = false;
+        this.dgvItems.RowTemplate.Height = 35;
         this.dgvItems.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
         this.dgvItems.Size = new Size(871, 225);
         this.dgvItems.TabIndex = 49;

@@ -1524,6 +1524,7 @@ public sealed class PaymentForm : Form
         this.gv_faturafanatalar.Name = ResourceStrings.GetString(1183277160);
         this.gv_faturafanatalar.ReadOnly = true;
         this.gv_faturafanatalar.RowHeadersVisible = false;
+        this.gv_faturafanatalar.RowTemplate.Height = 35;
         this.gv_faturafanatalar.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
         this.gv_faturafanatalar.Size = new System.Drawing.Size(751, 398);
         this.gv_faturafanatalar.TabIndex = 51;

@@ -295,6 +295,7 @@ public sealed class RecordManagerForm2 : System.Windows.Forms.Form
         this.sizesGrid.Name = ResourceStrings.GetString(1183239571);
         this.sizesGrid.ReadOnly = true;
         this.sizesGrid.RowHeadersVisible = false;
+        this.sizesGrid.RowTemplate.Height = 35;
         this.sizesGrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
         this.sizesGrid.Size = new System.Drawing.Size(274, 213);
         this.sizesGrid.TabIndex = 50;

@@ -196,6 +196,7 @@ public sealed class RecordManagerForm : System.Windows.Forms.Form
         this.recordsGrid.Name = ResourceStrings.GetString(1183202282);
         this.recordsGrid.ReadOnly = true;
         this.recordsGrid.RowHeadersVisible = false;
+        this.recordsGrid.RowTemplate.Height = 35;
         this.recordsGrid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
         this.recordsGrid.Size = new System.Drawing.Size(274, 270);
         this.recordsGrid.TabIndex = 50;

@@ -113,6 +113,7 @@ partial class RecordEditorForm2
         this.recordList.Name = ResourceStrings.GetString(1183217954);
         this.recordList.ReadOnly = true;
         this.recordList.RowHeadersVisible = false;
+        this.recordList.RowTemplate.Height = 35;
         this.recordList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
         this.recordList.Size = new System.Drawing.Size(268, 416);
         this.recordList.TabIndex = 50;

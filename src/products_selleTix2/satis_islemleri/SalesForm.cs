@@ -1607,6 +1607,7 @@ public class SalesForm : Form
 		this.itemsGrid.Name = ResourceStrings.GetString(1183298526);
 		this.itemsGrid.ReadOnly = true;
 		this.itemsGrid.RowHeadersVisible = false;
+		this.itemsGrid.RowTemplate.Height = 35;
 		this.itemsGrid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
 		this.itemsGrid.Size = new Size(871, 225);
 		this.itemsGrid.TabIndex = 48;

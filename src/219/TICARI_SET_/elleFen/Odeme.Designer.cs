@@ -1710,6 +1710,7 @@ public sealed class MainForm10 : Form
         entriesGrid.Name = ResourceStrings.GetString(1183277160);
         entriesGrid.ReadOnly = true;
         entriesGrid.RowHeadersVisible = false;
+        entriesGrid.RowTemplate.Height = 35;
         entriesGrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
         entriesGrid.Size = new System.Drawing.Size(871, 225);
         entriesGrid.TabIndex = 49;

@@ -1617,6 +1617,7 @@ public sealed class MainForm9 : System.Windows.Forms.Form
         this.ticketGridView.Name = ResourceStrings.GetString(1183307497);
         this.ticketGridView.ReadOnly = true;
         this.ticketGridView.RowHeadersVisible = false;
+        this.ticketGridView.RowTemplate.Height = 35;
         this.ticketGridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
         this.ticketGridView.Size = new System.Drawing.Size(193, 354);
         this.ticketGridView.TabIndex = 48;

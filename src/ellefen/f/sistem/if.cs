@@ -274,6 +274,7 @@ public sealed class RecordsForm : Form
         this.recordsGrid.Name = ResourceStrings.GetString(1183307553);
         this.recordsGrid.ReadOnly = true;
         this.recordsGrid.RowHeadersVisible = false;
+        this.recordsGrid.RowTemplate.Height = 41;
         this.recordsGrid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
         this.recordsGrid.Size = new Size(248, 406);
         this.recordsGrid.TabIndex = 49;
@@ -315,6 +316,7 @@ public sealed class RecordsForm : Form
         this.detailsGrid.Name = ResourceStrings.GetString(1183304300);
         this.detailsGrid.ReadOnly = true;
         this.detailsGrid.RowHeadersVisible = false;
+        this.detailsGrid.RowTemplate.Height = 41;
         this.detailsGrid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
         this.detailsGrid.Size = new Size(654, 450);
         this.detailsGrid.TabIndex = 49;

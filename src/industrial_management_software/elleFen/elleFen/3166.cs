@@ -1423,6 +1423,7 @@ public sealed class OrderForm : Form
 		this.productsGrid.Name = "productsGrid";
 		this.productsGrid.ReadOnly = true;
 		this.productsGrid.RowHeadersVisible = false;
+		this.productsGrid.RowTemplate.Height = 35;
 		this.productsGrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
 		this.productsGrid.Size = new System.Drawing.Size(198, 299);
 		this.productsGrid.TabIndex = 48;
@@ -1639,6 +1640,7 @@ public sealed class OrderForm : Form
 		this.receiptsGrid.Name = "receiptsGrid";
 		this.receiptsGrid.ReadOnly = true;
 		this.receiptsGrid.RowHeadersVisible = false;
+		this.receiptsGrid.RowTemplate.Height = 35;
 		this.receiptsGrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
 		this.receiptsGrid.Size = new System.Drawing.Size(198, 497);
 		this.receiptsGrid.TabIndex = 49;
@@ -1716,6 +1718,7 @@ public sealed class OrderForm : Form
 		this.receiptLinesGrid.Name = "receiptLinesGrid";
 		this.receiptLinesGrid.ReadOnly = true;
 		this.receiptLinesGrid.RowHeadersVisible = false;
+		this.receiptLinesGrid.RowTemplate.Height = 35;
 		this.receiptLinesGrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
 		this.receiptLinesGrid.Size = new System.Drawing.Size(517, 123);
 		this.receiptLinesGrid.TabIndex = 54;
