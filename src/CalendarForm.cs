@@ -428,6 +428,7 @@ public sealed class CalendarForm : Form
         // mcTakvim
         // 
         this.mcTakvim.CalendarDimensions = new Size(1, 3);
+        this.mcTakvim.Font = new Font(ResourceStrings.GetString(1183317031), 8.5F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(162)));
         this.mcTakvim.ForeColor = SystemColors.WindowText;
         this.mcTakvim.Location = new Point(6, 37);
         this.mcTakvim.Name = ResourceStrings.GetString(1183301971);

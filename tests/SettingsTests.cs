@@ -135,6 +135,9 @@ public class SettingsTests
         CalendarForm calendar = Ui.Open<CalendarForm>();
         MonthCalendar month = Ui.Get<MonthCalendar>(calendar, "mcTakvim");
         TextBox note = Ui.Get<TextBox>(calendar, "txtNot");
+        // mono draws a day's number, plain or bold, only where its line fits in a cell as high as the calendar's font
+        foreach (System.Drawing.Font font in new[] { month.Font, new System.Drawing.Font(month.Font, System.Drawing.FontStyle.Bold) })
+            Assert.True(TextRenderer.MeasureText("30", font).Height <= month.Font.Height);
         month.SetDate(day);
         Ui.Answering(() => Ui.Call(calendar, "mcTakvim_DateChanged", null, new DateRangeEventArgs(day, day)));
         Assert.Equal("Bu güne ait not yok.", note.Text);
