@@ -78,7 +78,7 @@ public class NavigationTests
         TestProgram.LogIn();
         File.Delete(ErrorLog);
         List<string> failed = new List<string>();
-        foreach (Type type in typeof(LoginForm).Assembly.GetTypes().Where(t => typeof(Form).IsAssignableFrom(t) && t != typeof(MessageForm) && t != typeof(NoticeForm)))
+        foreach (Type type in Windows)
         {
             try
             {
@@ -106,7 +106,7 @@ public class NavigationTests
         MainWindowTests.CreateAccount("Liste Deneme");
         TestProgram.LogIn();
         List<string> failed = new List<string>();
-        foreach (Type type in typeof(LoginForm).Assembly.GetTypes().Where(t => typeof(Form).IsAssignableFrom(t) && t != typeof(MessageForm)))
+        foreach (Type type in Windows)
         {
             Form form = (Form)Activator.CreateInstance(type);
             Ui.Answering(() => form.Show());
@@ -119,6 +119,12 @@ public class NavigationTests
             form.Dispose();
         }
         Assert.True(failed.Count == 0, string.Join("; ", failed));
+    }
+
+    // Every window of the program but those that show a given message or row.
+    static IEnumerable<Type> Windows
+    {
+        get { return typeof(LoginForm).Assembly.GetTypes().Where(t => typeof(Form).IsAssignableFrom(t) && t != typeof(MessageForm) && t != typeof(NoticeForm)); }
     }
 
     static IEnumerable<Control> Descendants(Control control)
