@@ -621,7 +621,14 @@ public sealed class ProductForm : Form
                 byte[] imageBytes = new byte[0];
                 imageBytes = (byte[])dataSet.Tables[ResourceStrings.GetString(1183313601)].Rows[i][ResourceStrings.GetString(1183313651)];
                 MemoryStream memoryStream = new MemoryStream(imageBytes);
-                pictureBoxImage.Image = new Bitmap(memoryStream);
+                if (memoryStream.Length != 0)
+                {
+                    pictureBoxImage.Image = new Bitmap(memoryStream);
+                }
+                else
+                {
+                    pictureBoxImage.ImageLocation = Application.StartupPath + ResourceStrings.GetString(1183313433);
+                }
             }
             connection.Dispose();
             adapter.Dispose();

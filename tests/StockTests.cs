@@ -71,6 +71,15 @@ public class StockTests
         Assert.Equal(15m, Convert.ToDecimal(TestProgram.Scalar("SELECT satis_fiyati FROM dbo.stoklar WHERE id = " + id)));
         Assert.Equal(File.ReadAllBytes(picture), (byte[])TestProgram.Scalar("SELECT resim FROM dbo.stoklar WHERE id = " + id));
 
+        // saved with "Varsayılan Resim", the product shows the blank picture when picked
+        Ui.Answering(() => Ui.Click(form, "buttonEdit"));
+        Ui.Click(form, "buttonDefaultImage");
+        Assert.Contains("Ürün güncellendi.", Ui.Answering(() => Ui.Click(form, "buttonEdit")));
+        Ui.Answering(() => Ui.Call(form, "dataGridViewProducts_CellClick", null, new DataGridViewCellEventArgs(1, RowOf(grid, 0, id))));
+        Assert.EndsWith("/Resimler/resim_yok.png", Ui.Get<PictureBox>(form, "pictureBoxImage").ImageLocation);
+        Ui.Pump();
+        Assert.NotNull(Ui.Get<PictureBox>(form, "pictureBoxImage").Image);
+
         // a product in stock stays; with its stock gone it is deleted
         Assert.Contains("Stokta bulunan ürün silinemez. Stok miktarı: 7", Ui.Answering(() => Ui.Click(form, "buttonDelete")));
         TestProgram.Execute("UPDATE dbo.stoklar SET stok_miktar = 0 WHERE id = " + id);
