@@ -15,6 +15,8 @@ public sealed class MainForm10 : Form
     private bool readGranted;
     private bool accessGranted;
     private int saveState;
+    private bool paymentSaved;
+    private bool stockRestored;
 
     #endregion
 
@@ -244,6 +246,7 @@ public sealed class MainForm10 : Form
     {
         try
         {
+            CalculateNetAmount();
             discountAmountBox.Text = PriceCalculator.PercentageAmountReversed(netAmountBox.Text, discountRateBox.Text).ToString();
         }
 
@@ -330,7 +333,7 @@ public sealed class MainForm10 : Form
         {
             SqlConnection sqlCon = new SqlConnection(DatabaseConfig.ConnectionString);
             sqlCon.Open();
-            String doktorRolSel1 = ResourceStrings.GetString(1183314335) + filterStart + ResourceStrings.GetString(1183314174) + filterEnd + ResourceStrings.GetString(1183313920);
+            String doktorRolSel1 = ResourceStrings.GetString(1183314335) + filterStart.Replace("'", "''") + ResourceStrings.GetString(1183314174) + filterEnd.Replace("'", "''") + ResourceStrings.GetString(1183313920);
             SqlCommand doktorRolCommand = new SqlCommand(doktorRolSel1, sqlCon);
             SqlDataReader dataReader = doktorRolCommand.ExecuteReader();
             while (dataReader.Read())
@@ -473,7 +476,7 @@ public sealed class MainForm10 : Form
             int stockQuantity;
             SqlConnection sqlCon = new SqlConnection(DatabaseConfig.ConnectionString);
             sqlCon.Open();
-            string hastaMikSel1 = ResourceStrings.GetString(1183312170) + itemCodeBox.Text + ResourceStrings.GetString(1183312224);
+            string hastaMikSel1 = ResourceStrings.GetString(1183312170) + itemCodeBox.Text.Replace("'", "''") + ResourceStrings.GetString(1183312224);
             SqlCommand stockCommand = new SqlCommand(hastaMikSel1, sqlCon);
             SqlDataReader dataReader = stockCommand.ExecuteReader();
             stockQuantity = 0;
@@ -487,7 +490,7 @@ public sealed class MainForm10 : Form
             sqlCon.Dispose();
             sqlCon.ConnectionString = DatabaseConfig.ConnectionString;
             sqlCon.Open();
-            string ifadeSel1 = ResourceStrings.GetString(1183312130) + stockQuantity + ResourceStrings.GetString(1183300969) + itemCodeBox.Text + ResourceStrings.GetString(1183312224);
+            string ifadeSel1 = ResourceStrings.GetString(1183312130) + stockQuantity + ResourceStrings.GetString(1183300969) + itemCodeBox.Text.Replace("'", "''") + ResourceStrings.GetString(1183312224);
             stockCommand.Connection = sqlCon;
             stockCommand.CommandText = ifadeSel1;
             stockCommand.ExecuteNonQuery();
@@ -615,6 +618,10 @@ public sealed class MainForm10 : Form
                 MainForm11.ViewMode = 1;
                 saveState = 1;
                 SavePayment();
+                if (paymentSaved == false)
+                {
+                    return;
+                }
                 ApplyPaymentToBalance(cashAccountCombo.SelectedValue.ToString(), grandTotalBox.Text);
                 UpdateCustomerRecord(taxSumBox.Text);
                 saveButton.Text = ResourceStrings.GetString(1183304172);
@@ -688,10 +695,10 @@ public sealed class MainForm10 : Form
             string doktorIkiSel3 = ResourceStrings.GetString(1183301346) + accountId + ResourceStrings.GetString(1183317804);
             SqlCommand doktorIkiSelect = new SqlCommand(doktorIkiSel3, sqlCon);
             SqlDataReader dataReader = doktorIkiSelect.ExecuteReader();
-            float doktorIkiFloat = 0;
+            decimal doktorIkiFloat = 0;
             while (dataReader.Read())
             {
-                doktorIkiFloat = Convert.ToSingle(dataReader[ResourceStrings.GetString(1183301174)]);
+                doktorIkiFloat = Convert.ToDecimal(dataReader[ResourceStrings.GetString(1183301174)]);
             }
 
             sqlCon.Close();
@@ -702,7 +709,7 @@ public sealed class MainForm10 : Form
             sqlCon.Open();
             doktorIkiSelect.Connection = sqlCon;
             doktorIkiSel3 = ResourceStrings.GetString(1183301163) + accountId + ResourceStrings.GetString(1183317804);
-            float ifadeFloat = doktorIkiFloat + Convert.ToSingle(amount);
+            decimal ifadeFloat = doktorIkiFloat + Convert.ToDecimal(amount);
             doktorIkiSelect.Parameters.Add(ResourceStrings.GetString(1183301224), SqlDbType.Decimal);
             doktorIkiSelect.Parameters[ResourceStrings.GetString(1183301224)].Value = ifadeFloat.ToString();
             doktorIkiSelect.CommandText = doktorIkiSel3;
@@ -746,6 +753,7 @@ public sealed class MainForm10 : Form
             insCmd.Parameters[ResourceStrings.GetString(1183312649)].Value = grandTotalBox.Text;
             insCmd.CommandText = insOde;
             insCmd.ExecuteNonQuery();
+            paymentSaved = true;
             sqlCon.Close();
         }
 
@@ -788,7 +796,7 @@ public sealed class MainForm10 : Form
         {
             SqlCommand doktorOseSelect;
             SqlConnection sqlCon = new SqlConnection(DatabaseConfig.ConnectionString);
-            string doktorOseSel4 = ResourceStrings.GetString(1183312170) + itemCode + ResourceStrings.GetString(1183299590) + itemName + ResourceStrings.GetString(1183312224);
+            string doktorOseSel4 = ResourceStrings.GetString(1183312170) + itemCode.Replace("'", "''") + ResourceStrings.GetString(1183299590) + itemName.Replace("'", "''") + ResourceStrings.GetString(1183312224);
             sqlCon.Open();
             doktorOseSelect = new SqlCommand(doktorOseSel4, sqlCon);
             SqlDataReader dataReader = doktorOseSelect.ExecuteReader();
@@ -803,7 +811,7 @@ public sealed class MainForm10 : Form
             dataReader.Dispose();
             sqlCon.ConnectionString = DatabaseConfig.ConnectionString;
             doktorOseSelect.Connection = sqlCon;
-            doktorOseSel4 = ResourceStrings.GetString(1183299646) + itemCode + ResourceStrings.GetString(1183299590) + itemName + ResourceStrings.GetString(1183312224);
+            doktorOseSel4 = ResourceStrings.GetString(1183299646) + itemCode.Replace("'", "''") + ResourceStrings.GetString(1183299590) + itemName.Replace("'", "''") + ResourceStrings.GetString(1183312224);
             doktorOseSelect.CommandText = doktorOseSel4;
             sqlCon.Open();
             int ifadeInt = doktoroSeInt + Convert.ToInt32(quantity);
@@ -816,6 +824,7 @@ public sealed class MainForm10 : Form
 
         catch (Exception catchException)
         {
+            stockRestored = false;
             ErrorLogger.WriteErrorLog(catchException.Message + Environment.NewLine + catchException.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
         }
     }
@@ -833,7 +842,10 @@ public sealed class MainForm10 : Form
             if (result == DialogResult.OK)
             {
                 RestoreEntryStock();
-                DeleteEntry();
+                if (stockRestored == true)
+                {
+                    DeleteEntry();
+                }
                 LoadEntries();
                 SelectedEntryId = string.Empty;
             }
@@ -844,6 +856,7 @@ public sealed class MainForm10 : Form
     {
         try
         {
+            stockRestored = true;
             SqlConnection sqlCon = new SqlConnection(DatabaseConfig.ConnectionString);
             sqlCon.Open();
             SqlDataReader dataReader;
@@ -860,6 +873,7 @@ public sealed class MainForm10 : Form
 
         catch (Exception catchException)
         {
+            stockRestored = false;
             ErrorLogger.WriteErrorLog(catchException.Message + Environment.NewLine + catchException.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
         }
     }
@@ -899,7 +913,10 @@ public sealed class MainForm10 : Form
             if (result == DialogResult.OK)
             {
                 RestoreEntryStock();
-                DeleteEntry();
+                if (stockRestored == true)
+                {
+                    DeleteEntry();
+                }
                 LoadEntries();
                 SelectedEntryId = string.Empty;
             }
@@ -1003,7 +1020,7 @@ public sealed class MainForm10 : Form
                 SqlConnection sqlCon = new SqlConnection(DatabaseConfig.ConnectionString);
                 sqlCon.Open();
 
-                String odeSel4 = ResourceStrings.GetString(1183158213) + itemCodeBox.Text + ResourceStrings.GetString(1183312224);
+                String odeSel4 = ResourceStrings.GetString(1183158213) + itemCodeBox.Text.Replace("'", "''") + ResourceStrings.GetString(1183312224);
                 SqlCommand odeCmd = new SqlCommand(odeSel4, sqlCon);
                 dataReader = odeCmd.ExecuteReader();
                 rowsFound = false;
