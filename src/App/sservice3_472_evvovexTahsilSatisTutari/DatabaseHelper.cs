@@ -13,14 +13,18 @@ internal sealed class DatabaseHelper
         bool found, result;
         try
         {
-            connection = new SqlConnection(DatabaseConfig.ConnectionString);
-            connection.Open();
-            string query = ResourceStrings.GetString(1183317987) + (value ?? string.Empty).Replace("'", "''") + ResourceStrings.GetString(1183317804);
-            SqlCommand command = new SqlCommand(query, connection);
-            SqlDataReader reader = command.ExecuteReader();
-            found = false;
-            while (reader.Read())
-                found = true;
+            using (connection = new SqlConnection(DatabaseConfig.ConnectionString))
+            {
+                connection.Open();
+                string query = ResourceStrings.GetString(1183317987) + (value ?? string.Empty).Replace("'", "''") + ResourceStrings.GetString(1183317804);
+                using (SqlCommand command = new SqlCommand(query, connection))
+                using (SqlDataReader reader = command.ExecuteReader())
+                {
+                    found = false;
+                    while (reader.Read())
+                        found = true;
+                }
+            }
             result = found;
         }
         catch (Exception)
