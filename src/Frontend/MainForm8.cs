@@ -27,6 +27,7 @@ public sealed class MainForm8 : Form
 
 	private bool yetki1, yetki2;
 	private int deger;
+	private bool kayitBasarili;
 	private IContainer components;
 	private Timer Timer1;
 	private GroupBox groupBox1;
@@ -360,6 +361,7 @@ public sealed class MainForm8 : Form
 	{
 		try
 		{
+			SatirToplamiHesapla();
 			TextBoxIndirimTutari.Text = PriceCalculator.PercentageAmountReversed(TextBoxSatirToplami.Text, TextBoxIndirimYuzdesi.Text).ToString();
 		}
 		catch (Exception hatakayit)
@@ -583,7 +585,10 @@ public sealed class MainForm8 : Form
 				{
 					SatirEkle();
 					SatirlariListele();
-					StokDus();
+					if (kayitBasarili)
+					{
+						StokDus();
+					}
 					TemizleSatiri();
 					this.ActiveControl = TextBoxUrunKodu;
 				}
@@ -709,6 +714,7 @@ public sealed class MainForm8 : Form
 	{
 		try
 		{
+			kayitBasarili = false;
 			SqlConnection baglanti = new SqlConnection(DatabaseConfig.ConnectionString);
 			string sorgu = ResourceStrings.GetString(1183146466);
 			baglanti.Open();
@@ -736,11 +742,13 @@ public sealed class MainForm8 : Form
 			komut.Parameters.Add(ResourceStrings.GetString(1183312685), SqlDbType.Decimal).Value = TextBoxSatirToplami.Text;
 			komut.CommandText = sorgu;
 			komut.ExecuteNonQuery();
+			kayitBasarili = true;
 			baglanti.Close();
 		}
 		catch (Exception hatakayit)
 		{
 			ErrorLogger.WriteErrorLog(hatakayit.Message + Environment.NewLine + hatakayit.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+			MessageBox.Show(hatakayit.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
 		}
 	}
 
@@ -758,6 +766,10 @@ public sealed class MainForm8 : Form
 				MainForm11.ViewMode = 1;
 				deger = 1;
 				FaturayiGuncelle();
+				if (!kayitBasarili)
+				{
+					return;
+				}
 				AddToBalance(ComboBoxKasa.SelectedValue.ToString(), TextBoxFaturaToplami.Text);
 				ButtonOnayla.Text = ResourceStrings.GetString(1183304172);
 				ButtonIptal.Visible = false;
@@ -808,11 +820,11 @@ public sealed class MainForm8 : Form
 			string sorgu = ResourceStrings.GetString(1183301346) + SqlMetni(hesap) + ResourceStrings.GetString(1183317804);
 			SqlCommand komut = new SqlCommand(sorgu, baglanti);
 			SqlDataReader dr = komut.ExecuteReader();
-			float bakiye = 0f;
+			decimal bakiye = 0m;
 
 			while (dr.Read())
 			{
-				bakiye = Convert.ToSingle(dr[ResourceStrings.GetString(1183301174)]);
+				bakiye = Convert.ToDecimal(dr[ResourceStrings.GetString(1183301174)]);
 			}
 
 			baglanti.Close();
@@ -823,7 +835,7 @@ public sealed class MainForm8 : Form
 			baglanti.Open();
 			komut.Connection = baglanti;
 			sorgu = ResourceStrings.GetString(1183301163) + SqlMetni(hesap) + ResourceStrings.GetString(1183317804);
-			float yeniBakiye = bakiye + Convert.ToSingle(tutar);
+			decimal yeniBakiye = bakiye + Convert.ToDecimal(tutar);
 			komut.Parameters.Add(ResourceStrings.GetString(1183301224), SqlDbType.Decimal).Value = yeniBakiye.ToString();
 			komut.CommandText = sorgu;
 			komut.ExecuteNonQuery();
@@ -843,6 +855,7 @@ public sealed class MainForm8 : Form
 	{
 		try
 		{
+			kayitBasarili = false;
 			SqlConnection baglanti = new SqlConnection(DatabaseConfig.ConnectionString);
 			string sorgu = string.Concat(ResourceStrings.GetString(1183146231), currentRecordId, ResourceStrings.GetString(1183312224));
 			baglanti.Open();
@@ -859,11 +872,13 @@ public sealed class MainForm8 : Form
 			komut.Parameters.Add(ResourceStrings.GetString(1183312649), SqlDbType.Decimal).Value = TextBoxFaturaToplami.Text;
 			komut.CommandText = sorgu;
 			komut.ExecuteNonQuery();
+			kayitBasarili = true;
 			baglanti.Close();
 		}
 		catch (Exception hatakayit)
 		{
 			ErrorLogger.WriteErrorLog(hatakayit.Message + Environment.NewLine + hatakayit.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+			MessageBox.Show(hatakayit.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
 		}
 	}
 
@@ -946,7 +961,7 @@ public sealed class MainForm8 : Form
 
 	private void ButtonSil_Click(object sender, EventArgs e)
 	{
-		if (selectedDeleteKey != string.Empty)
+		if (yetki2 && selectedDeleteKey != string.Empty)
 		{
 			DialogResult sonuc = MessageBox.Show(ResourceStrings.GetString(1183300597), ResourceStrings.GetString(1183303177), MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
 
@@ -1012,7 +1027,7 @@ public sealed class MainForm8 : Form
 
 	private void SilToolStripMenuItem_Click(object sender, EventArgs e)
 	{
-		if (selectedDeleteKey != string.Empty)
+		if (yetki2 && selectedDeleteKey != string.Empty && ButtonOnayla.Text == ResourceStrings.GetString(1183297257))
 		{
 			DialogResult sonuc = MessageBox.Show(ResourceStrings.GetString(1183300597), ResourceStrings.GetString(1183303177), MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
 
