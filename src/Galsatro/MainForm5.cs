@@ -125,7 +125,8 @@ public sealed class MainForm5 : System.Windows.Forms.Form
 	{
 		try
 		{
-			SqlConnection connection = new SqlConnection(DatabaseConfig.ConnectionString);
+			using (SqlConnection connection = new SqlConnection(DatabaseConfig.ConnectionString))
+			{
 
 			connection.Open();
 			SqlCommand command = new SqlCommand(ResourceStrings.GetString(1183242697), connection);
@@ -137,6 +138,7 @@ public sealed class MainForm5 : System.Windows.Forms.Form
 				countTextBox.Text =reader[ResourceStrings.GetString(1183242507)].ToString();
 			}
 			connection.Close();
+			}
 		}
 		catch (Exception ex)
 		{
