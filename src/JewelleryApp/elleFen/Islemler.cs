@@ -305,6 +305,7 @@ public sealed class TransactionForm : Form
     {
         try
         {
+            CalculateLineTotal();
             txtDiscountAmount.Text = PriceCalculator.PercentageAmountReversed(txtLineTotal.Text, txtDiscountRate.Text).ToString();
         }
         catch (Exception kmt)
@@ -388,7 +389,7 @@ public sealed class TransactionForm : Form
         {
             SqlConnection baglanti = new SqlConnection(DatabaseConfig.ConnectionString);
             baglanti.Open();
-            string yaz = ResourceStrings.GetString(1183314335) + firstKey + ResourceStrings.GetString(1183314174) + secondKey + ResourceStrings.GetString(1183313920);
+            string yaz = ResourceStrings.GetString(1183314335) + firstKey.Replace("'", "''") + ResourceStrings.GetString(1183314174) + secondKey.Replace("'", "''") + ResourceStrings.GetString(1183313920);
             SqlCommand ariza = new SqlCommand(yaz, baglanti);
             SqlDataReader oku = ariza.ExecuteReader();
             while (oku.Read())
@@ -529,7 +530,7 @@ public sealed class TransactionForm : Form
             baglan.Open();
             SqlCommand cmd;
             int stok;
-            string komut = ResourceStrings.GetString(1183312170) + txtProductCode.Text + ResourceStrings.GetString(1183312224);
+            string komut = ResourceStrings.GetString(1183312170) + txtProductCode.Text.Replace("'", "''") + ResourceStrings.GetString(1183312224);
             cmd = new SqlCommand(komut, baglan);
             SqlDataReader oku = cmd.ExecuteReader();
             stok = 0;
@@ -542,7 +543,7 @@ public sealed class TransactionForm : Form
             baglan.Dispose();
             baglan.ConnectionString = DatabaseConfig.ConnectionString;
             baglan.Open();
-            komut = ResourceStrings.GetString(1183312130) + stok + ResourceStrings.GetString(1183300969) + txtProductCode.Text + ResourceStrings.GetString(1183312224);
+            komut = ResourceStrings.GetString(1183312130) + stok + ResourceStrings.GetString(1183300969) + txtProductCode.Text.Replace("'", "''") + ResourceStrings.GetString(1183312224);
             cmd.Connection = baglan;
             cmd.CommandText = komut;
             cmd.ExecuteNonQuery();
@@ -663,6 +664,10 @@ public sealed class TransactionForm : Form
             {
                 savedFlag = 1;
                 UpdateEntry();
+                if (savedFlag == 0)
+                {
+                    return;
+                }
                 UpdateBalance(cmbAccount.SelectedValue.ToString(), txtGrandTotal.Text);
                 InsertPayment(txtTaxTotal.Text);
                 MainForm11.ViewMode = 1;
@@ -749,10 +754,10 @@ public sealed class TransactionForm : Form
             string kodcaGitar = ResourceStrings.GetString(1183301346) + accountId + ResourceStrings.GetString(1183317804);
             SqlCommand ariza = new SqlCommand(kodcaGitar, baglanti);
             SqlDataReader oku = ariza.ExecuteReader();
-            float tamsayi = 0;
+            decimal tamsayi = 0;
             while (oku.Read())
             {
-                tamsayi = Convert.ToSingle(oku[ResourceStrings.GetString(1183301174)]);
+                tamsayi = Convert.ToDecimal(oku[ResourceStrings.GetString(1183301174)]);
             }
             baglanti.Close();
             baglanti.Dispose();
@@ -763,7 +768,7 @@ public sealed class TransactionForm : Form
             ariza.Connection = baglanti;
 
             kodcaGitar = ResourceStrings.GetString(1183301163) + accountId + ResourceStrings.GetString(1183317804);
-            float tamsayi2 = tamsayi + Convert.ToSingle(amount);
+            decimal tamsayi2 = tamsayi + Convert.ToDecimal(amount);
             ariza.Parameters.Add(ResourceStrings.GetString(1183301224), SqlDbType.Decimal);
             ariza.Parameters[ResourceStrings.GetString(1183301224)].Value = tamsayi2.ToString();
             ariza.CommandText = kodcaGitar;
@@ -810,6 +815,7 @@ public sealed class TransactionForm : Form
         }
         catch (Exception kmt)
         {
+            savedFlag = 0;
             ErrorLogger.WriteErrorLog(kmt.Message + Environment.NewLine + kmt.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
         }
     }
@@ -871,7 +877,7 @@ public sealed class TransactionForm : Form
         {
             SqlCommand cmd;
             SqlConnection baglan = new SqlConnection(DatabaseConfig.ConnectionString);
-            string komut = ResourceStrings.GetString(1183312170) + productCode + ResourceStrings.GetString(1183299590) + productName + ResourceStrings.GetString(1183312224);
+            string komut = ResourceStrings.GetString(1183312170) + productCode.Replace("'", "''") + ResourceStrings.GetString(1183299590) + productName.Replace("'", "''") + ResourceStrings.GetString(1183312224);
             baglan.Open();
             cmd = new SqlCommand(komut, baglan);
             SqlDataReader oku = cmd.ExecuteReader();
@@ -885,7 +891,7 @@ public sealed class TransactionForm : Form
             oku.Dispose();
             baglan.ConnectionString = DatabaseConfig.ConnectionString;
             cmd.Connection = baglan;
-            komut = ResourceStrings.GetString(1183299646) + productCode + ResourceStrings.GetString(1183299590) + productName + ResourceStrings.GetString(1183312224);
+            komut = ResourceStrings.GetString(1183299646) + productCode.Replace("'", "''") + ResourceStrings.GetString(1183299590) + productName.Replace("'", "''") + ResourceStrings.GetString(1183312224);
             cmd.CommandText = komut;
             baglan.Open();
             int yeniStok = stok + Convert.ToInt32(quantity);
@@ -1120,7 +1126,7 @@ public sealed class TransactionForm : Form
                 baglan.Open();
                 bool urunBulundu;
                 string bosluk;
-                string komut = ResourceStrings.GetString(1183158807) + txtProductCode.Text + ResourceStrings.GetString(1183312224);
+                string komut = ResourceStrings.GetString(1183158807) + txtProductCode.Text.Replace("'", "''") + ResourceStrings.GetString(1183312224);
                 SqlCommand cmd = new SqlCommand(komut, baglan);
                 oku = cmd.ExecuteReader();
                 urunBulundu = false;
