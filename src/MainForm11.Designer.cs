@@ -16,7 +16,7 @@ public sealed partial class MainForm11 : System.Windows.Forms.Form {
             // SATIR BİLGİSİ GÖNDERİLENLER
             baglan = new System.Data.SqlClient.SqlConnection(DatabaseConfig.ConnectionString);
             baglan.Open();
-            sorgu = ResourceStrings.GetString(1183317681) + UserCode + ResourceStrings.GetString(1183317804);
+            sorgu = ResourceStrings.GetString(1183317681) + UserCode.Replace("'", "''") + ResourceStrings.GetString(1183317804);
             komut = new System.Data.SqlClient.SqlCommand(sorgu, baglan);
             oku = komut.ExecuteReader();
             while (oku.Read()) {
@@ -33,7 +33,7 @@ public sealed partial class MainForm11 : System.Windows.Forms.Form {
             // BORÇ
             baglan.ConnectionString = DatabaseConfig.ConnectionString;
             baglan.Open();
-            sorgu = ResourceStrings.GetString(1183317514) + UserCode + ResourceStrings.GetString(1183317804);
+            sorgu = ResourceStrings.GetString(1183317514) + UserCode.Replace("'", "''") + ResourceStrings.GetString(1183317804);
             komut.CommandText = sorgu;
             komut.Connection = baglan;
             oku = komut.ExecuteReader();
@@ -50,7 +50,7 @@ public sealed partial class MainForm11 : System.Windows.Forms.Form {
             // SATIRBİLGİSİ ALINANLAR
             baglan.ConnectionString = DatabaseConfig.ConnectionString;
             baglan.Open();
-            sorgu = ResourceStrings.GetString(1183316383) + UserCode + ResourceStrings.GetString(1183317804);
+            sorgu = ResourceStrings.GetString(1183316383) + UserCode.Replace("'", "''") + ResourceStrings.GetString(1183317804);
             komut.CommandText = sorgu;
             komut.Connection = baglan;
             oku = komut.ExecuteReader();
@@ -67,7 +67,7 @@ public sealed partial class MainForm11 : System.Windows.Forms.Form {
             // ALACAK
             baglan.ConnectionString = DatabaseConfig.ConnectionString;
             baglan.Open();
-            sorgu = ResourceStrings.GetString(1183316460) + UserCode + ResourceStrings.GetString(1183317804);
+            sorgu = ResourceStrings.GetString(1183316460) + UserCode.Replace("'", "''") + ResourceStrings.GetString(1183317804);
             komut.CommandText = sorgu;
             komut.Connection = baglan;
             oku = komut.ExecuteReader();
@@ -117,7 +117,7 @@ public sealed partial class MainForm11 : System.Windows.Forms.Form {
             System.Data.SqlClient.SqlDataReader oku;
             System.Data.SqlClient.SqlConnection baglan = new System.Data.SqlClient.SqlConnection(DatabaseConfig.ConnectionString);
             baglan.Open();
-            string sorgu = ResourceStrings.GetString(1183295236) + UserCode + ResourceStrings.GetString(1183317804);
+            string sorgu = ResourceStrings.GetString(1183295236) + UserCode.Replace("'", "''") + ResourceStrings.GetString(1183317804);
             System.Data.SqlClient.SqlCommand komut = new System.Data.SqlClient.SqlCommand(sorgu, baglan);
             oku = komut.ExecuteReader();
             while (oku.Read()) {
@@ -198,7 +198,7 @@ public sealed partial class MainForm11 : System.Windows.Forms.Form {
             System.Data.DataSet dset;
 
             System.Data.SqlClient.SqlConnection baglantim1 = new System.Data.SqlClient.SqlConnection(DatabaseConfig.ConnectionString);
-            string sSql = ResourceStrings.GetString(1183295132) + UserCode; sSql += ResourceStrings.GetString(1183294999);
+            string sSql = ResourceStrings.GetString(1183295132) + UserCode.Replace("'", "''"); sSql += ResourceStrings.GetString(1183294999);
             System.Data.SqlClient.SqlDataAdapter daA = new System.Data.SqlClient.SqlDataAdapter(sSql, baglantim1);
             dset = new System.Data.DataSet();
             daA.Fill(dset, ResourceStrings.GetString(1183295072));
@@ -242,7 +242,7 @@ public sealed partial class MainForm11 : System.Windows.Forms.Form {
             System.Data.DataSet dset;
 
             System.Data.SqlClient.SqlConnection baglantim1 = new System.Data.SqlClient.SqlConnection(DatabaseConfig.ConnectionString);
-            string sSql = ResourceStrings.GetString(1183293721) + UserCode; sSql += ResourceStrings.GetString(1183306601);
+            string sSql = ResourceStrings.GetString(1183293721) + UserCode.Replace("'", "''"); sSql += ResourceStrings.GetString(1183306601);
             System.Data.SqlClient.SqlDataAdapter daA = new System.Data.SqlClient.SqlDataAdapter(sSql, baglantim1);
             dset = new System.Data.DataSet();
             daA.Fill(dset, ResourceStrings.GetString(1183293585));
@@ -286,7 +286,7 @@ public sealed partial class MainForm11 : System.Windows.Forms.Form {
             System.Data.DataSet dset;
 
             System.Data.SqlClient.SqlConnection baglantim1 = new System.Data.SqlClient.SqlConnection(DatabaseConfig.ConnectionString);
-            string sSql = ResourceStrings.GetString(1183293629) + UserCode; sSql += ResourceStrings.GetString(1183293489);
+            string sSql = ResourceStrings.GetString(1183293629) + UserCode.Replace("'", "''"); sSql += ResourceStrings.GetString(1183293489);
             System.Data.SqlClient.SqlDataAdapter daA = new System.Data.SqlClient.SqlDataAdapter(sSql, baglantim1);
             dset = new System.Data.DataSet();
             daA.Fill(dset, ResourceStrings.GetString(1183317384));
@@ -331,7 +331,7 @@ public sealed partial class MainForm11 : System.Windows.Forms.Form {
             System.Data.DataSet dset;
 
             System.Data.SqlClient.SqlConnection baglantim1 = new System.Data.SqlClient.SqlConnection(DatabaseConfig.ConnectionString);
-            string sSql = ResourceStrings.GetString(1183293551) + UserCode; sSql += ResourceStrings.GetString(1183294437);
+            string sSql = ResourceStrings.GetString(1183293551) + UserCode.Replace("'", "''"); sSql += ResourceStrings.GetString(1183294437);
             System.Data.SqlClient.SqlDataAdapter daA = new System.Data.SqlClient.SqlDataAdapter(sSql, baglantim1);
             dset = new System.Data.DataSet();
             daA.Fill(dset, ResourceStrings.GetString(1183317428));
@@ -618,7 +618,11 @@ public sealed partial class MainForm11 : System.Windows.Forms.Form {
         if (LanguageCode != string.Empty) {
             System.Windows.Forms.DialogResult dialog = System.Windows.Forms.MessageBox.Show(ResourceStrings.GetString(1183294025), ResourceStrings.GetString(1183303177), System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Asterisk);
             if (dialog == System.Windows.Forms.DialogResult.OK) {
-                ApplyAmountChange(GetFirstRecordId(), LanguageCode, ResourceStrings.GetString(1183317399));
+                try {
+                    ApplyAmountChange(GetFirstRecordId(), LanguageCode, ResourceStrings.GetString(1183317399));
+                } catch (System.Exception) {
+                    return;
+                }
                 DeleteRecord(LanguageCode);
 
                 LoadSummaryGrid();
@@ -636,11 +640,11 @@ public sealed partial class MainForm11 : System.Windows.Forms.Form {
             string sorgu = ResourceStrings.GetString(1183301346) + caridepo + ResourceStrings.GetString(1183317804);
             cmd = new System.Data.SqlClient.SqlCommand(sorgu, baglan);
 
-            float toplamk;
+            decimal toplamk;
             System.Data.SqlClient.SqlDataReader dr = cmd.ExecuteReader();
             toplamk = 0;
             while (dr.Read()) {
-                toplamk = System.Convert.ToSingle(dr[ResourceStrings.GetString(1183301174)]);
+                toplamk = System.Convert.ToDecimal(dr[ResourceStrings.GetString(1183301174)]);
             }
             baglan.Close();
             baglan.Dispose();
@@ -672,22 +676,22 @@ public sealed partial class MainForm11 : System.Windows.Forms.Form {
             cmd.Connection = baglan;
 
             sorgu = ResourceStrings.GetString(1183301163) + caridepo + ResourceStrings.GetString(1183317804);
-            float q = 0;
+            decimal q = 0;
             if (evraktur == ResourceStrings.GetString(1183317399))
             {
-                q = toplamk + System.Convert.ToSingle(evrakTurT);
+                q = toplamk + System.Convert.ToDecimal(evrakTurT);
             }
             else if (evraktur == ResourceStrings.GetString(1183317404))
             {
-                q = toplamk - System.Convert.ToSingle(evrakTurT);
+                q = toplamk - System.Convert.ToDecimal(evrakTurT);
             }
             else if (evraktur == ResourceStrings.GetString(1183317384))
             {
-                q = toplamk + System.Convert.ToSingle(evrakTurT);
+                q = toplamk + System.Convert.ToDecimal(evrakTurT);
             }
             else if (evraktur == ResourceStrings.GetString(1183317428))
             {
-                q = toplamk - System.Convert.ToSingle(evrakTurT);
+                q = toplamk - System.Convert.ToDecimal(evrakTurT);
             }
             cmd.Parameters.Add(ResourceStrings.GetString(1183301224), System.Data.SqlDbType.VarChar);
             cmd.Parameters[ResourceStrings.GetString(1183301224)].Value = q.ToString();
@@ -697,6 +701,7 @@ public sealed partial class MainForm11 : System.Windows.Forms.Form {
             LoginAttempts = 1;
         } catch (System.Exception ex) {
             ErrorLogger.WriteErrorLog(ex.Message + System.Environment.NewLine + ex.StackTrace.ToString(), this.Text, System.DateTime.Now.ToString());
+            throw;
         }
     }
     private string GetFirstRecordId() {
@@ -716,7 +721,7 @@ public sealed partial class MainForm11 : System.Windows.Forms.Form {
         try {
             System.Data.SqlClient.SqlConnection baglan = new System.Data.SqlClient.SqlConnection(DatabaseConfig.ConnectionString);
             baglan.Open();
-            string qr = ResourceStrings.GetString(1183292636) + kayitNo + ResourceStrings.GetString(1183317804);
+            string qr = ResourceStrings.GetString(1183292636) + kayitNo.Replace("'", "''") + ResourceStrings.GetString(1183317804);
             System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand(qr, baglan);
             System.Data.SqlClient.SqlDataReader oku = cmd.ExecuteReader();
             string kartno = string.Empty;
@@ -732,7 +737,7 @@ public sealed partial class MainForm11 : System.Windows.Forms.Form {
             baglan.Open();
             cmd.Connection = baglan;
 
-            qr = ResourceStrings.GetString(1183292435) + kayitNo + ResourceStrings.GetString(1183317804);
+            qr = ResourceStrings.GetString(1183292435) + kayitNo.Replace("'", "''") + ResourceStrings.GetString(1183317804);
             cmd.CommandText = qr;
             cmd.ExecuteNonQuery();
             baglan.Close();
@@ -744,7 +749,7 @@ public sealed partial class MainForm11 : System.Windows.Forms.Form {
             baglan.Open();
             cmd.Connection = baglan;
 
-            qr = ResourceStrings.GetString(1183292468) + kartno + ResourceStrings.GetString(1183312224);
+            qr = ResourceStrings.GetString(1183292468) + kartno.Replace("'", "''") + ResourceStrings.GetString(1183312224);
             cmd.CommandText = qr;
             cmd.ExecuteNonQuery();
             baglan.Close();

@@ -13,7 +13,14 @@ public sealed partial class MainForm11 : Form
             DialogResult sonuc = MessageBox.Show(ResourceStrings.GetString(1183294025), ResourceStrings.GetString(1183303177), MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
             if (sonuc == DialogResult.OK)
             {
-                ApplyAmountChange(GetFirstRecordId(), ReportFolder, ResourceStrings.GetString(1183317404));
+                try
+                {
+                    ApplyAmountChange(GetFirstRecordId(), ReportFolder, ResourceStrings.GetString(1183317404));
+                }
+                catch (Exception)
+                {
+                    return;
+                }
                 UpdateStatusByType(ReportFolder, ResourceStrings.GetString(1183292486));
                 RecalculateBalance();
                 InsertHistoryRecord();
@@ -216,7 +223,14 @@ public sealed partial class MainForm11 : Form
             DialogResult sonuc = MessageBox.Show(ResourceStrings.GetString(1183294025), ResourceStrings.GetString(1183303177), MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
             if (sonuc == DialogResult.OK)
             {
-                ApplyAmountChange(GetFirstRecordId(), LastError, ResourceStrings.GetString(1183317384));
+                try
+                {
+                    ApplyAmountChange(GetFirstRecordId(), LastError, ResourceStrings.GetString(1183317384));
+                }
+                catch (Exception)
+                {
+                    return;
+                }
                 MarkReceiptDeleted(LastError);
                 LoadHistoryGrid();
                 LoginAttempts = 1;
@@ -403,7 +417,14 @@ public sealed partial class MainForm11 : Form
             DialogResult sonuc = MessageBox.Show(ResourceStrings.GetString(1183294025), ResourceStrings.GetString(1183303177), MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
             if (sonuc == DialogResult.OK)
             {
-                ApplyAmountChange(GetFirstRecordId(), SessionToken, ResourceStrings.GetString(1183317428));
+                try
+                {
+                    ApplyAmountChange(GetFirstRecordId(), SessionToken, ResourceStrings.GetString(1183317428));
+                }
+                catch (Exception)
+                {
+                    return;
+                }
                 DeleteContract(SessionToken);
                 LoadArchiveGrid();
                 LoginAttempts = 1;
