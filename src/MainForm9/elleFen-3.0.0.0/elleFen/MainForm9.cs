@@ -395,6 +395,7 @@ public sealed class MainForm9 : System.Windows.Forms.Form
                 ticketNumber = reader[ResourceStrings.GetString(1183312739)].ToString();
                 ticketRecordId = reader[ResourceStrings.GetString(1183313426)].ToString();
             }
+            connection.Close();
             result = string.Empty;
             if (field == ResourceStrings.GetString(1183315360))
             {
@@ -472,7 +473,7 @@ public sealed class MainForm9 : System.Windows.Forms.Form
             for (int i = 0; i < dataSet.Tables[ResourceStrings.GetString(1183313601)].Rows.Count; i++)
             {
                 byte[] imageBytes = new byte[0];
-                imageBytes = ((byte[])(dataSet.Tables[ResourceStrings.GetString(1183313601)].Rows[i][ResourceStrings.GetString(1183313651)]));
+                imageBytes = (dataSet.Tables[ResourceStrings.GetString(1183313601)].Rows[i][ResourceStrings.GetString(1183313651)] as byte[]) ?? new byte[0];
                 MemoryStream imageStream = new MemoryStream(imageBytes);
                 Label nameLabel = new System.Windows.Forms.Label();
                 categoryPanel.Controls.Add(nameLabel);
@@ -835,7 +836,7 @@ public sealed class MainForm9 : System.Windows.Forms.Form
         {
             SqlConnection connection = new SqlConnection(DatabaseConfig.ConnectionString);
             connection.Open();
-            string query = ResourceStrings.GetString(1183312170) + productId + ResourceStrings.GetString(1183312224);
+            string query = ResourceStrings.GetString(1183312170) + productId.Replace("'", "''") + ResourceStrings.GetString(1183312224);
             SqlCommand command = new SqlCommand(query, connection);
             SqlDataReader reader = command.ExecuteReader();
             int headerValue = 0, quantity = 0;
@@ -862,7 +863,7 @@ public sealed class MainForm9 : System.Windows.Forms.Form
             connection.ConnectionString = DatabaseConfig.ConnectionString;
             connection.Open();
             total = headerValue + Math.Min(quantity, 1);
-            query = ResourceStrings.GetString(1183312130) + total + ResourceStrings.GetString(1183312079) + productId + ResourceStrings.GetString(1183312224);
+            query = ResourceStrings.GetString(1183312130) + total + ResourceStrings.GetString(1183312079) + productId.Replace("'", "''") + ResourceStrings.GetString(1183312224);
             command.Connection = connection;
             command.CommandText = query;
             command.ExecuteNonQuery();
