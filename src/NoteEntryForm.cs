@@ -95,6 +95,7 @@ public sealed class NoteEntryForm : Form
         catch (Exception hata)
         {
             ErrorLogger.WriteErrorLog(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+            throw;
         }
     }
     #region KeyPress
