@@ -873,6 +873,7 @@ public sealed class PatientForm : Form
         {//error !!!
 
             ErrorLogger.WriteErrorLog(exc.Message + Environment.NewLine + exc.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+            MessageBox.Show(exc.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
     }
