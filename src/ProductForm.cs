@@ -140,7 +140,7 @@ public sealed class ProductForm : Form
         {
             SqlConnection connection = new SqlConnection(DatabaseConfig.ConnectionString);
             connection.Open();
-            string query = ResourceStrings.GetString(1183314335) + userName + ResourceStrings.GetString(1183314174) + password + ResourceStrings.GetString(1183313920);
+            string query = ResourceStrings.GetString(1183314335) + EscapeSql(userName) + ResourceStrings.GetString(1183314174) + EscapeSql(password) + ResourceStrings.GetString(1183313920);
             SqlCommand command = new SqlCommand(query, connection);
             SqlDataReader reader = command.ExecuteReader();
             while (reader.Read())
@@ -243,7 +243,7 @@ public sealed class ProductForm : Form
             if (this.canView)
             {
                 SqlConnection connection = new SqlConnection(DatabaseConfig.ConnectionString);
-                string query = ResourceStrings.GetString(1183153973) + this.textBoxSearch.Text + ResourceStrings.GetString(1183153864) + this.textBoxSearch.Text + ResourceStrings.GetString(1183278830);
+                string query = ResourceStrings.GetString(1183153973) + EscapeSql(this.textBoxSearch.Text) + ResourceStrings.GetString(1183153864) + EscapeSql(this.textBoxSearch.Text) + ResourceStrings.GetString(1183278830);
                 SqlDataAdapter adapter = new SqlDataAdapter(query, connection);
                 System.Data.DataSet dataSet = new System.Data.DataSet();
                 adapter.Fill(dataSet, ResourceStrings.GetString(1183313601));
@@ -382,7 +382,7 @@ public sealed class ProductForm : Form
         int result = 0;
         SqlConnection connection = new SqlConnection(DatabaseConfig.ConnectionString);
         connection.Open();
-        string query = ResourceStrings.GetString(1183151277) + code + ResourceStrings.GetString(1183240890) + this.selectedId + ResourceStrings.GetString(1183317804);
+        string query = ResourceStrings.GetString(1183151277) + EscapeSql(code) + ResourceStrings.GetString(1183240890) + this.selectedId + ResourceStrings.GetString(1183317804);
         SqlCommand command = new SqlCommand(query, connection);
         SqlDataReader reader = command.ExecuteReader();
         while (reader.Read())
@@ -397,13 +397,18 @@ public sealed class ProductForm : Form
         return result;
     }
 
+    private static string EscapeSql(string value)
+    {
+        return value == null ? null : value.Replace("'", "''");
+    }
+
     private void UpdateLastCode()
     {
         try
         {
             SqlConnection connection = new SqlConnection(DatabaseConfig.ConnectionString);
             connection.Open();
-            string query = ResourceStrings.GetString(1183151338) + this.textBoxCode.Text;
+            string query = ResourceStrings.GetString(1183151338) + Convert.ToInt32(this.textBoxCode.Text);
             SqlCommand command = new SqlCommand(query, connection);
             command.ExecuteNonQuery();
             connection.Close();
@@ -480,6 +485,7 @@ public sealed class ProductForm : Form
         catch (Exception ex)
         {
             ErrorLogger.WriteErrorLog(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+            throw;
         }
     }
 
@@ -619,7 +625,7 @@ public sealed class ProductForm : Form
             for (int i = 0; i < dataSet.Tables[ResourceStrings.GetString(1183313601)].Rows.Count; i++)
             {
                 byte[] imageBytes = new byte[0];
-                imageBytes = (byte[])dataSet.Tables[ResourceStrings.GetString(1183313601)].Rows[i][ResourceStrings.GetString(1183313651)];
+                imageBytes = (dataSet.Tables[ResourceStrings.GetString(1183313601)].Rows[i][ResourceStrings.GetString(1183313651)] as byte[]) ?? new byte[0];
                 MemoryStream memoryStream = new MemoryStream(imageBytes);
                 if (memoryStream.Length != 0)
                 {
@@ -1012,7 +1018,10 @@ public sealed class ProductForm : Form
             openFileDialogImage.Filter = ResourceStrings.GetString(1183149231);
             openFileDialogImage.FilterIndex = 5;
             openFileDialogImage.FileName = string.Empty;
-            openFileDialogImage.ShowDialog();
+            if (openFileDialogImage.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
             pictureBoxImage.ImageLocation = openFileDialogImage.FileName;
             this.imageMode = 1;
         }
