@@ -92,7 +92,10 @@ public sealed class SalesEntryForm2 : System.Windows.Forms.Form
 			
 			while (myReader.Read())
 			{
-				AdjustStockQuantity(myReader["stok_kodu"].ToString(), myReader["stok_ad"].ToString(), myReader["stok_miktar"].ToString());
+				if (myReader["stok_kodu"].ToString() == graStokKodu.Text && myReader["stok_ad"].ToString() == graStokAd.Text)
+				{
+					AdjustStockQuantity(myReader["stok_kodu"].ToString(), myReader["stok_ad"].ToString(), myReader["stok_miktar"].ToString());
+				}
 			}
 			myConnection.Close();
 
@@ -217,6 +220,7 @@ public sealed class SalesEntryForm2 : System.Windows.Forms.Form
 		catch (Exception ex)
 		{
 			ErrorLogger.WriteErrorLog(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+			throw;
 		}
 		
 	}
