@@ -166,6 +166,7 @@ public sealed class RecordListForm : Form
         catch (Exception ex)
         {
             ErrorLogger.WriteErrorLog(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+            throw;
         }
     }
 
