@@ -109,7 +109,7 @@ public sealed class SalesEntryForm : Form
             SqlConnection
                 hconnect = new SqlConnection(DatabaseConfig.ConnectionString);
             string
-                hquery = ResourceStrings.GetString(1183312170) + firstKey + ResourceStrings.GetString(1183299590) + secondKey + ResourceStrings.GetString(1183312224);
+                hquery = ResourceStrings.GetString(1183312170) + firstKey.Replace("'", "''") + ResourceStrings.GetString(1183299590) + secondKey.Replace("'", "''") + ResourceStrings.GetString(1183312224);
             hconnect.Open();
             hcommand = new SqlCommand(hquery, hconnect);
             SqlDataReader
@@ -124,7 +124,7 @@ public sealed class SalesEntryForm : Form
             hreader.Dispose();
             hconnect.ConnectionString = DatabaseConfig.ConnectionString;
             hcommand.Connection = hconnect;
-            hquery = ResourceStrings.GetString(1183299646) + firstKey + ResourceStrings.GetString(1183299590) + secondKey + ResourceStrings.GetString(1183312224);
+            hquery = ResourceStrings.GetString(1183299646) + firstKey.Replace("'", "''") + ResourceStrings.GetString(1183299590) + secondKey.Replace("'", "''") + ResourceStrings.GetString(1183312224);
             hcommand.CommandText = hquery;
             hconnect.Open();
             int yeniprevkntoplamh = 0;
@@ -206,6 +206,7 @@ public sealed class SalesEntryForm : Form
         catch (Exception ex)
         {
             ErrorLogger.WriteErrorLog(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), Text, DateTime.Now.ToString());
+            throw;
         }
     }
 
@@ -349,6 +350,7 @@ public sealed class SalesEntryForm : Form
     {
         try
         {
+            isRemainingTextBoxText();
             if (isAmountTextBox.Text != String.Empty)
             {
                 isRemainingTextBox.Text = PriceCalculator.PercentageAmountReversed(isVATTextBox.Text, isAmountTextBox.Text).ToString();
