@@ -38,7 +38,7 @@ public sealed partial class MainForm11 : Form
             SqlConnection con = new SqlConnection(DatabaseConfig.ConnectionString);
             con.Open();
 
-            string sorgu = ResourceStrings.GetString(1183292529) + ReportFolder + ResourceStrings.GetString(1183297400) + UserCode + ResourceStrings.GetString(1183317804);
+            string sorgu = ResourceStrings.GetString(1183292529) + ReportFolder.Replace("'", "''") + ResourceStrings.GetString(1183297400) + UserCode.Replace("'", "''") + ResourceStrings.GetString(1183317804);
 
             SqlCommand cmd = new SqlCommand(sorgu, con);
             cmd.ExecuteNonQuery();
@@ -83,7 +83,7 @@ public sealed partial class MainForm11 : Form
             con.ConnectionString = DatabaseConfig.ConnectionString;
             con.Open();
             cmd.Connection = con;
-            sorgu = ResourceStrings.GetString(1183293212) + tur + ResourceStrings.GetString(1183312224);
+            sorgu = ResourceStrings.GetString(1183293212) + tur.Replace("'", "''") + ResourceStrings.GetString(1183312224);
             cmd.CommandText = sorgu;
             cmd.ExecuteNonQuery();
             con.Close();
@@ -512,7 +512,7 @@ public sealed partial class MainForm11 : Form
                 DataGrid01.Visible = true;
             }
             SqlConnection con = new SqlConnection(DatabaseConfig.ConnectionString);
-            string sorgu = ResourceStrings.GetString(1183291830) + UserCode + ResourceStrings.GetString(1183291699);
+            string sorgu = ResourceStrings.GetString(1183291830) + UserCode.Replace("'", "''") + ResourceStrings.GetString(1183291699);
             SqlDataAdapter adtr = new SqlDataAdapter(sorgu, con);
             DataSet ds = new DataSet();
             adtr.Fill(ds, ResourceStrings.GetString(1183293585));
@@ -854,10 +854,10 @@ public sealed partial class MainForm11 : Form
             SqlCommand cmd = new SqlCommand(sorgu, con);
             SqlDataReader dr = cmd.ExecuteReader();
 
-            float bakiye = 0f;
+            decimal bakiye = 0m;
             while (dr.Read())
             {
-                bakiye = Convert.ToSingle(dr[ResourceStrings.GetString(1183301174)]);
+                bakiye = Convert.ToDecimal(dr[ResourceStrings.GetString(1183301174)]);
             }
             con.Close();
             con.Dispose();
@@ -879,7 +879,7 @@ public sealed partial class MainForm11 : Form
             con.Open();
             cmd.Connection = con;
             sorgu = ResourceStrings.GetString(1183301163) + kayit + ResourceStrings.GetString(1183317804);
-            float kalan = bakiye - Convert.ToSingle(tutar);
+            decimal kalan = bakiye - Convert.ToDecimal(tutar);
             cmd.Parameters.Add(ResourceStrings.GetString(1183301224), SqlDbType.Decimal);
             cmd.Parameters[ResourceStrings.GetString(1183301224)].Value = kalan.ToString();
             cmd.CommandText = sorgu;
