@@ -22,6 +22,9 @@ public sealed class PaymentForm : Form
     // Grid'de seçilen satırın ID'si
     string grid_id = string.Empty;
 
+    // Stok geri alınamadıysa satır silinmez
+    bool stok_hatasi = false;
+
     // Faturanın açılıştaki ve kaydetme anındaki toplamı
     float Toplam_Tutar;
     float bakiye_suan;
@@ -397,7 +400,7 @@ public sealed class PaymentForm : Form
 
             baglanti.Open();
 
-            string sorgu = ResourceStrings.GetString(1183312170) + id + ResourceStrings.GetString(1183312224);
+            string sorgu = ResourceStrings.GetString(1183312170) + id.Replace("'", "''") + ResourceStrings.GetString(1183312224);
             SqlCommand komut = new SqlCommand(sorgu, baglanti);
             SqlDataReader oku = komut.ExecuteReader();
 
@@ -425,7 +428,7 @@ public sealed class PaymentForm : Form
             baglanti.ConnectionString = DatabaseConfig.ConnectionString;
             baglanti.Open();
 
-            object[] sorgular = new object[] { ResourceStrings.GetString(1183312130), miktar, ResourceStrings.GetString(1183300969), id, ResourceStrings.GetString(1183312224) };
+            object[] sorgular = new object[] { ResourceStrings.GetString(1183312130), miktar, ResourceStrings.GetString(1183300969), id.Replace("'", "''"), ResourceStrings.GetString(1183312224) };
             sorgu = string.Concat(sorgular);
             komut.Connection = baglanti;
             komut.CommandText = sorgu;
@@ -816,11 +819,11 @@ public sealed class PaymentForm : Form
             SqlDataReader okuyucu = cmd.ExecuteReader();
 
 
-            float l = 0;
+            decimal l = 0;
 
             while (okuyucu.Read())
             {
-                l = Convert.ToSingle(okuyucu[ResourceStrings.GetString(1183301174)]);
+                l = Convert.ToDecimal(okuyucu[ResourceStrings.GetString(1183301174)]);
 
             }
 
@@ -837,15 +840,15 @@ public sealed class PaymentForm : Form
 
             sorgucuk = ResourceStrings.GetString(1183301163) + ad + ResourceStrings.GetString(1183317804);
 
-            float toplam = 0;
+            decimal toplam = 0;
 
             if (sekil == ResourceStrings.GetString(1183276886))
             {
-                toplam = l - dusur;
+                toplam = l - Convert.ToDecimal(dusur);
             }
             else if (sekil == ResourceStrings.GetString(1183276892))
             {
-                toplam = l + dusur;
+                toplam = l + Convert.ToDecimal(dusur);
             }
 
 
@@ -941,7 +944,8 @@ public sealed class PaymentForm : Form
             if (cevap == DialogResult.OK)
             {
                 Urun_Stok_Arttir();
-                DelData();
+                if (!stok_hatasi)
+                    DelData();
 
                 Grid_Goster();
                 grid_id = string.Empty;
@@ -958,7 +962,8 @@ public sealed class PaymentForm : Form
             if (cevap == DialogResult.OK)
             {
                 Urun_Stok_Arttir();
-                DelData();
+                if (!stok_hatasi)
+                    DelData();
 
                 Grid_Goster();
                 grid_id = string.Empty;
@@ -968,6 +973,7 @@ public sealed class PaymentForm : Form
 
     private void Urun_Stok_Arttir()
     {
+        stok_hatasi = false;
         try
         {
             SqlConnection dtr = new SqlConnection(DatabaseConfig.ConnectionString);
@@ -990,6 +996,7 @@ public sealed class PaymentForm : Form
 
         catch (Exception hata)
         {
+            stok_hatasi = true;
             ErrorLogger.WriteErrorLog(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
         }
     }
@@ -1005,7 +1012,7 @@ public sealed class PaymentForm : Form
         try
         {
             SqlConnection baglanti = new SqlConnection(DatabaseConfig.ConnectionString);
-            string sorgu = ResourceStrings.GetString(1183312170) + urun_id + ResourceStrings.GetString(1183299590) + urun_ad + ResourceStrings.GetString(1183312224);
+            string sorgu = ResourceStrings.GetString(1183312170) + urun_id.Replace("'", "''") + ResourceStrings.GetString(1183299590) + urun_ad.Replace("'", "''") + ResourceStrings.GetString(1183312224);
 
             baglanti.Open();
             SqlCommand cmd = new SqlCommand(sorgu, baglanti);
@@ -1025,7 +1032,7 @@ public sealed class PaymentForm : Form
             baglanti.ConnectionString = DatabaseConfig.ConnectionString;
             cmd.Connection = baglanti;
 
-            sorgu = ResourceStrings.GetString(1183299646) + urun_id + ResourceStrings.GetString(1183299590) + urun_ad + ResourceStrings.GetString(1183312224);
+            sorgu = ResourceStrings.GetString(1183299646) + urun_id.Replace("'", "''") + ResourceStrings.GetString(1183299590) + urun_ad.Replace("'", "''") + ResourceStrings.GetString(1183312224);
             cmd.CommandText = sorgu;
             baglanti.Open();
 
@@ -1042,6 +1049,7 @@ public sealed class PaymentForm : Form
 
         catch (Exception hata)
         {
+            stok_hatasi = true;
             ErrorLogger.WriteErrorLog(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
         }
     }
