@@ -80,11 +80,11 @@ public sealed class TotalsForm : Form
         SqlCommand cmmd = new SqlCommand(sorguT, conM);
         dr = cmmd.ExecuteReader();
 
-        float Top = 0f;
+        decimal Top = 0m;
 
         while (dr.Read())
         {
-            Top += Convert.ToSingle(dr[ResourceStrings.GetString(1183301840)].ToString());
+            Top += Convert.ToDecimal(dr[ResourceStrings.GetString(1183301840)].ToString());
         }
 
         lblFaturaTutari.Text = ResourceStrings.GetString(1183154233) + Top.ToString() + ResourceStrings.GetString(1183309608);

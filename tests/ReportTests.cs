@@ -179,7 +179,7 @@ public class ReportTests
         Ui.Answering(() => { Ui.Get<TextBox>(totals, "txtYil").Text = "2019"; Ui.Get<TextBox>(totals, "cmbAy").Text = "3"; });
         DataGridView grid = Ui.Get<DataGridView>(totals, "dgFaturaListesi");
         Assert.Equal("R-S1 R-P1", string.Join(" ", grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[3].Value)));
-        Assert.Equal("Toplam KDV : 21,6 TL", Ui.Get<Label>(totals, "lblFaturaTutari").Text);
+        Assert.Equal("Toplam KDV : 21,60 TL", Ui.Get<Label>(totals, "lblFaturaTutari").Text);
 
         Ui.Answering(() => Ui.Get<CheckBox>(totals, "chkTumu").Checked = true);
         Assert.Equal("R-S1 R-P1 R-S2", string.Join(" ", grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[3].Value)));
