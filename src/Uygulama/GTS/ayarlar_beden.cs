@@ -170,6 +170,7 @@ public sealed class RecordManagerForm2 : System.Windows.Forms.Form
         catch (Exception ex)
         {
             ErrorLogger.WriteErrorLog(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+            throw;
         }
     }
 
