@@ -138,9 +138,9 @@ public sealed class AccountBalanceForm : System.Windows.Forms.Form
 			string query = ResourceStrings.GetString(1183301346) + accountKey + ResourceStrings.GetString(1183317804);
 			SqlCommand command = new SqlCommand(query, connection);
 			SqlDataReader reader = command.ExecuteReader();
-			float balance = 0;
+			decimal balance = 0;
 			while (reader.Read()) {
-				balance = Convert.ToSingle(reader[ResourceStrings.GetString(1183301174)]);
+				balance = Convert.ToDecimal(reader[ResourceStrings.GetString(1183301174)]);
 			}
 			connection.Close();
 			connection.Dispose();
@@ -160,7 +160,7 @@ public sealed class AccountBalanceForm : System.Windows.Forms.Form
 			connection.Open();
 			command.Connection = connection;
 			query = ResourceStrings.GetString(1183301163) + accountKey + ResourceStrings.GetString(1183317804);
-			float newBalance = balance - Convert.ToSingle(amount);
+			decimal newBalance = balance - Convert.ToDecimal(amount);
 			command.Parameters.Add(ResourceStrings.GetString(1183301224), SqlDbType.Decimal);
 			command.Parameters[ResourceStrings.GetString(1183301224)].Value = newBalance.ToString();
 			command.CommandText = query;
@@ -247,6 +247,7 @@ public sealed class AccountBalanceForm : System.Windows.Forms.Form
 			DialogResult result = MessageBox.Show(ResourceStrings.GetString(1183294025), ResourceStrings.GetString(1183303177), MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
 			if (result == DialogResult.OK) {
 				ReverseBalance(GetFirstAccountKey(), SelectedKey);
+				ArchiveRecord(SelectedKey, ResourceStrings.GetString(1183293396));
 				RemoveRecord(SelectedKey);
 				LoadBalances();
 				MainForm11.ViewMode = 1;
