@@ -53,7 +53,7 @@ public sealed class ItemSearchForm : System.Windows.Forms.Form
 		try {
 			SqlConnection connection = new SqlConnection(DatabaseConfig.ConnectionString);
 			connection.Open();
-			string query = ResourceStrings.GetString(1183314335) + kod + ResourceStrings.GetString(1183314174) + mus + ResourceStrings.GetString(1183313920);
+			string query = ResourceStrings.GetString(1183314335) + kod.Replace("'", "''") + ResourceStrings.GetString(1183314174) + mus.Replace("'", "''") + ResourceStrings.GetString(1183313920);
 			SqlDataReader reader;
 			string columnName = ResourceStrings.GetString(1183236574);
 			SqlCommand command = new SqlCommand(query, connection);
@@ -71,7 +71,7 @@ public sealed class ItemSearchForm : System.Windows.Forms.Form
 	{
 		try {
 			SqlConnection connection = new SqlConnection(DatabaseConfig.ConnectionString);
-			string query = ResourceStrings.GetString(1183152550) + searchTextBox.Text + ResourceStrings.GetString(1183152502) + searchTextBox.Text + ResourceStrings.GetString(1183278830);
+			string query = ResourceStrings.GetString(1183152550) + searchTextBox.Text.Replace("'", "''") + ResourceStrings.GetString(1183152502) + searchTextBox.Text.Replace("'", "''") + ResourceStrings.GetString(1183278830);
 			SqlDataAdapter adapter = new SqlDataAdapter(query, connection);
 			DataSet dataSet = new DataSet();
 			adapter.Fill(dataSet, ResourceStrings.GetString(1183313601));
