@@ -115,6 +115,10 @@ public sealed class SearchForm : Form {
                 MainForm11.PendingFormName = string.Empty;
                 CustomersForm customersForm = new CustomersForm();
                 customersForm.Show();
+            } else if (MainForm11.PendingFormName == ResourceStrings.GetString(1183317413)) {
+                MainForm11.PendingFormName = string.Empty;
+                SalesForm2 salesForm2 = new SalesForm2();
+                salesForm2.Show();
             }
             if (PointOfSaleForm.RefreshPending == ResourceStrings.GetString(1183317456)) {
                 PointOfSaleForm.CurrentCustomerId = MainForm11.UserCode;
