@@ -41,6 +41,8 @@ public sealed class EntryForm : global::System.Windows.Forms.Form
 
     private Button actionButton;
 
+    private bool insertSucceeded;
+
     public EntryForm()
     {
         InitializeComponent();
@@ -115,9 +117,12 @@ public sealed class EntryForm : global::System.Windows.Forms.Form
             if (amountTextBox.Text != string.Empty)
             {
                 InsertRecord();
-                UpdateAccountBalance();
-                actionButton.Text = ResourceStrings.GetString(1183304172);
-                cancelButton.Visible = false;
+                if (insertSucceeded)
+                {
+                    UpdateAccountBalance();
+                    actionButton.Text = ResourceStrings.GetString(1183304172);
+                    cancelButton.Visible = false;
+                }
             }
             else
             {
@@ -166,10 +171,10 @@ public sealed class EntryForm : global::System.Windows.Forms.Form
             string strsqlcom = ResourceStrings.GetString(1183301346) + accountComboBox.SelectedValue + ResourceStrings.GetString(1183317804);
             SqlCommand komut = new SqlCommand(strsqlcom, baglan);
             SqlDataReader dr = komut.ExecuteReader();
-            float bakiye = 0f;
+            decimal bakiye = 0m;
             while (dr.Read())
             {
-                bakiye = Convert.ToSingle(dr[ResourceStrings.GetString(1183301174)]);
+                bakiye = Convert.ToDecimal(dr[ResourceStrings.GetString(1183301174)]);
             }
             baglan.Close();
             baglan.Dispose();
@@ -179,7 +184,7 @@ public sealed class EntryForm : global::System.Windows.Forms.Form
             baglan.Open();
             komut.Connection = baglan;
             strsqlcom = ResourceStrings.GetString(1183301163) + accountComboBox.SelectedValue + ResourceStrings.GetString(1183317804);
-            float cikarilcaktutar = bakiye - Convert.ToSingle(amountTextBox.Text);
+            decimal cikarilcaktutar = bakiye - Convert.ToDecimal(amountTextBox.Text);
             komut.Parameters.Add(ResourceStrings.GetString(1183301224), SqlDbType.Decimal);
             komut.Parameters[ResourceStrings.GetString(1183301224)].Value = cikarilcaktutar.ToString();
             komut.CommandText = strsqlcom;
@@ -190,6 +195,7 @@ public sealed class EntryForm : global::System.Windows.Forms.Form
         {
             ErrorLogger.WriteErrorLog(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), base.Text,
                 Convert.ToString(DateTime.Now));
+            MessageBox.Show(hata.Message, base.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
     }
 
@@ -244,6 +250,7 @@ public sealed class EntryForm : global::System.Windows.Forms.Form
 
     private void InsertRecord()
     {
+        insertSucceeded = false;
         try
         {
             SqlConnection baglan = new SqlConnection(DatabaseConfig.ConnectionString);
@@ -266,12 +273,14 @@ public sealed class EntryForm : global::System.Windows.Forms.Form
             komut.Parameters[ResourceStrings.GetString(1183316620)].Value = noteTextBox.Text;
             komut.CommandText = strsqlcom;
             komut.ExecuteNonQuery();
+            insertSucceeded = true;
             baglan.Close();
         }
         catch (Exception hata)
         {
             ErrorLogger.WriteErrorLog(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), base.Text,
                 Convert.ToString(DateTime.Now));
+            MessageBox.Show(hata.Message, base.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
     }
 
