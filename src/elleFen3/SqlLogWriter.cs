@@ -85,6 +85,8 @@ internal sealed class SqlLogWriter
         {
             bilgi = dr[ResourceStrings.GetString(1183316492)].ToString();
         }
+        dr.Close();
+        baglan.Close();
         return bilgi;
     }
 }
