@@ -85,6 +85,7 @@ public sealed class InventoryAdjustmentForm : Form
         catch (Exception hata)
         {
             ErrorLogger.WriteErrorLog(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+            throw;
         }
 
 
@@ -100,7 +101,7 @@ public sealed class InventoryAdjustmentForm : Form
             SqlCommand _nesne;
             SqlConnection cn = new SqlConnection(DatabaseConfig.ConnectionString);
 
-            string sorgu1 = ResourceStrings.GetString(1183312170) + gelenid + ResourceStrings.GetString(1183299590) + gelenben + ResourceStrings.GetString(1183312224);
+            string sorgu1 = ResourceStrings.GetString(1183312170) + gelenid.Replace("'", "''") + ResourceStrings.GetString(1183299590) + gelenben.Replace("'", "''") + ResourceStrings.GetString(1183312224);
 
             #endregion
 
@@ -127,7 +128,7 @@ public sealed class InventoryAdjustmentForm : Form
             cn.ConnectionString = DatabaseConfig.ConnectionString;
             _nesne.Connection = cn;
 
-            string sorgu = ResourceStrings.GetString(1183299646) + gelenid + ResourceStrings.GetString(1183299590) + gelenben + ResourceStrings.GetString(1183312224);
+            string sorgu = ResourceStrings.GetString(1183299646) + gelenid.Replace("'", "''") + ResourceStrings.GetString(1183299590) + gelenben.Replace("'", "''") + ResourceStrings.GetString(1183312224);
             _nesne.CommandText = sorgu;
             #endregion
 
@@ -215,6 +216,7 @@ public sealed class InventoryAdjustmentForm : Form
         catch (Exception hata)
         {
             ErrorLogger.WriteErrorLog(hata.Message + Environment.NewLine + hata.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+            throw;
         }
     }
 
@@ -292,32 +294,32 @@ public sealed class InventoryAdjustmentForm : Form
     {
         AyarlarBirimi();
         KdvDahilAlan();
-        KdvHaricAlan();
         KdvAraTopGtKdv();
+        KdvHaricAlan();
     }
 
     private void txtbfydegisim(object sender, EventArgs e)
     {
         AyarlarBirimi();
         KdvDahilAlan();
-        KdvHaricAlan();
         KdvAraTopGtKdv();
+        KdvHaricAlan();
     }
 
     private void txtkdvdegisim(object sender, EventArgs e)
     {
         AyarlarBirimi();
         KdvDahilAlan();
-        KdvHaricAlan();
         KdvAraTopGtKdv();
+        KdvHaricAlan();
     }
 
     private void txtkdvtdegisim(object sender, EventArgs e)
     {
         AyarlarBirimi();
         KdvDahilAlan();
-        KdvHaricAlan();
         KdvAraTopGtKdv();
+        KdvHaricAlan();
     }
 
     private void txtadetdegisim(object sender, EventArgs e)
@@ -325,8 +327,8 @@ public sealed class InventoryAdjustmentForm : Form
         ids = 1;
         AyarlarBirimi();
         KdvDahilAlan();
-        KdvHaricAlan();
         KdvAraTopGtKdv();
+        KdvHaricAlan();
     }
 
 
