@@ -371,7 +371,7 @@ public sealed class PointOfSaleForm : Form
             SqlConnection connection = new SqlConnection(DatabaseConfig.ConnectionString); 
             connection.Open(); 
  
-            string query = ResourceStrings.GetString(1183312170) + productCode + ResourceStrings.GetString(1183312224); 
+            string query = ResourceStrings.GetString(1183312170) + productCode.Replace("'", "''") + ResourceStrings.GetString(1183312224); 
             SqlCommand command = new SqlCommand(query, connection); 
             SqlDataReader reader = command.ExecuteReader(); 
             int stock = 0; 
@@ -393,7 +393,7 @@ public sealed class PointOfSaleForm : Form
  
             connection.ConnectionString = DatabaseConfig.ConnectionString; 
             connection.Open(); 
-            query = ResourceStrings.GetString(1183312130) + stock + ResourceStrings.GetString(1183300969) + productCode + ResourceStrings.GetString(1183312224); 
+            query = ResourceStrings.GetString(1183312130) + stock + ResourceStrings.GetString(1183300969) + productCode.Replace("'", "''") + ResourceStrings.GetString(1183312224); 
             command.Connection = connection; 
             command.CommandText = query; 
             command.ExecuteNonQuery(); 
@@ -632,7 +632,7 @@ public sealed class PointOfSaleForm : Form
  
     private object GetTicketTotal(string ticketNumber) 
     { 
-        SqlConnection connection; 
+        SqlConnection connection = null; 
         SqlDataReader reader; 
         float total; 
         object result; 
@@ -654,6 +654,13 @@ public sealed class PointOfSaleForm : Form
         { 
             result = string.Empty; 
         } 
+        finally 
+        { 
+            if (connection != null) 
+            { 
+                connection.Close(); 
+            } 
+        } 
         return result; 
     } 
  
@@ -669,6 +676,8 @@ public sealed class PointOfSaleForm : Form
             code = reader[ResourceStrings.GetString(1183313426)].ToString(); 
             break; 
         } 
+        reader.Close(); 
+        connection.Close(); 
         return code; 
     } 
  
@@ -681,10 +690,10 @@ public sealed class PointOfSaleForm : Form
             string query = ResourceStrings.GetString(1183301346) + accountCode + ResourceStrings.GetString(1183317804); 
             SqlCommand command = new SqlCommand(query, connection); 
             SqlDataReader reader = command.ExecuteReader(); 
-            float balance = 0f; 
+            decimal balance = 0m; 
             while (reader.Read()) 
             { 
-                balance = Convert.ToSingle(reader[ResourceStrings.GetString(1183301174)]); 
+                balance = Convert.ToDecimal(reader[ResourceStrings.GetString(1183301174)]); 
             } 
             connection.Close(); 
             connection.Dispose(); 
@@ -695,7 +704,7 @@ public sealed class PointOfSaleForm : Form
             connection.Open(); 
             command.Connection = connection; 
             query = ResourceStrings.GetString(1183301163) + accountCode + ResourceStrings.GetString(1183317804); 
-            float newBalance = balance + Convert.ToSingle(amount); 
+            decimal newBalance = balance + Convert.ToDecimal(amount); 
             command.Parameters.Add(ResourceStrings.GetString(1183301224), SqlDbType.VarChar); 
             command.Parameters[ResourceStrings.GetString(1183301224)].Value = newBalance.ToString(); 
             command.CommandText = query; 
@@ -800,7 +809,11 @@ public sealed class PointOfSaleForm : Form
             SqlDataReader reader = command.ExecuteReader(); 
             while (reader.Read()) //Ürünleri Ekle 
             { 
-                UpdateStock(reader[ResourceStrings.GetString(1183312583)].ToString(), true); 
+                int quantity = Convert.ToInt32(reader[ResourceStrings.GetString(1183312092)].ToString()); 
+                for (int i = 0; i < quantity; i++) 
+                { 
+                    UpdateStock(reader[ResourceStrings.GetString(1183312583)].ToString(), true); 
+                } 
             } 
             connection.Close(); 
             connection.Dispose(); 
@@ -909,7 +922,7 @@ public sealed class PointOfSaleForm : Form
         { 
             SqlCommand command; 
             SqlConnection connection = new SqlConnection(DatabaseConfig.ConnectionString); 
-            string query = ResourceStrings.GetString(1183312170) + productCode + ResourceStrings.GetString(1183299590) + batchNumber + ResourceStrings.GetString(1183312224); 
+            string query = ResourceStrings.GetString(1183312170) + productCode.Replace("'", "''") + ResourceStrings.GetString(1183299590) + batchNumber.Replace("'", "''") + ResourceStrings.GetString(1183312224); 
             connection.Open(); 
             command = new SqlCommand(query, connection); 
             SqlDataReader reader = command.ExecuteReader(); 
@@ -925,7 +938,7 @@ public sealed class PointOfSaleForm : Form
  
             connection.ConnectionString = DatabaseConfig.ConnectionString; 
             command.Connection = connection; 
-            query = ResourceStrings.GetString(1183299646) + productCode + ResourceStrings.GetString(1183299590) + batchNumber + ResourceStrings.GetString(1183312224); 
+            query = ResourceStrings.GetString(1183299646) + productCode.Replace("'", "''") + ResourceStrings.GetString(1183299590) + batchNumber.Replace("'", "''") + ResourceStrings.GetString(1183312224); 
             command.CommandText = query; 
             connection.Open(); 
             int total = stock + Convert.ToInt32(quantity); 
@@ -986,6 +999,8 @@ public sealed class PointOfSaleForm : Form
         { 
             name = reader[ResourceStrings.GetString(1183310082)].ToString(); 
         } 
+        reader.Close(); 
+        connection.Close(); 
         return name; 
     } 
  
