@@ -381,18 +381,22 @@ public sealed partial class MainForm11 : Form
     {
         try
         {
-            SqlConnection connection = new SqlConnection(DatabaseConfig.ConnectionString);
-            connection.Open();
-            string query = ResourceStrings.GetString(1183292698) + (ReportFolder ?? string.Empty).Replace("'", "''") + ResourceStrings.GetString(1183317804);
-            SqlCommand command = new SqlCommand(query, connection);
-            SqlDataReader reader = command.ExecuteReader();
-            string result = string.Empty;
-            while (reader.Read())
+            using (SqlConnection connection = new SqlConnection(DatabaseConfig.ConnectionString))
             {
-                result = reader[ResourceStrings.GetString(1183297275)].ToString() + ResourceStrings.GetString(1183309608);
-            }
+                connection.Open();
+                string query = ResourceStrings.GetString(1183292698) + (ReportFolder ?? string.Empty).Replace("'", "''") + ResourceStrings.GetString(1183317804);
+                using (SqlCommand command = new SqlCommand(query, connection))
+                using (SqlDataReader reader = command.ExecuteReader())
+                {
+                    string result = string.Empty;
+                    while (reader.Read())
+                    {
+                        result = reader[ResourceStrings.GetString(1183297275)].ToString() + ResourceStrings.GetString(1183309608);
+                    }
 
-            return result;
+                    return result;
+                }
+            }
         }
         catch (Exception ex)
         {
