@@ -130,8 +130,8 @@ public sealed partial class RecordEditorForm2 : Form
                 if (nameTextBox.Text != string.Empty && codeTextBox.Text != string.Empty)
                 {
                     // KAYDET //
-                    newButton.Text = ResourceStrings.GetString(1183219147);
                     InsertRecord();
+                    newButton.Text = ResourceStrings.GetString(1183219147);
                     FillList();
 
                     // DÜZENLEMEYİ KAPAT //
@@ -234,6 +234,8 @@ public sealed partial class RecordEditorForm2 : Form
         catch (Exception ex)
         {
             ErrorLogger.WriteErrorLog(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+            MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            throw;
         }
     }
 
@@ -253,8 +255,8 @@ public sealed partial class RecordEditorForm2 : Form
                 if (nameTextBox.Text != string.Empty && codeTextBox.Text != string.Empty)
                 {
                     // KAYDET //
-                    editButton.Text = ResourceStrings.GetString(1183272916);
                     UpdateRecord();
+                    editButton.Text = ResourceStrings.GetString(1183272916);
                     FillList();
 
                     // DÜZENLEMEYİ KAPAT //
@@ -305,6 +307,8 @@ public sealed partial class RecordEditorForm2 : Form
         catch (Exception ex)
         {
             ErrorLogger.WriteErrorLog(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+            MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            throw;
         }
     }
 
