@@ -121,10 +121,10 @@ public sealed class RecordsForm : Form
             adapter.Fill(dataSet, "hareket");
 
             detailsGrid.DataSource = dataSet.Tables[0];
-            detailsGrid.Columns[0].Visible = false;
+            detailsGrid.Columns[0].HeaderText = "MALZEME ADI";
             detailsGrid.Columns[1].Visible = false;
-            detailsGrid.Columns[2].HeaderText = "SAYIM";
-            detailsGrid.Columns[3].HeaderText = "MALZEME ADI";
+            detailsGrid.Columns[2].Visible = false;
+            detailsGrid.Columns[3].HeaderText = "SAYIM";
         }
         catch (Exception ex)
         {
