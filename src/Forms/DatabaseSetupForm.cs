@@ -39,10 +39,13 @@ public sealed class DatabaseSetupForm : Form
         {
             string iniPath = Application.StartupPath + ResourceStrings.GetString(1183296494);
             string section = ResourceStrings.GetString(1183282968);
-            WritePrivateProfileString(section, ResourceStrings.GetString(1183282953), RijndaelCrypto.Encrypt(serverTextBox.Text, string.Empty), iniPath);
-            WritePrivateProfileString(section, ResourceStrings.GetString(1183282996), RijndaelCrypto.Encrypt(databaseTextBox.Text, string.Empty), iniPath);
-            WritePrivateProfileString(section, ResourceStrings.GetString(1183282979), RijndaelCrypto.Encrypt(userTextBox.Text, string.Empty), iniPath);
-            WritePrivateProfileString(section, ResourceStrings.GetString(1183282990), RijndaelCrypto.Encrypt(passwordTextBox.Text, string.Empty), iniPath);
+            if (WritePrivateProfileString(section, ResourceStrings.GetString(1183282953), RijndaelCrypto.Encrypt(serverTextBox.Text, string.Empty), iniPath) == 0
+                || WritePrivateProfileString(section, ResourceStrings.GetString(1183282996), RijndaelCrypto.Encrypt(databaseTextBox.Text, string.Empty), iniPath) == 0
+                || WritePrivateProfileString(section, ResourceStrings.GetString(1183282979), RijndaelCrypto.Encrypt(userTextBox.Text, string.Empty), iniPath) == 0
+                || WritePrivateProfileString(section, ResourceStrings.GetString(1183282990), RijndaelCrypto.Encrypt(passwordTextBox.Text, string.Empty), iniPath) == 0)
+            {
+                throw new System.ComponentModel.Win32Exception();
+            }
             MessageBox.Show("Bağlantı ayarları kaydedildi.", "Bilgi", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             Close();
         }

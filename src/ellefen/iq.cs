@@ -34,7 +34,7 @@ public sealed class IniSettingsForm : Form
 
 	private FolderBrowserDialog folderBrowserDialog;
 
-	[DllImport("kernel32", EntryPoint = "WritePrivateProfileString")]
+	[DllImport("kernel32", EntryPoint = "WritePrivateProfileString", SetLastError = true)]
 	private static extern long WritePrivateProfileString(string section, string key, string value, string filePath);
 
 	[DllImport("kernel32", EntryPoint = "GetPrivateProfileString")]
@@ -49,10 +49,14 @@ public sealed class IniSettingsForm : Form
 	{
 		try
 		{
-			WritePrivateProfileString(ResourceStrings.GetString(1183296475), ResourceStrings.GetString(1183209929), settingTextBox.Text, Application.StartupPath + ResourceStrings.GetString(1183296494));
-			WritePrivateProfileString(ResourceStrings.GetString(1183296475), ResourceStrings.GetString(1183213791), firstFolderTextBox.Text, Application.StartupPath + ResourceStrings.GetString(1183296494));
-			WritePrivateProfileString(ResourceStrings.GetString(1183296475), ResourceStrings.GetString(1183213772), secondFolderTextBox.Text, Application.StartupPath + ResourceStrings.GetString(1183296494));
-			WritePrivateProfileString(ResourceStrings.GetString(1183296475), ResourceStrings.GetString(1183296462), timeMaskedTextBox.Text, Application.StartupPath + ResourceStrings.GetString(1183296494));
+			bool saved = WritePrivateProfileString(ResourceStrings.GetString(1183296475), ResourceStrings.GetString(1183209929), settingTextBox.Text, Application.StartupPath + ResourceStrings.GetString(1183296494)) != 0;
+			saved = saved && WritePrivateProfileString(ResourceStrings.GetString(1183296475), ResourceStrings.GetString(1183213791), firstFolderTextBox.Text, Application.StartupPath + ResourceStrings.GetString(1183296494)) != 0;
+			saved = saved && WritePrivateProfileString(ResourceStrings.GetString(1183296475), ResourceStrings.GetString(1183213772), secondFolderTextBox.Text, Application.StartupPath + ResourceStrings.GetString(1183296494)) != 0;
+			saved = saved && WritePrivateProfileString(ResourceStrings.GetString(1183296475), ResourceStrings.GetString(1183296462), timeMaskedTextBox.Text, Application.StartupPath + ResourceStrings.GetString(1183296494)) != 0;
+			if (!saved)
+			{
+				throw new Win32Exception();
+			}
 			MessageBox.Show(ResourceStrings.GetString(1183209977), ResourceStrings.GetString(1183308440), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 			Close();
 		}

@@ -34,7 +34,10 @@ public sealed class LanguageForm : Form
     {
         try
         {
-            WritePrivateProfileString(ResourceStrings.GetString(1183294861), ResourceStrings.GetString(1183294882), languageComboBox.SelectedIndex.ToString(), Application.StartupPath + ResourceStrings.GetString(1183296494));
+            if (WritePrivateProfileString(ResourceStrings.GetString(1183294861), ResourceStrings.GetString(1183294882), languageComboBox.SelectedIndex.ToString(), Application.StartupPath + ResourceStrings.GetString(1183296494)) == 0)
+            {
+                throw new Win32Exception();
+            }
             MessageBox.Show(ResourceStrings.GetString(1183243620), ResourceStrings.GetString(1183308440), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             this.Close();
         }
