@@ -47,6 +47,7 @@ public sealed class DatabaseSetupForm : Form
                 throw new System.ComponentModel.Win32Exception();
             }
             MessageBox.Show("Bağlantı ayarları kaydedildi.", "Bilgi", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            DialogResult = DialogResult.OK;
             Close();
         }
         catch (Exception hata)

@@ -25,7 +25,10 @@ internal sealed class IniConfig
         {
             MessageBox.Show(ResourceStrings.GetString(1183281077), ResourceStrings.GetString(1183310221), MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly);
             DatabaseSetupForm databaseSetupForm = new DatabaseSetupForm();
-            databaseSetupForm.Show();
+            if (databaseSetupForm.ShowDialog() == DialogResult.OK)
+            {
+                return IniConfig.ReadIniSettings();
+            }
         }
         return ResourceStrings.GetString(1183282890) + RijndaelCrypto.Decrypt(stringBuilder.ToString(), string.Empty) + ResourceStrings.GetString(1183282943) + RijndaelCrypto.Decrypt(stringBuilder2.ToString(), string.Empty) + ResourceStrings.GetString(1183280940) + RijndaelCrypto.Decrypt(stringBuilder3.ToString(), string.Empty) + ResourceStrings.GetString(1183282748) + RijndaelCrypto.Decrypt(stringBuilder4.ToString(), string.Empty);
     }
