@@ -27,9 +27,9 @@ public sealed class OrderForm : Form
 			String[] queryParts =
 			{
 				ResourceStrings.GetString(1183314335), 
-				userName, 
+				userName.Replace("'", "''"), 
 				ResourceStrings.GetString(1183314174), 
-				password, 
+				password.Replace("'", "''"), 
 				ResourceStrings.GetString(1183313920)
 			};
 
@@ -153,6 +153,19 @@ public sealed class OrderForm : Form
 	{
 		try
 		{
+			for (int childIndex = this.movementsGroupBox.Controls.Count - 1; childIndex >= 0; childIndex--)
+			{
+				Control child = this.movementsGroupBox.Controls[childIndex];
+				PictureBox oldPicture = child as PictureBox;
+
+				if (oldPicture != null && oldPicture.Image != null)
+				{
+					oldPicture.Image.Dispose();
+				}
+
+				child.Dispose();
+			}
+
 			this.movementsGroupBox.Controls.Clear();
 			PictureBox picture;
 			Label caption;
@@ -171,7 +184,7 @@ public sealed class OrderForm : Form
 			for (index = 0; index < dataSet.Tables[ResourceStrings.GetString(1183313601)].Rows.Count; index++)
 			{
 				Byte[] imageBytes = new Byte[0];
-				imageBytes = (Byte[])dataSet.Tables[ResourceStrings.GetString(1183313601)].Rows[index][ResourceStrings.GetString(1183313651)];
+				imageBytes = (dataSet.Tables[ResourceStrings.GetString(1183313601)].Rows[index][ResourceStrings.GetString(1183313651)] as Byte[]) ?? new Byte[0];
 				System.IO.MemoryStream imageStream = new System.IO.MemoryStream(imageBytes);
 				caption = new Label();
 				this.movementsGroupBox.Controls.Add(caption);
@@ -314,7 +327,7 @@ public sealed class OrderForm : Form
 			System.Data.SqlClient.SqlConnection connection = new System.Data.SqlClient.SqlConnection(DatabaseConfig.ConnectionString);
 			connection.Open();
 			string query;
-			query = query = ResourceStrings.GetString(1183312170) + productCode + ResourceStrings.GetString(1183312224);
+			query = query = ResourceStrings.GetString(1183312170) + productCode.Replace("'", "''") + ResourceStrings.GetString(1183312224);
 			System.Data.SqlClient.SqlCommand command = new System.Data.SqlClient.SqlCommand(query, connection);
 			System.Data.SqlClient.SqlDataReader reader = command.ExecuteReader();
 			int stockCount, lineCount;
@@ -363,7 +376,7 @@ public sealed class OrderForm : Form
 				ResourceStrings.GetString(1183312130), 
 				newCount, 
 				ResourceStrings.GetString(1183312079), 
-				productCode, 
+				productCode.Replace("'", "''"), 
 				ResourceStrings.GetString(1183312224)
 			};
 
