@@ -75,6 +75,7 @@ public sealed class OrderEntryForm : Form
             con.Close();
         } catch (Exception x) {
             ErrorLogger.WriteErrorLog(x.Message + Environment.NewLine + x.StackTrace.ToString(), this.Text, Convert.ToString(DateTime.Now));
+            throw;
         }
     }
     public void ApplyAdjustment(string itemCode, string itemName, string quantity)
@@ -83,7 +84,7 @@ public sealed class OrderEntryForm : Form
             SqlCommand cmd = default(SqlCommand);
             SqlConnection con = new SqlConnection(DatabaseConfig.ConnectionString);
             string insertQuery = null;
-            insertQuery = ResourceStrings.GetString(1183312170) + itemCode + ResourceStrings.GetString(1183299590) + itemName + ResourceStrings.GetString(1183312224);
+            insertQuery = ResourceStrings.GetString(1183312170) + itemCode.Replace("'", "''") + ResourceStrings.GetString(1183299590) + itemName.Replace("'", "''") + ResourceStrings.GetString(1183312224);
             con.Open();
             cmd = new SqlCommand(insertQuery, con);
             SqlDataReader reader = cmd.ExecuteReader();
@@ -96,7 +97,7 @@ public sealed class OrderEntryForm : Form
             reader.Dispose();
             con.ConnectionString = DatabaseConfig.ConnectionString;
             cmd.Connection = con;
-            insertQuery = ResourceStrings.GetString(1183299646) + itemCode + ResourceStrings.GetString(1183299590) + itemName + ResourceStrings.GetString(1183312224);
+            insertQuery = ResourceStrings.GetString(1183299646) + itemCode.Replace("'", "''") + ResourceStrings.GetString(1183299590) + itemName.Replace("'", "''") + ResourceStrings.GetString(1183312224);
             cmd.CommandText = insertQuery;
             con.Open();
 
@@ -159,6 +160,7 @@ public sealed class OrderEntryForm : Form
             con.Close();
         } catch (Exception x) {
             ErrorLogger.WriteErrorLog(x.Message + Environment.NewLine + x.StackTrace.ToString(), this.Text, Convert.ToString(DateTime.Now));
+            throw;
         }
     }
     private void Form_Load(object sender, EventArgs e)
@@ -208,22 +210,22 @@ public sealed class OrderEntryForm : Form
     {
         this.CalculateTotal();
         this.RecalculateTotal();
-        this.CalculateDiscount();
         this.CalculateNetTotal();
+        this.CalculateDiscount();
     }
     private void txtTaxRate_TextChanged(object sender, EventArgs e)
     {
         this.CalculateTotal();
         this.RecalculateTotal();
-        this.CalculateDiscount();
         this.CalculateNetTotal();
+        this.CalculateDiscount();
     }
     private void cmbTaxMode_SelectedIndexChanged(object sender, EventArgs e)
     {
         this.CalculateTotal();
         this.RecalculateTotal();
-        this.CalculateDiscount();
         this.CalculateNetTotal();
+        this.CalculateDiscount();
     }
     private void txtDiscountRate_TextChanged(object sender, EventArgs e)
     {
@@ -237,8 +239,8 @@ public sealed class OrderEntryForm : Form
         quantityChanged = 1;
         this.CalculateTotal();
         this.RecalculateTotal();
-        this.CalculateDiscount();
         this.CalculateNetTotal();
+        this.CalculateDiscount();
     }
     private void CalculateTotal()
     {
