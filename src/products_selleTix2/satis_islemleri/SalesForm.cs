@@ -11,6 +11,7 @@ public class SalesForm : Form
 	private bool canAddRecord;
 	private bool canEditRecord;
 	protected int savedFlag;
+	private bool commandFailed;
 	private IContainer components;
 	private Timer refreshTimer;
 	private GroupBox invoiceGroupBox;
@@ -300,6 +301,7 @@ public class SalesForm : Form
 	{
 		try
 		{
+			this.CalculateLineTotal();
 			this.discountAmountTextBox.Text = PriceCalculator.PercentageAmountReversed(this.lineTotalTextBox.Text, this.discountRateTextBox.Text).ToString();
 		}
 		catch (Exception exception)
@@ -373,6 +375,11 @@ public class SalesForm : Form
 		}
 	}
 
+	private static string EscapeSqlText(string value)
+	{
+		return value == null ? null : value.Replace("'", "''");
+	}
+
 	private void LoadUserRights(string userName, string password)
 	{
 		try
@@ -381,9 +388,9 @@ public class SalesForm : Form
 			myConnection.Open();
 			string[] strArray1 = new string[5];
 			strArray1[0] = ResourceStrings.GetString(1183314335);
-			strArray1[1] = userName;
+			strArray1[1] = EscapeSqlText(userName);
 			strArray1[2] = ResourceStrings.GetString(1183314174);
-			strArray1[3] = password;
+			strArray1[3] = EscapeSqlText(password);
 			strArray1[4] = ResourceStrings.GetString(1183313920);
 			string cmdText = string.Concat(strArray1);
 			SqlCommand command = new SqlCommand(cmdText, myConnection);
@@ -492,7 +499,12 @@ public class SalesForm : Form
 			{
 				if (this.unitPriceTextBox.Text != string.Empty)
 				{
+					this.commandFailed = false;
 					this.InsertSaleLine();
+					if (this.commandFailed)
+					{
+						return;
+					}
 					this.LoadItemsGrid();
 					this.UpdateStockQuantity();
 					this.ClearItemFields();
@@ -522,7 +534,7 @@ public class SalesForm : Form
 		{
 			SqlConnection myConnection = new SqlConnection(DatabaseConfig.ConnectionString);
 			myConnection.Open();
-			string cmdText = ResourceStrings.GetString(1183312170) + this.itemCodeTextBox.Text + ResourceStrings.GetString(1183312224);
+			string cmdText = ResourceStrings.GetString(1183312170) + EscapeSqlText(this.itemCodeTextBox.Text) + ResourceStrings.GetString(1183312224);
 			SqlCommand command = new SqlCommand(cmdText, myConnection);
 			SqlDataReader reader = command.ExecuteReader();
 			int quantity = 0;
@@ -535,7 +547,7 @@ public class SalesForm : Form
 			myConnection.Dispose();
 			myConnection.ConnectionString = DatabaseConfig.ConnectionString;
 			myConnection.Open();
-			object[] textArray1 = new object[] { ResourceStrings.GetString(1183312130), quantity, ResourceStrings.GetString(1183300969), this.itemCodeTextBox.Text, ResourceStrings.GetString(1183312224) };
+			object[] textArray1 = new object[] { ResourceStrings.GetString(1183312130), quantity, ResourceStrings.GetString(1183300969), EscapeSqlText(this.itemCodeTextBox.Text), ResourceStrings.GetString(1183312224) };
 			cmdText = string.Concat(textArray1);
 			command.Connection = myConnection;
 			command.CommandText = cmdText;
@@ -645,6 +657,7 @@ public class SalesForm : Form
 		catch (Exception exception)
 		{
 			ErrorLogger.WriteErrorLog(exception.Message + Environment.NewLine + exception.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+			this.commandFailed = true;
 		}
 	}
 
@@ -655,7 +668,13 @@ public class SalesForm : Form
 			if (this.saveButton.Text == ResourceStrings.GetString(1183301283))
 			{
 				this.savedFlag = 1;
+				this.commandFailed = false;
 				this.SaveInvoice();
+				if (this.commandFailed)
+				{
+					this.savedFlag = 0;
+					return;
+				}
 				this.UpdateBalance(this.accountComboBox.SelectedValue.ToString(), this.grandTotalTextBox.Text);
 				MainForm11.LoginAttempts = 1;
 				this.saveButton.Text = ResourceStrings.GetString(1183304172);
@@ -704,10 +723,10 @@ public class SalesForm : Form
 			string cmdText = ResourceStrings.GetString(1183301346) + accountId + ResourceStrings.GetString(1183317804);
 			SqlCommand command = new SqlCommand(cmdText, myConnection);
 			SqlDataReader reader = command.ExecuteReader();
-			float balance = 0f;
+			decimal balance = 0m;
 			while (reader.Read())
 			{
-				balance = Convert.ToSingle(reader[ResourceStrings.GetString(1183301174)]);
+				balance = Convert.ToDecimal(reader[ResourceStrings.GetString(1183301174)]);
 			}
 			myConnection.Close();
 			myConnection.Dispose();
@@ -717,7 +736,7 @@ public class SalesForm : Form
 			myConnection.Open();
 			command.Connection = myConnection;
 			cmdText = ResourceStrings.GetString(1183301163) + accountId + ResourceStrings.GetString(1183317804);
-			float newBalance = balance - Convert.ToSingle(amount);
+			decimal newBalance = balance - Convert.ToDecimal(amount);
 			command.Parameters.Add(ResourceStrings.GetString(1183301224), SqlDbType.Decimal);
 			command.Parameters[ResourceStrings.GetString(1183301224)].Value = newBalance.ToString();
 			command.CommandText = cmdText;
@@ -765,6 +784,7 @@ public class SalesForm : Form
 		catch (Exception exception)
 		{
 			ErrorLogger.WriteErrorLog(exception.Message + Environment.NewLine + exception.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+			this.commandFailed = true;
 		}
 	}
 
@@ -822,7 +842,7 @@ public class SalesForm : Form
 		try
 		{
 			SqlConnection myConnection = new SqlConnection(DatabaseConfig.ConnectionString);
-			string[] textArray1 = new string[5] { ResourceStrings.GetString(1183312170), itemCode, ResourceStrings.GetString(1183299590), itemName, ResourceStrings.GetString(1183312224) };
+			string[] textArray1 = new string[5] { ResourceStrings.GetString(1183312170), EscapeSqlText(itemCode), ResourceStrings.GetString(1183299590), EscapeSqlText(itemName), ResourceStrings.GetString(1183312224) };
 			string cmdText = string.Concat(textArray1);
 			myConnection.Open();
 			SqlCommand command1 = new SqlCommand(cmdText, myConnection);
@@ -837,7 +857,7 @@ public class SalesForm : Form
 			reader.Dispose();
 			myConnection.ConnectionString = DatabaseConfig.ConnectionString;
 			command1.Connection = myConnection;
-			string[] textArray2 = new string[5] { ResourceStrings.GetString(1183299646), itemCode, ResourceStrings.GetString(1183299590), itemName, ResourceStrings.GetString(1183312224) };
+			string[] textArray2 = new string[5] { ResourceStrings.GetString(1183299646), EscapeSqlText(itemCode), ResourceStrings.GetString(1183299590), EscapeSqlText(itemName), ResourceStrings.GetString(1183312224) };
 			cmdText = string.Concat(textArray2);
 			command1.CommandText = cmdText;
 			myConnection.Open();
@@ -1071,7 +1091,7 @@ public class SalesForm : Form
 				myConnection.Open();
 				bool found;
 				string taxMode;
-				string cmdText = ResourceStrings.GetString(1183298844) + this.itemCodeTextBox.Text + ResourceStrings.GetString(1183312224);
+				string cmdText = ResourceStrings.GetString(1183298844) + EscapeSqlText(this.itemCodeTextBox.Text) + ResourceStrings.GetString(1183312224);
 				SqlCommand command = new SqlCommand(cmdText, myConnection);
 				SqlDataReader reader = command.ExecuteReader();
 				found = false;
