@@ -179,6 +179,8 @@ public sealed class MainForm7 : Form {
         }
     }
     void CreateExportFile() {
+        SqlConnection sqlConnection = null;
+        SqlDataReader sqlDataReader = null;
         try {
             XmlDocument xmlDocument = new XmlDocument();
             XmlDeclaration declaration = xmlDocument.CreateXmlDeclaration(ResourceStrings.GetString(1183214115), ResourceStrings.GetString(1183214121), null);
@@ -199,11 +201,11 @@ public sealed class MainForm7 : Form {
             xmlAttribute4.Value = ResourceStrings.GetString(1183317456);
             rootNode.Attributes.Append(xmlAttribute4);
             xmlDocument.AppendChild(rootNode);
-            SqlConnection sqlConnection = new SqlConnection(DatabaseConfig.ConnectionString);
+            sqlConnection = new SqlConnection(DatabaseConfig.ConnectionString);
             sqlConnection.Open();
             string cmdText = ResourceStrings.GetString(1183212961) + datePicker.Value.Year + ResourceStrings.GetString(1183316789) + datePicker.Value.Month + ResourceStrings.GetString(1183316789) + datePicker.Value.Day + ResourceStrings.GetString(1183316797);
             SqlCommand sqlCommand = new SqlCommand(cmdText, sqlConnection);
-            SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
+            sqlDataReader = sqlCommand.ExecuteReader();
             while (sqlDataReader.Read()) {
                 XmlNode recordNode = xmlDocument.CreateElement(ResourceStrings.GetString(1183213494));
                 XmlAttribute xmlAttribute5 = xmlDocument.CreateAttribute(ResourceStrings.GetString(1183213475));
@@ -319,6 +321,10 @@ public sealed class MainForm7 : Form {
         }
         catch (Exception ex) {
             ErrorLogger.WriteErrorLog(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+        }
+        finally {
+            if (sqlDataReader != null) sqlDataReader.Close();
+            if (sqlConnection != null) sqlConnection.Dispose();
         }
     }
     void HelpLinkLabel_Click(object sender, EventArgs e) {
