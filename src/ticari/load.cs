@@ -97,6 +97,7 @@ public sealed class RecordsForm3 : System.Windows.Forms.Form
         catch (Exception err)
         {
             ErrorLogger.WriteErrorLog(err.Message + Environment.NewLine + err.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+            throw;
         }
     }
 
@@ -125,6 +126,7 @@ public sealed class RecordsForm3 : System.Windows.Forms.Form
         catch (Exception err)
         {
             ErrorLogger.WriteErrorLog(err.Message + Environment.NewLine + err.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+            throw;
         }
     }
 
