@@ -197,6 +197,7 @@ public sealed partial class SalesForm2 : Form
     {
         try
         {
+            CalculateLineTotal();
             txtIndirimTutari.Text = PriceCalculator.PercentageAmountReversed(txtGenelToplam.Text, txtIndirim.Text).ToString();
         }
         catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString()); }
@@ -585,10 +586,10 @@ public sealed partial class SalesForm2 : Form
             string q1 = ResourceStrings.GetString(1183301346) + SqlMetni(cariKodu) + ResourceStrings.GetString(1183317804);
             SqlCommand komut = new SqlCommand(q1, gs);
             SqlDataReader oku = komut.ExecuteReader();
-            float bakiye = 0f;
+            decimal bakiye = 0m;
             while (oku.Read())
             {
-                bakiye = Convert.ToSingle(oku[ResourceStrings.GetString(1183301174)]);
+                bakiye = Convert.ToDecimal(oku[ResourceStrings.GetString(1183301174)]);
             }
             gs.Close();
             gs.Dispose();
@@ -599,7 +600,7 @@ public sealed partial class SalesForm2 : Form
             gs.Open();
             komut.Connection = gs;
             q1 = ResourceStrings.GetString(1183301163) + SqlMetni(cariKodu) + ResourceStrings.GetString(1183317804);
-            float yeniBakiye = bakiye + Convert.ToSingle(tutar);
+            decimal yeniBakiye = bakiye + Convert.ToDecimal(tutar);
             komut.Parameters.Add(ResourceStrings.GetString(1183301224), SqlDbType.Decimal);
             komut.Parameters[ResourceStrings.GetString(1183301224)].Value = yeniBakiye.ToString();
             komut.CommandText = q1;
