@@ -82,6 +82,8 @@ public class InvoiceTests : IDisposable
     public void ANewSalesInvoiceStoresItsLinesLowersTheStockAndAddsItsTotalToTheCash()
     {
         MainForm11 main = PickAccount("Ege Hırdavat", "EH");
+        // a balance with cents past single precision
+        TestProgram.Execute("UPDATE dbo.kasalar SET bakiye = 123456.78 WHERE hesap_adi = N'Merkez Kasa'");
         decimal cash = Cash("Merkez Kasa");
 
         Ui.Answering(() => Ui.Click(main, "MenuItem71"));
@@ -90,8 +92,9 @@ public class InvoiceTests : IDisposable
         PickProduct(form, "btnMalzemeSec", "EHA");
         Ui.Answering(() => Ui.Call(form, "timer1_Tick", null, EventArgs.Empty));
         Assert.Equal("EHA", Ui.Get<TextBox>(form, "txtBarkodNo").Text);
-        Type(form, "txtMiktar", "2");
+        // the discount rate first: the quantity typed after it changes the discount too
         Type(form, "txtIndirim", "10");
+        Type(form, "txtMiktar", "2");
         Ui.Answering(() => Ui.Click(form, "btnEkle"));
         Type(form, "txtBarkodNo", "EHB");
         Ui.Answering(() => Ui.Call(form, "txtBarkodNo_KeyPress", null, new KeyPressEventArgs('\r')));
@@ -147,8 +150,11 @@ public class InvoiceTests : IDisposable
         Assert.Equal(1, Lines("4711"));
 
         Ui.Answering(() => Ui.Call(form, "Timer1_Tick", null, EventArgs.Empty));
+        TestProgram.Execute("UPDATE dbo.kasalar SET bakiye = 123456.78 WHERE hesap_adi = N'Merkez Kasa'");
+        Ui.Get<ComboBox>(form, "ComboBoxKasa").Text = "Merkez Kasa";
         Ui.Answering(() => Ui.Click(form, "ButtonOnayla"));
         Assert.Equal(37.5m, (decimal)Header("Satış Faturası", "genel_toplam"));
+        Assert.Equal(123494.28m, Cash("Merkez Kasa"));
     }
 
     [Fact]

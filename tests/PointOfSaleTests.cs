@@ -88,6 +88,25 @@ public class PointOfSaleTests
         });
     }
 
+    // Closing the window on a ticket that is not kept gives every unit of its lines back.
+    [Fact]
+    public void ATicketNotKeptGivesItsStockBack()
+    {
+        TestProgram.Start();
+        MainForm11 main = TestProgram.LogIn();
+        CreateProduct("PC-1", 10);
+        Licensed(() =>
+        {
+            Ui.Answering(() => Ui.Click(main, "MenuItem84"));
+            PointOfSaleForm pos = Ui.Open<PointOfSaleForm>();
+            Scan(pos, "PC-1");
+            Scan(pos, "PC-1");
+            Assert.Equal(8m, Number("SELECT stok_miktar FROM dbo.stoklar WHERE stok_kodu = N'PC-1'"));
+            Ui.Answering(() => pos.Close(), "No");
+            Assert.Equal(10m, Number("SELECT stok_miktar FROM dbo.stoklar WHERE stok_kodu = N'PC-1'"));
+        });
+    }
+
     [Fact]
     public void ASaleIsChangedAndReversedFromTheReturnsScreen()
     {
@@ -124,6 +143,7 @@ public class PointOfSaleTests
         Assert.Equal(cash - 11.80m, CashBalance());
         Assert.Equal(0m, Number("SELECT COUNT(*) FROM dbo.faturalar WHERE id = " + ticket));
         Assert.Equal(0m, Number("SELECT COUNT(*) FROM dbo.fatura_detay WHERE islem_no = N'PA-T'"));
+        Assert.Equal(0m, Number("SELECT COUNT(*) FROM dbo.kasa_hareketleri WHERE islem_no = N'PA-T'"));
         Assert.DoesNotContain(grid.Rows.Cast<DataGridViewRow>(), r => r.Cells[0].Value.ToString() == ticket);
     }
 
