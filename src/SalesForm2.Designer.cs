@@ -64,9 +64,9 @@ partial class SalesForm2 : System.Windows.Forms.Form
     private System.Windows.Forms.Label label31;
     private System.Windows.Forms.Label label32;
     private System.Windows.Forms.TextBox txtFaturaGenelToplam;
-    private System.Windows.Forms.TextBox txtFaturaInd;
-    private System.Windows.Forms.TextBox txtFaturaKar;
-    private System.Windows.Forms.TextBox txtFaturaMaliyet;
+    private System.Windows.Forms.TextBox taxSumBox;
+    private System.Windows.Forms.TextBox netTotalBox;
+    private System.Windows.Forms.TextBox discountSumBox;
     private System.Windows.Forms.TextBox txtFaturaMalToplam;
     private System.Windows.Forms.Label label35;
     private System.Windows.Forms.Label label36;
@@ -169,9 +169,9 @@ partial class SalesForm2 : System.Windows.Forms.Form
         this.label31 = new System.Windows.Forms.Label();
         this.label32 = new System.Windows.Forms.Label();
         this.txtFaturaGenelToplam = new System.Windows.Forms.TextBox();
-        this.txtFaturaInd = new System.Windows.Forms.TextBox();
-        this.txtFaturaKar = new System.Windows.Forms.TextBox();
-        this.txtFaturaMaliyet = new System.Windows.Forms.TextBox();
+        this.taxSumBox = new System.Windows.Forms.TextBox();
+        this.netTotalBox = new System.Windows.Forms.TextBox();
+        this.discountSumBox = new System.Windows.Forms.TextBox();
         this.txtFaturaMalToplam = new System.Windows.Forms.TextBox();
         this.label35 = new System.Windows.Forms.Label();
         this.label36 = new System.Windows.Forms.Label();
@@ -796,9 +796,9 @@ partial class SalesForm2 : System.Windows.Forms.Form
         this.panel3.Controls.Add(this.label31);
         this.panel3.Controls.Add(this.label32);
         this.panel3.Controls.Add(this.txtFaturaGenelToplam);
-        this.panel3.Controls.Add(this.txtFaturaInd);
-        this.panel3.Controls.Add(this.txtFaturaKar);
-        this.panel3.Controls.Add(this.txtFaturaMaliyet);
+        this.panel3.Controls.Add(this.taxSumBox);
+        this.panel3.Controls.Add(this.netTotalBox);
+        this.panel3.Controls.Add(this.discountSumBox);
         this.panel3.Controls.Add(this.txtFaturaMalToplam);
         this.panel3.Controls.Add(this.label35);
         this.panel3.Controls.Add(this.label36);
@@ -864,32 +864,32 @@ partial class SalesForm2 : System.Windows.Forms.Form
         this.txtFaturaGenelToplam.Size = new System.Drawing.Size(76, 20);
         this.txtFaturaGenelToplam.TabIndex = 53;
         // 
-        // txtFaturaInd
+        // taxSumBox
         // 
-        this.txtFaturaInd.Location = new System.Drawing.Point(81, 68);
-        this.txtFaturaInd.Name = ResourceStrings.GetString(1183296928);
-        this.txtFaturaInd.ReadOnly = true;
-        this.txtFaturaInd.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-        this.txtFaturaInd.Size = new System.Drawing.Size(76, 20);
-        this.txtFaturaInd.TabIndex = 52;
+        this.taxSumBox.Location = new System.Drawing.Point(81, 68);
+        this.taxSumBox.Name = ResourceStrings.GetString(1183296928);
+        this.taxSumBox.ReadOnly = true;
+        this.taxSumBox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+        this.taxSumBox.Size = new System.Drawing.Size(76, 20);
+        this.taxSumBox.TabIndex = 52;
         // 
-        // txtFaturaKar
+        // netTotalBox
         // 
-        this.txtFaturaKar.Location = new System.Drawing.Point(81, 46);
-        this.txtFaturaKar.Name = ResourceStrings.GetString(1183296988);
-        this.txtFaturaKar.ReadOnly = true;
-        this.txtFaturaKar.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-        this.txtFaturaKar.Size = new System.Drawing.Size(76, 20);
-        this.txtFaturaKar.TabIndex = 51;
+        this.netTotalBox.Location = new System.Drawing.Point(81, 46);
+        this.netTotalBox.Name = ResourceStrings.GetString(1183296988);
+        this.netTotalBox.ReadOnly = true;
+        this.netTotalBox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+        this.netTotalBox.Size = new System.Drawing.Size(76, 20);
+        this.netTotalBox.TabIndex = 51;
         // 
-        // txtFaturaMaliyet
+        // discountSumBox
         // 
-        this.txtFaturaMaliyet.Location = new System.Drawing.Point(81, 24);
-        this.txtFaturaMaliyet.Name = ResourceStrings.GetString(1183297016);
-        this.txtFaturaMaliyet.ReadOnly = true;
-        this.txtFaturaMaliyet.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-        this.txtFaturaMaliyet.Size = new System.Drawing.Size(76, 20);
-        this.txtFaturaMaliyet.TabIndex = 50;
+        this.discountSumBox.Location = new System.Drawing.Point(81, 24);
+        this.discountSumBox.Name = ResourceStrings.GetString(1183297016);
+        this.discountSumBox.ReadOnly = true;
+        this.discountSumBox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+        this.discountSumBox.Size = new System.Drawing.Size(76, 20);
+        this.discountSumBox.TabIndex = 50;
         // 
         // txtFaturaMalToplam
         // 

@@ -35,17 +35,17 @@ public sealed partial class SalesForm2 : Form
             LoadInvoiceLines();
         }
         LoadGoodsTotal();
-        LoadCostTotal();
-        CalculateProfit();
-        LoadDiscountTotal();
+        LoadDiscountSum();
+        CalculateNetTotal();
+        LoadTaxSum();
         CalculateGrandTotal();
     }
 
-    private void LoadDiscountTotal()
+    private void LoadTaxSum()
     {
         try
         {
-            txtFaturaInd.Text = ResourceStrings.GetString(1183315360);
+            taxSumBox.Text = ResourceStrings.GetString(1183315360);
             SqlConnection gs = new SqlConnection(DatabaseConfig.ConnectionString);
             gs.Open();
             string q1 = string.Concat(ResourceStrings.GetString(1183147254), TransactionId, ResourceStrings.GetString(1183312224));
@@ -53,28 +53,28 @@ public sealed partial class SalesForm2 : Form
             SqlDataReader oku2 = komut2.ExecuteReader();
             while (oku2.Read())
             {
-                txtFaturaInd.Text = oku2[ResourceStrings.GetString(1183301840)].ToString();
+                taxSumBox.Text = oku2[ResourceStrings.GetString(1183301840)].ToString();
             }
             gs.Close();
         }
         catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString()); }
     }
 
-    private void CalculateProfit()
+    private void CalculateNetTotal()
     {
         try
         {
-            txtFaturaKar.Text = ResourceStrings.GetString(1183315360);
-            txtFaturaKar.Text = (Convert.ToSingle(txtFaturaMalToplam.Text) - Convert.ToSingle(txtFaturaMaliyet.Text)).ToString();
+            netTotalBox.Text = ResourceStrings.GetString(1183315360);
+            netTotalBox.Text = (Convert.ToSingle(txtFaturaMalToplam.Text) - Convert.ToSingle(discountSumBox.Text)).ToString();
         }
         catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString()); }
     }
 
-    private void LoadCostTotal()
+    private void LoadDiscountSum()
     {
         try
         {
-            txtFaturaMaliyet.Text = ResourceStrings.GetString(1183315360);
+            discountSumBox.Text = ResourceStrings.GetString(1183315360);
             SqlConnection gs = new SqlConnection(DatabaseConfig.ConnectionString);
             gs.Open();
             string q1 = string.Concat(ResourceStrings.GetString(1183147099), TransactionId, ResourceStrings.GetString(1183312224));
@@ -82,7 +82,7 @@ public sealed partial class SalesForm2 : Form
             SqlDataReader oku2 = komut2.ExecuteReader();
             while (oku2.Read())
             {
-                txtFaturaMaliyet.Text = oku2[ResourceStrings.GetString(1183301713)].ToString();
+                discountSumBox.Text = oku2[ResourceStrings.GetString(1183301713)].ToString();
             }
             gs.Close();
         }
@@ -633,11 +633,11 @@ public sealed partial class SalesForm2 : Form
             komut.Parameters.Add(ResourceStrings.GetString(1183312685), SqlDbType.Decimal);
             komut.Parameters[ResourceStrings.GetString(1183312685)].Value = txtFaturaMalToplam.Text;
             komut.Parameters.Add(ResourceStrings.GetString(1183299943), SqlDbType.Decimal);
-            komut.Parameters[ResourceStrings.GetString(1183299943)].Value = txtFaturaMaliyet.Text;
+            komut.Parameters[ResourceStrings.GetString(1183299943)].Value = discountSumBox.Text;
             komut.Parameters.Add(ResourceStrings.GetString(1183312706), SqlDbType.Decimal);
-            komut.Parameters[ResourceStrings.GetString(1183312706)].Value = txtFaturaKar.Text;
+            komut.Parameters[ResourceStrings.GetString(1183312706)].Value = netTotalBox.Text;
             komut.Parameters.Add(ResourceStrings.GetString(1183312702), SqlDbType.Decimal);
-            komut.Parameters[ResourceStrings.GetString(1183312702)].Value = txtFaturaInd.Text;
+            komut.Parameters[ResourceStrings.GetString(1183312702)].Value = taxSumBox.Text;
             komut.Parameters.Add(ResourceStrings.GetString(1183312649), SqlDbType.Decimal);
             komut.Parameters[ResourceStrings.GetString(1183312649)].Value = txtFaturaGenelToplam.Text;
             komut.CommandText = q1;
@@ -654,8 +654,8 @@ public sealed partial class SalesForm2 : Form
         try
         {
             txtFaturaGenelToplam.Text = ResourceStrings.GetString(1183315360);
-            float i1 = Convert.ToSingle(txtFaturaKar.Text);
-            float i2 = Convert.ToSingle(txtFaturaInd.Text);
+            float i1 = Convert.ToSingle(netTotalBox.Text);
+            float i2 = Convert.ToSingle(taxSumBox.Text);
             txtFaturaGenelToplam.Text = (i1 + i2).ToString();
         }
         catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString()); }
