@@ -309,7 +309,7 @@ public sealed class ImportProgressForm : Form
         {
             if (i == 10)
             {
-                MainForm11.LoginAttempts = 1;
+                MainForm11.ViewMode = 1;
                 Close();
             }
             else

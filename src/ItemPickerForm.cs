@@ -67,7 +67,7 @@ using System.Data.SqlClient;
         {
             try
             {
-                MainForm11.DatabaseName = itemsGrid.Rows[e.RowIndex].Cells[0].Value.ToString();
+                MainForm11.SelectedProductId = itemsGrid.Rows[e.RowIndex].Cells[0].Value.ToString();
                 TransactionForm.reloadEntryFlag = 1;
                 MainForm10.CustomerLookupRequest = 1;
                 SalesForm.reloadItemsFlag = 1;
@@ -111,7 +111,7 @@ using System.Data.SqlClient;
 
             try
             {
-                MainForm11.DatabaseName = itemsGrid.Rows[e.RowIndex].Cells[0].Value.ToString();
+                MainForm11.SelectedProductId = itemsGrid.Rows[e.RowIndex].Cells[0].Value.ToString();
             }
             catch (Exception ex)
             {

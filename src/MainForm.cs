@@ -127,7 +127,7 @@ public sealed class MainForm : Form
     {
         try
         {
-            if (MainForm11.ThemeName != string.Empty)
+            if (MainForm11.SelectedSalesInvoiceId != string.Empty)
             {
                 MainForm8 detailsForm = new MainForm8();
                 detailsForm.Show();
@@ -148,7 +148,7 @@ public sealed class MainForm : Form
     {
         try
         {
-            if (MainForm11.ThemeName != string.Empty)
+            if (MainForm11.SelectedSalesInvoiceId != string.Empty)
             {
                 DialogResult result = MessageBox.Show(ResourceStrings.GetString(1183294025), ResourceStrings.GetString(1183303177), MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
 
@@ -156,7 +156,7 @@ public sealed class MainForm : Form
                 {
                     DeleteRecord();
                     LoadRecords();
-                    MainForm11.LoginAttempts = 1;
+                    MainForm11.ViewMode = 1;
                 }
             }
             else
@@ -177,7 +177,7 @@ public sealed class MainForm : Form
         {
             SqlConnection connection = new SqlConnection(DatabaseConfig.ConnectionString);
             connection.Open();
-            string query = ResourceStrings.GetString(1183293065) + EscapeSqlLiteral(MainForm11.ThemeName) + ResourceStrings.GetString(1183317804);
+            string query = ResourceStrings.GetString(1183293065) + EscapeSqlLiteral(MainForm11.SelectedSalesInvoiceId) + ResourceStrings.GetString(1183317804);
             SqlCommand command = new SqlCommand(query, connection);
             SqlDataReader reader = command.ExecuteReader();
             string relatedKey = string.Empty;
@@ -193,7 +193,7 @@ public sealed class MainForm : Form
             connection.ConnectionString = DatabaseConfig.ConnectionString;
             connection.Open();
             command.Connection = connection;
-            query = ResourceStrings.GetString(1183293171) + EscapeSqlLiteral(MainForm11.ThemeName) + ResourceStrings.GetString(1183317804);
+            query = ResourceStrings.GetString(1183293171) + EscapeSqlLiteral(MainForm11.SelectedSalesInvoiceId) + ResourceStrings.GetString(1183317804);
             command.CommandText = query;
             command.ExecuteNonQuery();
             connection.Close();
@@ -223,7 +223,7 @@ public sealed class MainForm : Form
     {
         try
         {
-            ImportProgressForm.SourceTableName = MainForm11.ThemeName;
+            ImportProgressForm.SourceTableName = MainForm11.SelectedSalesInvoiceId;
             ImportProgressForm importForm = new ImportProgressForm();
             importForm.Show();
         }
@@ -258,7 +258,7 @@ public sealed class MainForm : Form
         {
             if (recordsGrid.Rows[e.RowIndex].Cells[0].Value.ToString() != string.Empty)
             {
-                MainForm11.ThemeName = recordsGrid.Rows[e.RowIndex].Cells[0].Value.ToString();
+                MainForm11.SelectedSalesInvoiceId = recordsGrid.Rows[e.RowIndex].Cells[0].Value.ToString();
                 ImportProgressForm.SourceQualifier = recordsGrid.Rows[e.RowIndex].Cells[1].Value.ToString();
             }
         }
@@ -274,7 +274,7 @@ public sealed class MainForm : Form
     {
         try
         {
-            if (MainForm11.ThemeName != string.Empty)
+            if (MainForm11.SelectedSalesInvoiceId != string.Empty)
             {
                 MainForm8 detailsForm = new MainForm8();
                 detailsForm.Show();

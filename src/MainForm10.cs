@@ -153,7 +153,7 @@ public sealed class MainForm10 : Form
             SqlConnection sqlCon = new SqlConnection(DatabaseConfig.ConnectionString);
             sqlCon.Open();
             String versi;
-            String odeSel5 = ResourceStrings.GetString(1183312531) + MainForm11.DatabaseName + ResourceStrings.GetString(1183317804);
+            String odeSel5 = ResourceStrings.GetString(1183312531) + MainForm11.SelectedProductId + ResourceStrings.GetString(1183317804);
             SqlCommand readCerrahi = new SqlCommand(odeSel5, sqlCon);
             dataReader = readCerrahi.ExecuteReader();
             while (dataReader.Read())
@@ -831,7 +831,7 @@ public sealed class MainForm10 : Form
 
     void MainForm10_FormClosed(object sender, FormClosedEventArgs e)
     {
-        MainForm11.DatabaseName = string.Empty;
+        MainForm11.SelectedProductId = string.Empty;
     }
 
     void deleteButton_Click(object sender, EventArgs e)

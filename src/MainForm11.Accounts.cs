@@ -188,7 +188,7 @@ public sealed partial class MainForm11 : System.Windows.Forms.Form {
     }
     private void LoadSummaryGrid() {
         try {
-            if (LoginAttempts != 1) {
+            if (ViewMode != 1) {
                 DataGrid02.Visible = true;
                 DataGrid03.Visible = false;
                 DataGrid04.Visible = false;
@@ -232,7 +232,7 @@ public sealed partial class MainForm11 : System.Windows.Forms.Form {
     }
     private void LoadDetailGrid() {
         try {
-            if (LoginAttempts != 1) {
+            if (ViewMode != 1) {
                 DataGrid02.Visible = false;
                 DataGrid03.Visible = true;
                 DataGrid04.Visible = false;
@@ -276,7 +276,7 @@ public sealed partial class MainForm11 : System.Windows.Forms.Form {
     }
     private void LoadHistoryGrid() {
         try {
-            if (LoginAttempts != 1) {
+            if (ViewMode != 1) {
                 DataGrid02.Visible = false;
                 DataGrid03.Visible = false;
                 DataGrid04.Visible = true;
@@ -320,7 +320,7 @@ public sealed partial class MainForm11 : System.Windows.Forms.Form {
     }
     private void LoadArchiveGrid() {
         try {
-            if (LoginAttempts != 1) {
+            if (ViewMode != 1) {
                 DataGrid02.Visible = false;
                 DataGrid03.Visible = false;
                 DataGrid04.Visible = false;
@@ -396,7 +396,7 @@ public sealed partial class MainForm11 : System.Windows.Forms.Form {
     }
     private void OnFormLoad2(object sender, System.EventArgs e) {
         try {
-            if (LoginAttempts == 1) {
+            if (ViewMode == 1) {
                 MainForm.RefreshPending = 1;
                 LoadSummaryGrid();
                 LoadDetailGrid();
@@ -404,7 +404,7 @@ public sealed partial class MainForm11 : System.Windows.Forms.Form {
                 LoadHistoryGrid();
                 LoadMainGrid();
                 CalculateBalances();
-                LoginAttempts = 0;
+                ViewMode = 0;
             }
 
             string dosyayolu;
@@ -415,8 +415,8 @@ public sealed partial class MainForm11 : System.Windows.Forms.Form {
                 this.Close();
             }
 
-            if (IsLocked) {
-                IsLocked = false;
+            if (PendingRefresh) {
+                PendingRefresh = false;
                 LoadSearchResults();
             }
 
@@ -607,7 +607,7 @@ public sealed partial class MainForm11 : System.Windows.Forms.Form {
         }
     }
     private void OnEditClick(object sender, System.EventArgs e) {
-        if (LanguageCode != string.Empty) {
+        if (SelectedPurchaseInvoiceId != string.Empty) {
             AppState form = new AppState();
             form.Show();
         } else {
@@ -615,18 +615,18 @@ public sealed partial class MainForm11 : System.Windows.Forms.Form {
         }
     }
     private void OnDeleteClick(object sender, System.EventArgs e) {
-        if (LanguageCode != string.Empty) {
+        if (SelectedPurchaseInvoiceId != string.Empty) {
             System.Windows.Forms.DialogResult dialog = System.Windows.Forms.MessageBox.Show(ResourceStrings.GetString(1183294025), ResourceStrings.GetString(1183303177), System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Asterisk);
             if (dialog == System.Windows.Forms.DialogResult.OK) {
                 try {
-                    ApplyAmountChange(GetFirstRecordId(), LanguageCode, ResourceStrings.GetString(1183317399));
+                    ApplyAmountChange(GetFirstRecordId(), SelectedPurchaseInvoiceId, ResourceStrings.GetString(1183317399));
                 } catch (System.Exception) {
                     return;
                 }
-                DeleteRecord(LanguageCode);
+                DeleteRecord(SelectedPurchaseInvoiceId);
 
                 LoadSummaryGrid();
-                LoginAttempts = 1;
+                ViewMode = 1;
             }
         } else {
             System.Windows.Forms.MessageBox.Show(ResourceStrings.GetString(1183293988), ResourceStrings.GetString(1183309886), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
@@ -698,7 +698,7 @@ public sealed partial class MainForm11 : System.Windows.Forms.Form {
             cmd.CommandText = sorgu;
             cmd.ExecuteNonQuery();
             baglan.Close();
-            LoginAttempts = 1;
+            ViewMode = 1;
         } catch (System.Exception ex) {
             ErrorLogger.WriteErrorLog(ex.Message + System.Environment.NewLine + ex.StackTrace.ToString(), this.Text, System.DateTime.Now.ToString());
             throw;
@@ -768,7 +768,7 @@ public sealed partial class MainForm11 : System.Windows.Forms.Form {
         }
     }
     private void OnViewItemClick(object sender, System.EventArgs e) {
-        if (ReportFolder != string.Empty) {
+        if (SelectedRecordId != string.Empty) {
             MainForm10 form = new MainForm10();
             form.Show();
         } else {

@@ -78,7 +78,7 @@ public sealed partial class MainForm11 : Form
     {
         try
         {
-            if (ThemeName != string.Empty)
+            if (SelectedSalesInvoiceId != string.Empty)
             {
                 MainForm8 form = new MainForm8();
                 form.Show();
@@ -98,14 +98,14 @@ public sealed partial class MainForm11 : Form
     {
         try
         {
-            if (ThemeName != string.Empty)
+            if (SelectedSalesInvoiceId != string.Empty)
             {
                 DialogResult result = MessageBox.Show(ResourceStrings.GetString(1183294025), ResourceStrings.GetString(1183303177), MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
                 if (result == DialogResult.OK)
                 {
                     this.RecalculateInvoiceBalance();
                     this.LoadMainGrid();
-                    LoginAttempts = 1;
+                    ViewMode = 1;
                 }
             }
             else
@@ -123,9 +123,9 @@ public sealed partial class MainForm11 : Form
     {
         try
         {
-            if (ThemeName != string.Empty)
+            if (SelectedSalesInvoiceId != string.Empty)
             {
-                ImportProgressForm.SourceTableName = ThemeName;
+                ImportProgressForm.SourceTableName = SelectedSalesInvoiceId;
                 ImportProgressForm.SourceQualifier = UserCode;
                 ImportProgressForm form = new ImportProgressForm();
                 form.Show();
@@ -219,7 +219,7 @@ public sealed partial class MainForm11 : Form
     {
         try
         {
-            LanguageCode = this.DataGrid02.Rows[e.RowIndex].Cells[0].Value.ToString();
+            SelectedPurchaseInvoiceId = this.DataGrid02.Rows[e.RowIndex].Cells[0].Value.ToString();
             AppState form = new AppState();
             form.Show();
         }
@@ -233,7 +233,7 @@ public sealed partial class MainForm11 : Form
     {
         try
         {
-            LanguageCode = this.DataGrid02.Rows[e.RowIndex].Cells[0].Value.ToString();
+            SelectedPurchaseInvoiceId = this.DataGrid02.Rows[e.RowIndex].Cells[0].Value.ToString();
         }
         catch (Exception ex)
         {
@@ -245,7 +245,7 @@ public sealed partial class MainForm11 : Form
     {
         try
         {
-            ReportFolder = this.DataGrid03.Rows[e.RowIndex].Cells[0].Value.ToString();
+            SelectedRecordId = this.DataGrid03.Rows[e.RowIndex].Cells[0].Value.ToString();
             ExportPath = this.DataGrid03.Rows[e.RowIndex].Cells[1].Value.ToString();
             MainForm10 form = new MainForm10();
             form.Show();
@@ -260,7 +260,7 @@ public sealed partial class MainForm11 : Form
     {
         try
         {
-            ReportFolder = this.DataGrid03.Rows[e.RowIndex].Cells[0].Value.ToString();
+            SelectedRecordId = this.DataGrid03.Rows[e.RowIndex].Cells[0].Value.ToString();
         }
         catch (Exception ex)
         {
@@ -272,7 +272,7 @@ public sealed partial class MainForm11 : Form
     {
         try
         {
-            LastError = this.DataGrid04.Rows[e.RowIndex].Cells[0].Value.ToString();
+            SelectedPaymentId = this.DataGrid04.Rows[e.RowIndex].Cells[0].Value.ToString();
         }
         catch (Exception ex)
         {
@@ -284,7 +284,7 @@ public sealed partial class MainForm11 : Form
     {
         try
         {
-            LastError = this.DataGrid04.Rows[e.RowIndex].Cells[0].Value.ToString();
+            SelectedPaymentId = this.DataGrid04.Rows[e.RowIndex].Cells[0].Value.ToString();
             GroupForm form = new GroupForm();
             form.Show();
         }
@@ -298,7 +298,7 @@ public sealed partial class MainForm11 : Form
     {
         try
         {
-            SessionToken = this.DataGrid05.Rows[e.RowIndex].Cells[0].Value.ToString();
+            SelectedCollectionId = this.DataGrid05.Rows[e.RowIndex].Cells[0].Value.ToString();
         }
         catch (Exception ex)
         {
@@ -310,7 +310,7 @@ public sealed partial class MainForm11 : Form
     {
         try
         {
-            SessionToken = this.DataGrid05.Rows[e.RowIndex].Cells[0].Value.ToString();
+            SelectedCollectionId = this.DataGrid05.Rows[e.RowIndex].Cells[0].Value.ToString();
             ContractForm form = new ContractForm();
             form.Show();
         }
@@ -324,7 +324,7 @@ public sealed partial class MainForm11 : Form
     {
         try
         {
-            ThemeName = this.DataGrid01.Rows[e.RowIndex].Cells[0].Value.ToString();
+            SelectedSalesInvoiceId = this.DataGrid01.Rows[e.RowIndex].Cells[0].Value.ToString();
             MainForm8 form = new MainForm8();
             form.Show();
         }
@@ -338,7 +338,7 @@ public sealed partial class MainForm11 : Form
     {
         try
         {
-            ThemeName = this.DataGrid01.Rows[e.RowIndex].Cells[0].Value.ToString();
+            SelectedSalesInvoiceId = this.DataGrid01.Rows[e.RowIndex].Cells[0].Value.ToString();
         }
         catch (Exception ex)
         {
@@ -384,7 +384,7 @@ public sealed partial class MainForm11 : Form
             using (SqlConnection connection = new SqlConnection(DatabaseConfig.ConnectionString))
             {
                 connection.Open();
-                string query = ResourceStrings.GetString(1183292698) + (ReportFolder ?? string.Empty).Replace("'", "''") + ResourceStrings.GetString(1183317804);
+                string query = ResourceStrings.GetString(1183292698) + (SelectedRecordId ?? string.Empty).Replace("'", "''") + ResourceStrings.GetString(1183317804);
                 using (SqlCommand command = new SqlCommand(query, connection))
                 using (SqlDataReader reader = command.ExecuteReader())
                 {

@@ -8,24 +8,24 @@ public sealed partial class MainForm11 : Form
 {
     private void ConfirmRemoveOrder(object sender, EventArgs e)
     {
-        if (ReportFolder != String.Empty)
+        if (SelectedRecordId != String.Empty)
         {
             DialogResult sonuc = MessageBox.Show(ResourceStrings.GetString(1183294025), ResourceStrings.GetString(1183303177), MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
             if (sonuc == DialogResult.OK)
             {
                 try
                 {
-                    ApplyAmountChange(GetFirstRecordId(), ReportFolder, ResourceStrings.GetString(1183317404));
+                    ApplyAmountChange(GetFirstRecordId(), SelectedRecordId, ResourceStrings.GetString(1183317404));
                 }
                 catch (Exception)
                 {
                     return;
                 }
-                UpdateStatusByType(ReportFolder, ResourceStrings.GetString(1183292486));
+                UpdateStatusByType(SelectedRecordId, ResourceStrings.GetString(1183292486));
                 RecalculateBalance();
                 InsertHistoryRecord();
                 LoadDetailGrid();
-                LoginAttempts = 1;
+                ViewMode = 1;
             }
         }
         else MessageBox.Show(ResourceStrings.GetString(1183293988), ResourceStrings.GetString(1183309886), MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -38,7 +38,7 @@ public sealed partial class MainForm11 : Form
             SqlConnection con = new SqlConnection(DatabaseConfig.ConnectionString);
             con.Open();
 
-            string sorgu = ResourceStrings.GetString(1183292529) + ReportFolder.Replace("'", "''") + ResourceStrings.GetString(1183297400) + UserCode.Replace("'", "''") + ResourceStrings.GetString(1183317804);
+            string sorgu = ResourceStrings.GetString(1183292529) + SelectedRecordId.Replace("'", "''") + ResourceStrings.GetString(1183297400) + UserCode.Replace("'", "''") + ResourceStrings.GetString(1183317804);
 
             SqlCommand cmd = new SqlCommand(sorgu, con);
             cmd.ExecuteNonQuery();
@@ -101,7 +101,7 @@ public sealed partial class MainForm11 : Form
             SqlConnection con = new SqlConnection(DatabaseConfig.ConnectionString);
             con.Open();
 
-            string sorgu = ResourceStrings.GetString(1183293319) + ReportFolder + ResourceStrings.GetString(1183317804);
+            string sorgu = ResourceStrings.GetString(1183293319) + SelectedRecordId + ResourceStrings.GetString(1183317804);
 
             SqlCommand cmd = new SqlCommand(sorgu, con);
             SqlDataReader dr = cmd.ExecuteReader();
@@ -119,7 +119,7 @@ public sealed partial class MainForm11 : Form
             con.ConnectionString = DatabaseConfig.ConnectionString;
             con.Open();
             cmd.Connection = con;
-            sorgu = ResourceStrings.GetString(1183293265) + ReportFolder + ResourceStrings.GetString(1183317804);
+            sorgu = ResourceStrings.GetString(1183293265) + SelectedRecordId + ResourceStrings.GetString(1183317804);
             cmd.CommandText = sorgu;
             cmd.ExecuteNonQuery();
             con.Close();
@@ -148,7 +148,7 @@ public sealed partial class MainForm11 : Form
             SqlConnection con = new SqlConnection(DatabaseConfig.ConnectionString);
             con.Open();
 
-            string sorgu = ResourceStrings.GetString(1183293065) + ThemeName + ResourceStrings.GetString(1183317804);
+            string sorgu = ResourceStrings.GetString(1183293065) + SelectedSalesInvoiceId + ResourceStrings.GetString(1183317804);
 
             SqlCommand cmd = new SqlCommand(sorgu, con);
             SqlDataReader dr = cmd.ExecuteReader();
@@ -166,7 +166,7 @@ public sealed partial class MainForm11 : Form
             con.ConnectionString = DatabaseConfig.ConnectionString;
             con.Open();
             cmd.Connection = con;
-            sorgu = ResourceStrings.GetString(1183293171) + ThemeName + ResourceStrings.GetString(1183317804);
+            sorgu = ResourceStrings.GetString(1183293171) + SelectedSalesInvoiceId + ResourceStrings.GetString(1183317804);
             cmd.CommandText = sorgu;
             cmd.ExecuteNonQuery();
             con.Close();
@@ -205,7 +205,7 @@ public sealed partial class MainForm11 : Form
 
     private void OpenReceiptReport(object sender, EventArgs e)
     {
-        if (LastError != String.Empty)
+        if (SelectedPaymentId != String.Empty)
         {
             GroupForm fisEkrani = new GroupForm();
             fisEkrani.Show();
@@ -218,22 +218,22 @@ public sealed partial class MainForm11 : Form
 
     private void ConfirmRemoveReceipt(object sender, EventArgs e)
     {
-        if (LastError != String.Empty)
+        if (SelectedPaymentId != String.Empty)
         {
             DialogResult sonuc = MessageBox.Show(ResourceStrings.GetString(1183294025), ResourceStrings.GetString(1183303177), MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
             if (sonuc == DialogResult.OK)
             {
                 try
                 {
-                    ApplyAmountChange(GetFirstRecordId(), LastError, ResourceStrings.GetString(1183317384));
+                    ApplyAmountChange(GetFirstRecordId(), SelectedPaymentId, ResourceStrings.GetString(1183317384));
                 }
                 catch (Exception)
                 {
                     return;
                 }
-                MarkReceiptDeleted(LastError);
+                MarkReceiptDeleted(SelectedPaymentId);
                 LoadHistoryGrid();
-                LoginAttempts = 1;
+                ViewMode = 1;
             }
         }
         else MessageBox.Show(ResourceStrings.GetString(1183293988), ResourceStrings.GetString(1183309886), MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -399,7 +399,7 @@ public sealed partial class MainForm11 : Form
 
     private void OpenContractRecord(object sender, EventArgs e)
     {
-        if (SessionToken != String.Empty)
+        if (SelectedCollectionId != String.Empty)
         {
             ContractForm sozlesme = new ContractForm();
             sozlesme.Show();
@@ -412,22 +412,22 @@ public sealed partial class MainForm11 : Form
 
     private void ConfirmRemoveContract(object sender, EventArgs e)
     {
-        if (SessionToken != String.Empty)
+        if (SelectedCollectionId != String.Empty)
         {
             DialogResult sonuc = MessageBox.Show(ResourceStrings.GetString(1183294025), ResourceStrings.GetString(1183303177), MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
             if (sonuc == DialogResult.OK)
             {
                 try
                 {
-                    ApplyAmountChange(GetFirstRecordId(), SessionToken, ResourceStrings.GetString(1183317428));
+                    ApplyAmountChange(GetFirstRecordId(), SelectedCollectionId, ResourceStrings.GetString(1183317428));
                 }
                 catch (Exception)
                 {
                     return;
                 }
-                DeleteContract(SessionToken);
+                DeleteContract(SelectedCollectionId);
                 LoadArchiveGrid();
-                LoginAttempts = 1;
+                ViewMode = 1;
             }
         }
         else MessageBox.Show(ResourceStrings.GetString(1183293988), ResourceStrings.GetString(1183309886), MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -503,7 +503,7 @@ public sealed partial class MainForm11 : Form
     {
         try
         {
-            if (LoginAttempts != 1)
+            if (ViewMode != 1)
             {
                 DataGrid02.Visible = false;
                 DataGrid03.Visible = false;
@@ -1118,7 +1118,7 @@ public sealed partial class MainForm11 : Form
     {
         try
         {
-            if (ThemeName != String.Empty)
+            if (SelectedSalesInvoiceId != String.Empty)
             {
                 MainForm8 arsiv = new MainForm8();
                 arsiv.Show();
@@ -1138,14 +1138,14 @@ public sealed partial class MainForm11 : Form
     {
         try
         {
-            if (ThemeName != String.Empty)
+            if (SelectedSalesInvoiceId != String.Empty)
             {
                 DialogResult sonuc = MessageBox.Show(ResourceStrings.GetString(1183294025), ResourceStrings.GetString(1183303177), MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
                 if (sonuc == DialogResult.OK)
                 {
                     RecalculateInvoiceBalance();
                     LoadMainGrid();
-                    LoginAttempts = 1;
+                    ViewMode = 1;
                 }
             }
             else
@@ -1163,7 +1163,7 @@ public sealed partial class MainForm11 : Form
     {
         try
         {
-            ImportProgressForm.SourceTableName = ThemeName;
+            ImportProgressForm.SourceTableName = SelectedSalesInvoiceId;
             ImportProgressForm.SourceQualifier = UserCode;
             ImportProgressForm yazdir = new ImportProgressForm();
             yazdir.Show();

@@ -39,17 +39,13 @@ public sealed partial class MainForm11 : Form
     private ToolStripStatusLabel StatusLabel;
 
     // Shared with the other forms: the picked account, the document picked in a grid, requests between forms.
-    public static string UserCode = string.Empty, DatabaseName = string.Empty, SelectedKey = string.Empty,
-        PendingFormName = string.Empty, ThemeName = string.Empty, LanguageCode = string.Empty, ReportFolder = string.Empty, ExportPath = string.Empty;
-    // The document forms read the picked third-grid document as SelectedRecordId.
-    public static string SelectedRecordId { get { return ReportFolder; } set { ReportFolder = value; } }
+    public static string UserCode = string.Empty, SelectedProductId = string.Empty, SelectedKey = string.Empty,
+        PendingFormName = string.Empty, SelectedSalesInvoiceId = string.Empty, SelectedPurchaseInvoiceId = string.Empty, SelectedRecordId = string.Empty, ExportPath = string.Empty;
     // The picked payment (fourth grid) and collection (fifth grid), read by their edit windows.
-    public static string LastError = string.Empty, SessionToken = string.Empty;
-    public static int LoginAttempts;
+    public static string SelectedPaymentId = string.Empty, SelectedCollectionId = string.Empty;
     public static bool PendingRefresh, IsRunning;
     // A saved document (ViewMode = 1) and a saved or deleted account (PendingRefresh) are the refresh timer's flags.
-    public static int ViewMode { get { return LoginAttempts; } set { LoginAttempts = value; } }
-    private static bool IsLocked { get { return PendingRefresh; } set { PendingRefresh = value; } }
+    public static int ViewMode;
 
     // The document picked in each grid, the account's name and web address, and the user's permissions.
     private string DefaultProfileName = string.Empty, LastMessage = string.Empty;
@@ -70,7 +66,7 @@ public sealed partial class MainForm11 : Form
             LoadPermissions(LoginForm.StoredUserName, LoginForm.StoredPassword);
             GetPrivateProfileString(ResourceStrings.GetString(1183296475), ResourceStrings.GetString(1183296462), string.Empty, ProfileBuffer, 255, Application.StartupPath + ResourceStrings.GetString(1183296494));
             LoadSearchResults();
-            LoginAttempts = 1;
+            ViewMode = 1;
         }
         catch (Exception ex)
         {

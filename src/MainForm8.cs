@@ -262,7 +262,7 @@ public sealed class MainForm8 : Form
 			SqlConnection baglanti = new SqlConnection(DatabaseConfig.ConnectionString);
 			baglanti.Open();
 			string KTurunde;
-			string sorgu = ResourceStrings.GetString(1183312531) + SqlMetni(MainForm11.DatabaseName) + ResourceStrings.GetString(1183317804);
+			string sorgu = ResourceStrings.GetString(1183312531) + SqlMetni(MainForm11.SelectedProductId) + ResourceStrings.GetString(1183317804);
 			SqlCommand komut = new SqlCommand(sorgu, baglanti);
 			dr = komut.ExecuteReader();
 
@@ -488,7 +488,7 @@ public sealed class MainForm8 : Form
 		{
 			SqlDataReader dr;
 			SqlConnection baglanti = new SqlConnection(DatabaseConfig.ConnectionString);
-			string sorgu = ResourceStrings.GetString(1183146577) + SqlMetni(MainForm11.ThemeName) + ResourceStrings.GetString(1183297400) + SqlMetni(MainForm11.SelectedKey) + ResourceStrings.GetString(1183317804);
+			string sorgu = ResourceStrings.GetString(1183146577) + SqlMetni(MainForm11.SelectedSalesInvoiceId) + ResourceStrings.GetString(1183297400) + SqlMetni(MainForm11.SelectedKey) + ResourceStrings.GetString(1183317804);
 			baglanti.Open();
 			SqlCommand komut = new SqlCommand(sorgu, baglanti);
 			dr = komut.ExecuteReader();
@@ -952,7 +952,7 @@ public sealed class MainForm8 : Form
 
 	private void MainForm8_FormClosed(object sender, FormClosedEventArgs e)
 	{
-		MainForm11.DatabaseName = string.Empty;
+		MainForm11.SelectedProductId = string.Empty;
 	}
 
 	//********************************************************

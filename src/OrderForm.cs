@@ -251,12 +251,12 @@ public sealed class OrderForm : Form
 		try
 		{
 			PictureBox picture = sender as PictureBox;
-			MainForm11.DatabaseName = picture.AccessibleName;
+			MainForm11.SelectedProductId = picture.AccessibleName;
 
 			if (this.receiptOwnerKey != string.Empty)
 			{
-				AddItemsToReceipt(MainForm11.DatabaseName);
-				DecrementProductCount(MainForm11.DatabaseName);
+				AddItemsToReceipt(MainForm11.SelectedProductId);
+				DecrementProductCount(MainForm11.SelectedProductId);
 				LoadReceiptLines();
 				UpdateReceiptTotals();
 			}
@@ -991,7 +991,7 @@ public sealed class OrderForm : Form
 			MainForm11.SelectedKey = string.Empty;
 			this.receiptOwnerKey = string.Empty;
 			this.selectedReceiptId = string.Empty;
-			MainForm11.DatabaseName = string.Empty;
+			MainForm11.SelectedProductId = string.Empty;
 			this.receiptGroupBox.Text = ResourceStrings.GetString(1183309107);
 			this.totalLabel.Text = ResourceStrings.GetString(1183309136);
 			this.productsGrid.DataSource = null;

@@ -113,7 +113,7 @@ public sealed class RecordForm : System.Windows.Forms.Form
             {
                 DeleteRecord(recordId);
                 btnCancel.Enabled = false;
-                MainForm11.LoginAttempts = 1;
+                MainForm11.ViewMode = 1;
                 MainForm11.PendingRefresh = true;
                 this.Height = 533;
                 MessageBox.Show(ResourceStrings.GetString(1183245575), ResourceStrings.GetString(1183309886), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

@@ -153,7 +153,7 @@ public sealed class RecordsForm3 : System.Windows.Forms.Form
     {
         try
         {
-            MainForm11.ReportFolder = this.recordsGrid.Rows[e.RowIndex].Cells[0].Value.ToString();
+            MainForm11.SelectedRecordId = this.recordsGrid.Rows[e.RowIndex].Cells[0].Value.ToString();
             MainForm11.ExportPath = this.recordsGrid.Rows[e.RowIndex].Cells[1].Value.ToString();
             MainForm10 form = new MainForm10();
             form.Show();

@@ -214,7 +214,7 @@ public class SalesForm : Form
 			SqlConnection myConnection = new SqlConnection(DatabaseConfig.ConnectionString);
 			myConnection.Open();
 			string taxMode;
-			string cmdText = ResourceStrings.GetString(1183302571) + MainForm11.DatabaseName + ResourceStrings.GetString(1183317804);
+			string cmdText = ResourceStrings.GetString(1183302571) + MainForm11.SelectedProductId + ResourceStrings.GetString(1183317804);
 			SqlCommand command = new SqlCommand(cmdText, myConnection);
 			SqlDataReader reader = command.ExecuteReader();
 			while (reader.Read())
@@ -676,7 +676,7 @@ public class SalesForm : Form
 					return;
 				}
 				this.UpdateBalance(this.accountComboBox.SelectedValue.ToString(), this.grandTotalTextBox.Text);
-				MainForm11.LoginAttempts = 1;
+				MainForm11.ViewMode = 1;
 				this.saveButton.Text = ResourceStrings.GetString(1183304172);
 				this.cancelButton.Visible = false;
 				this.deleteLineButton.Visible = false;
@@ -912,7 +912,7 @@ public class SalesForm : Form
 	{
 		if (this.canEditRecord)
 		{
-			MainForm11.DatabaseName = string.Empty;
+			MainForm11.SelectedProductId = string.Empty;
 			if (this.savedFlag == 0)
 			{
 				this.RestoreStock();

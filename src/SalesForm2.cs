@@ -117,7 +117,7 @@ public sealed partial class SalesForm2 : Form
             SqlConnection gs = new SqlConnection(DatabaseConfig.ConnectionString);
             gs.Open();
             string kdvDurumu;
-            string q1 = ResourceStrings.GetString(1183312531) + SqlMetni(MainForm11.DatabaseName) + ResourceStrings.GetString(1183317804);
+            string q1 = ResourceStrings.GetString(1183312531) + SqlMetni(MainForm11.SelectedProductId) + ResourceStrings.GetString(1183317804);
             SqlCommand komut2 = new SqlCommand(q1, gs);
             SqlDataReader oku2 = komut2.ExecuteReader();
             while (oku2.Read())
@@ -760,7 +760,7 @@ public sealed partial class SalesForm2 : Form
     {
         if (islemYetkisi)
         {
-            MainForm11.DatabaseName = string.Empty;
+            MainForm11.SelectedProductId = string.Empty;
             if (kayitDurumu == 0)
             {
                 RestoreStock();

@@ -218,7 +218,7 @@ public sealed class TransactionForm : Form
             SqlConnection baglan = new SqlConnection(DatabaseConfig.ConnectionString);
             baglan.Open();
             string vergiTuru;
-            string komut = ResourceStrings.GetString(1183312531) + MainForm11.DatabaseName + ResourceStrings.GetString(1183317804);
+            string komut = ResourceStrings.GetString(1183312531) + MainForm11.SelectedProductId + ResourceStrings.GetString(1183317804);
             SqlCommand cmd = new SqlCommand(komut, baglan);
             oku = cmd.ExecuteReader();
             while (oku.Read())
@@ -945,7 +945,7 @@ public sealed class TransactionForm : Form
     {
         if (editPermission)
         {
-            MainForm11.DatabaseName = string.Empty;
+            MainForm11.SelectedProductId = string.Empty;
             if (savedFlag == 0)
             {
                 RestoreStock();

@@ -2,7 +2,7 @@ using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 
-// Edits a document of the account's second document grid (MainForm11.DataGrid02, picked into MainForm11.LanguageCode):
+// Edits a document of the account's second document grid (MainForm11.DataGrid02, picked into MainForm11.SelectedPurchaseInvoiceId):
 // SalesForm on the saved document instead of a new one. Its statics are the reload request of the product picker and
 // the line reload of the line editor; the selected line is SalesForm's.
 public sealed class AppState : SalesForm
@@ -23,7 +23,7 @@ public sealed class AppState : SalesForm
         {
             SqlConnection connection = new SqlConnection(DatabaseConfig.ConnectionString);
             connection.Open();
-            SqlCommand command = new SqlCommand("SELECT * FROM dbo.faturalar WHERE id = '" + MainForm11.LanguageCode.Replace("'", "''") + "'", connection);
+            SqlCommand command = new SqlCommand("SELECT * FROM dbo.faturalar WHERE id = '" + MainForm11.SelectedPurchaseInvoiceId.Replace("'", "''") + "'", connection);
             SqlDataReader reader = command.ExecuteReader();
             while (reader.Read())
             {

@@ -141,7 +141,7 @@ public class ItemForm : Form
                 }
                 Command(connection, "UPDATE dbo.kasalar SET bakiye = bakiye + @tutar WHERE id = @id", "@tutar", sign * amount, "@id", Convert.ToInt32(cashAccountCombo.SelectedValue)).ExecuteNonQuery();
             }
-            MainForm11.LoginAttempts = 1;
+            MainForm11.ViewMode = 1;
             Close();
         }
         catch (Exception ex)
