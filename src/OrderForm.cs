@@ -280,7 +280,7 @@ public sealed class OrderForm : Form
 			object[] updateParts;
 			System.Data.SqlClient.SqlCommand command;
 			string query;
-			query = query = ResourceStrings.GetString(1183312351) + productKey + ResourceStrings.GetString(1183317804);
+			query = ResourceStrings.GetString(1183312351) + productKey + ResourceStrings.GetString(1183317804);
 			command = new System.Data.SqlClient.SqlCommand(query, connection);
 			int count;
 			System.Data.SqlClient.SqlDataReader reader = command.ExecuteReader();
@@ -327,7 +327,7 @@ public sealed class OrderForm : Form
 			System.Data.SqlClient.SqlConnection connection = new System.Data.SqlClient.SqlConnection(DatabaseConfig.ConnectionString);
 			connection.Open();
 			string query;
-			query = query = ResourceStrings.GetString(1183312170) + productCode.Replace("'", "''") + ResourceStrings.GetString(1183312224);
+			query = ResourceStrings.GetString(1183312170) + productCode.Replace("'", "''") + ResourceStrings.GetString(1183312224);
 			System.Data.SqlClient.SqlCommand command = new System.Data.SqlClient.SqlCommand(query, connection);
 			System.Data.SqlClient.SqlDataReader reader = command.ExecuteReader();
 			int stockCount, lineCount;
