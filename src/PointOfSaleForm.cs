@@ -371,7 +371,7 @@ public sealed class PointOfSaleForm : Form
             SqlConnection connection = new SqlConnection(DatabaseConfig.ConnectionString); 
             connection.Open(); 
  
-            string query = ResourceStrings.GetString(1183312170) + productCode.Replace("'", "''") + ResourceStrings.GetString(1183312224); 
+            string query = ResourceStrings.GetString(1183312170) + EscapeSql(productCode) + ResourceStrings.GetString(1183312224); 
             SqlCommand command = new SqlCommand(query, connection); 
             SqlDataReader reader = command.ExecuteReader(); 
             int stock = 0; 
@@ -393,7 +393,7 @@ public sealed class PointOfSaleForm : Form
  
             connection.ConnectionString = DatabaseConfig.ConnectionString; 
             connection.Open(); 
-            query = ResourceStrings.GetString(1183312130) + stock + ResourceStrings.GetString(1183300969) + productCode.Replace("'", "''") + ResourceStrings.GetString(1183312224); 
+            query = ResourceStrings.GetString(1183312130) + stock + ResourceStrings.GetString(1183300969) + EscapeSql(productCode) + ResourceStrings.GetString(1183312224); 
             command.Connection = connection; 
             command.CommandText = query; 
             command.ExecuteNonQuery(); 
@@ -922,7 +922,7 @@ public sealed class PointOfSaleForm : Form
         { 
             SqlCommand command; 
             SqlConnection connection = new SqlConnection(DatabaseConfig.ConnectionString); 
-            string query = ResourceStrings.GetString(1183312170) + productCode.Replace("'", "''") + ResourceStrings.GetString(1183299590) + batchNumber.Replace("'", "''") + ResourceStrings.GetString(1183312224); 
+            string query = ResourceStrings.GetString(1183312170) + EscapeSql(productCode) + ResourceStrings.GetString(1183299590) + EscapeSql(batchNumber) + ResourceStrings.GetString(1183312224); 
             connection.Open(); 
             command = new SqlCommand(query, connection); 
             SqlDataReader reader = command.ExecuteReader(); 
@@ -938,7 +938,7 @@ public sealed class PointOfSaleForm : Form
  
             connection.ConnectionString = DatabaseConfig.ConnectionString; 
             command.Connection = connection; 
-            query = ResourceStrings.GetString(1183299646) + productCode.Replace("'", "''") + ResourceStrings.GetString(1183299590) + batchNumber.Replace("'", "''") + ResourceStrings.GetString(1183312224); 
+            query = ResourceStrings.GetString(1183299646) + EscapeSql(productCode) + ResourceStrings.GetString(1183299590) + EscapeSql(batchNumber) + ResourceStrings.GetString(1183312224); 
             command.CommandText = query; 
             connection.Open(); 
             int total = stock + Convert.ToInt32(quantity); 
