@@ -86,7 +86,11 @@ public sealed class AccountBalanceForm : System.Windows.Forms.Form
 		if (SelectedKey != string.Empty) {
 			DialogResult result = MessageBox.Show(ResourceStrings.GetString(1183294025), ResourceStrings.GetString(1183303177), MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
 			if (result == DialogResult.OK) {
-				ReverseBalance(GetFirstAccountKey(), SelectedKey);
+				try {
+					ReverseBalance(GetFirstAccountKey(), SelectedKey);
+				} catch (Exception) {
+					return;
+				}
 				ArchiveRecord(SelectedKey, ResourceStrings.GetString(1183293396));
 				RemoveRecord(SelectedKey);
 				LoadBalances();
@@ -168,6 +172,7 @@ public sealed class AccountBalanceForm : System.Windows.Forms.Form
 			connection.Close();
 		} catch (Exception exc) {
 			ErrorLogger.WriteErrorLog(exc.Message + Environment.NewLine + exc.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+			throw;
 		}
 	}
 
@@ -246,7 +251,11 @@ public sealed class AccountBalanceForm : System.Windows.Forms.Form
 		if (SelectedKey != string.Empty) {
 			DialogResult result = MessageBox.Show(ResourceStrings.GetString(1183294025), ResourceStrings.GetString(1183303177), MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
 			if (result == DialogResult.OK) {
-				ReverseBalance(GetFirstAccountKey(), SelectedKey);
+				try {
+					ReverseBalance(GetFirstAccountKey(), SelectedKey);
+				} catch (Exception) {
+					return;
+				}
 				ArchiveRecord(SelectedKey, ResourceStrings.GetString(1183293396));
 				RemoveRecord(SelectedKey);
 				LoadBalances();

@@ -34,6 +34,25 @@ internal sealed class DatabaseHelper
         return result;
     }
 
+    // A random document number (islem_no) that no document in dbo.faturalar holds yet.
+    public static int NewDocumentNumber(Random random)
+    {
+        using (SqlConnection connection = new SqlConnection(DatabaseConfig.ConnectionString))
+        {
+            connection.Open();
+            SqlCommand command = new SqlCommand("SELECT COUNT(*) FROM dbo.faturalar WHERE islem_no = @islem_no", connection);
+            int number;
+            do
+            {
+                number = random.Next(1, 9999999);
+                command.Parameters.Clear();
+                command.Parameters.AddWithValue("@islem_no", number.ToString());
+            }
+            while (Convert.ToInt32(command.ExecuteScalar()) != 0);
+            return number;
+        }
+    }
+
     public static void InsertRecord(int id, string value)
     {
         try

@@ -41,7 +41,11 @@ public sealed class EntryForm : global::System.Windows.Forms.Form
 
     private Button actionButton;
 
-    private bool insertSucceeded;
+    private bool saveSucceeded;
+
+    private object loadedAccount;
+
+    private decimal loadedAmount;
 
     public EntryForm()
     {
@@ -78,6 +82,8 @@ public sealed class EntryForm : global::System.Windows.Forms.Form
                 paymentMethodComboBox.SelectedItem = dr[ResourceStrings.GetString(1183297201)].ToString();
                 accountComboBox.SelectedValue = Convert.ToInt32(dr[ResourceStrings.GetString(1183201918)]);
                 amountTextBox.Text = dr[ResourceStrings.GetString(1183311346)].ToString();
+                loadedAccount = accountComboBox.SelectedValue;
+                loadedAmount = Convert.ToDecimal(dr[ResourceStrings.GetString(1183311346)]);
                 noteTextBox.Text = dr[ResourceStrings.GetString(1183316492)].ToString();
             }
             baglan.Close();
@@ -117,9 +123,9 @@ public sealed class EntryForm : global::System.Windows.Forms.Form
             if (amountTextBox.Text != string.Empty)
             {
                 InsertRecord();
-                if (insertSucceeded)
+                if (saveSucceeded)
                 {
-                    UpdateAccountBalance();
+                    UpdateAccountBalance(accountComboBox.SelectedValue, Convert.ToDecimal(amountTextBox.Text));
                     actionButton.Text = ResourceStrings.GetString(1183304172);
                     cancelButton.Visible = false;
                 }
@@ -135,6 +141,11 @@ public sealed class EntryForm : global::System.Windows.Forms.Form
             if (amountTextBox.Text != string.Empty)
             {
                 UpdateRecord();
+                if (saveSucceeded)
+                {
+                    UpdateAccountBalance(loadedAccount, -loadedAmount);
+                    UpdateAccountBalance(accountComboBox.SelectedValue, Convert.ToDecimal(amountTextBox.Text));
+                }
                 actionButton.Text = ResourceStrings.GetString(1183304172);
                 cancelButton.Visible = false;
             }
@@ -151,6 +162,8 @@ public sealed class EntryForm : global::System.Windows.Forms.Form
             if (result == DialogResult.OK)
             {
                 DeleteRecord();
+                if (saveSucceeded)
+                    UpdateAccountBalance(loadedAccount, -loadedAmount);
                 actionButton.Text = ResourceStrings.GetString(1183304172);
                 cancelButton.Visible = false;
             }
@@ -162,13 +175,13 @@ public sealed class EntryForm : global::System.Windows.Forms.Form
         PatientForm.StartupState = ResourceStrings.GetString(1183317456);
     }
 
-    private void UpdateAccountBalance()
+    private void UpdateAccountBalance(object account, decimal amount)
     {
         try
         {
             SqlConnection baglan = new SqlConnection(DatabaseConfig.ConnectionString);
             baglan.Open();
-            string strsqlcom = ResourceStrings.GetString(1183301346) + accountComboBox.SelectedValue + ResourceStrings.GetString(1183317804);
+            string strsqlcom = ResourceStrings.GetString(1183301346) + account + ResourceStrings.GetString(1183317804);
             SqlCommand komut = new SqlCommand(strsqlcom, baglan);
             SqlDataReader dr = komut.ExecuteReader();
             decimal bakiye = 0m;
@@ -183,8 +196,8 @@ public sealed class EntryForm : global::System.Windows.Forms.Form
             baglan.ConnectionString = DatabaseConfig.ConnectionString;
             baglan.Open();
             komut.Connection = baglan;
-            strsqlcom = ResourceStrings.GetString(1183301163) + accountComboBox.SelectedValue + ResourceStrings.GetString(1183317804);
-            decimal cikarilcaktutar = bakiye - Convert.ToDecimal(amountTextBox.Text);
+            strsqlcom = ResourceStrings.GetString(1183301163) + account + ResourceStrings.GetString(1183317804);
+            decimal cikarilcaktutar = bakiye - amount;
             komut.Parameters.Add(ResourceStrings.GetString(1183301224), SqlDbType.Decimal);
             komut.Parameters[ResourceStrings.GetString(1183301224)].Value = cikarilcaktutar.ToString();
             komut.CommandText = strsqlcom;
@@ -201,6 +214,7 @@ public sealed class EntryForm : global::System.Windows.Forms.Form
 
     private void DeleteRecord()
     {
+        saveSucceeded = false;
         try
         {
             SqlConnection baglan = new SqlConnection(DatabaseConfig.ConnectionString);
@@ -208,6 +222,7 @@ public sealed class EntryForm : global::System.Windows.Forms.Form
             string strsqlcom = ResourceStrings.GetString(1183200569) + PatientForm.SelectedLogId + ResourceStrings.GetString(1183317804);
             SqlCommand komut = new SqlCommand(strsqlcom, baglan);
             komut.ExecuteNonQuery();
+            saveSucceeded = true;
             baglan.Close();
         }
         catch (Exception hata)
@@ -219,6 +234,7 @@ public sealed class EntryForm : global::System.Windows.Forms.Form
 
     private void UpdateRecord()
     {
+        saveSucceeded = false;
         try
         {
             SqlConnection baglan = new SqlConnection(DatabaseConfig.ConnectionString);
@@ -239,6 +255,7 @@ public sealed class EntryForm : global::System.Windows.Forms.Form
             komut.Parameters[ResourceStrings.GetString(1183316620)].Value = noteTextBox.Text;
             komut.CommandText = strsqlcom;
             komut.ExecuteNonQuery();
+            saveSucceeded = true;
             baglan.Close();
         }
         catch (Exception hata)
@@ -250,7 +267,7 @@ public sealed class EntryForm : global::System.Windows.Forms.Form
 
     private void InsertRecord()
     {
-        insertSucceeded = false;
+        saveSucceeded = false;
         try
         {
             SqlConnection baglan = new SqlConnection(DatabaseConfig.ConnectionString);
@@ -273,7 +290,7 @@ public sealed class EntryForm : global::System.Windows.Forms.Form
             komut.Parameters[ResourceStrings.GetString(1183316620)].Value = noteTextBox.Text;
             komut.CommandText = strsqlcom;
             komut.ExecuteNonQuery();
-            insertSucceeded = true;
+            saveSucceeded = true;
             baglan.Close();
         }
         catch (Exception hata)

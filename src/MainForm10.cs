@@ -442,7 +442,14 @@ public sealed class MainForm10 : Form
             {
                 if (unitPriceBox.Text != string.Empty)
                 {
-                    InsertEntry();
+                    try
+                    {
+                        InsertEntry();
+                    }
+                    catch (Exception)
+                    {
+                        return;
+                    }
                     LoadEntries();
                     UpdateStock();
                     ClearEntry();
@@ -606,6 +613,7 @@ public sealed class MainForm10 : Form
         catch (Exception catchException)
         {
             ErrorLogger.WriteErrorLog(catchException.Message + Environment.NewLine + catchException.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+            throw;
         }
     }
 

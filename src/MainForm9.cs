@@ -345,7 +345,7 @@ public sealed class MainForm9 : System.Windows.Forms.Form
             connection.Open();
             SqlCommand command = new SqlCommand(query, connection);
             Random random = new Random();
-            ticketNumber = random.Next(1, 9999999).ToString();
+            ticketNumber = DatabaseHelper.NewDocumentNumber(random).ToString();
             command.Parameters.Add(ResourceStrings.GetString(1183311832), SqlDbType.VarChar);
             command.Parameters[ResourceStrings.GetString(1183311832)].Value = ticketNumber;
             command.Parameters.Add(ResourceStrings.GetString(1183310426), SqlDbType.VarChar);
@@ -430,6 +430,7 @@ public sealed class MainForm9 : System.Windows.Forms.Form
             ticketGridView.Columns[2].Width = 140;
             ticketGridView.Columns[3].HeaderText = ResourceStrings.GetString(1183309332);
             ticketGridView.Columns[3].Width = 46;
+            ticketGridView.Columns[5].Visible = false;
         }
         catch (Exception ex)
         {
@@ -1184,6 +1185,7 @@ public sealed class MainForm9 : System.Windows.Forms.Form
         {
             selectedRowKey = ticketGridView.Rows[e.RowIndex].Cells[0].Value.ToString();
             selectedRowProductId = ticketGridView.Rows[e.RowIndex].Cells[1].Value.ToString();
+            selectedProductId = ticketGridView.Rows[e.RowIndex].Cells[5].Value.ToString();
             decreaseButton.Enabled = true;
             increaseButton.Enabled = true;
         }

@@ -100,7 +100,6 @@ public sealed class OrderForm : Form
 					ResourceStrings.GetString(1183316789), 
 					DateTime.Now.Day, 
 					ResourceStrings.GetString(1183313181), 
-					this.searchBox.Text, 
 					ResourceStrings.GetString(1183313239)
 				};
 
@@ -117,7 +116,6 @@ public sealed class OrderForm : Form
 					ResourceStrings.GetString(1183316789), 
 					DateTime.Now.Day, 
 					ResourceStrings.GetString(1183313181), 
-					this.newEntryBox.Text, 
 					ResourceStrings.GetString(1183313239)
 				};
 
@@ -125,6 +123,7 @@ public sealed class OrderForm : Form
 			}
 
 			System.Data.SqlClient.SqlDataAdapter adapter = new System.Data.SqlClient.SqlDataAdapter(query, connection);
+			adapter.SelectCommand.Parameters.AddWithValue("@ara", mode == 1 ? this.searchBox.Text : this.newEntryBox.Text);
 			dataSet = new System.Data.DataSet();
 			adapter.Fill(dataSet, ResourceStrings.GetString(1183317161));
 			this.receiptsGrid.DataSource = dataSet.Tables[0];
@@ -678,7 +677,6 @@ public sealed class OrderForm : Form
 	{
 		try
 		{
-			string[] queryParts;
 			string query;
 			System.Data.DataSet dataSet;
 			System.Data.SqlClient.SqlConnection connection = new System.Data.SqlClient.SqlConnection(DatabaseConfig.ConnectionString);
@@ -690,21 +688,11 @@ public sealed class OrderForm : Form
 			}
 			else 
 			{
-				queryParts = new string[]
-				{
-					ResourceStrings.GetString(1183311590), 
-					this.filterBox.Text, 
-					ResourceStrings.GetString(1183317332), 
-					this.filterBox.Text, 
-					ResourceStrings.GetString(1183317361), 
-					this.filterBox.Text, 
-					ResourceStrings.GetString(1183317171)
-				};
-
-				query = String.Concat(queryParts);
+				query = ResourceStrings.GetString(1183311590);
 			}
 
 			System.Data.SqlClient.SqlDataAdapter adapter = new System.Data.SqlClient.SqlDataAdapter(query, connection);
+			adapter.SelectCommand.Parameters.AddWithValue("@ara", this.filterBox.Text);
 			dataSet = new System.Data.DataSet();
 			adapter.Fill(dataSet, ResourceStrings.GetString(1183317161));
 			this.productsGrid.DataSource = dataSet.Tables[0];
@@ -869,7 +857,7 @@ public sealed class OrderForm : Form
 			connection.Open();
 			command = new System.Data.SqlClient.SqlCommand(query, connection);
 			Random random = new Random();
-			this.receiptNumber = random.Next(1, 9999999);
+			this.receiptNumber = DatabaseHelper.NewDocumentNumber(random);
 			command.Parameters.Add(ResourceStrings.GetString(1183311832), SqlDbType.VarChar);
 			command.Parameters[ResourceStrings.GetString(1183311832)].Value = this.receiptNumber;
 			command.Parameters.Add(ResourceStrings.GetString(1183310426), SqlDbType.VarChar);

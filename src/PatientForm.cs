@@ -513,13 +513,13 @@ public sealed class PatientForm : Form
             {
                 if (nameTextBox.Text != string.Empty)
                 {
+                    dosyaEkle();
                     newButton.Text = ResourceStrings.GetString(1183274198);
                     inputpasifsecenek();
                     editButton.Enabled = true;
                     deleteButton.Enabled = true;
                     recordsGridView.Enabled = true;
                     historyGridView.Enabled = true;
-                    dosyaEkle();
                     listele();
                 }
                 else
@@ -685,6 +685,7 @@ public sealed class PatientForm : Form
         {//error !!!
 
             ErrorLogger.WriteErrorLog(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+            throw;
         }
     }
 

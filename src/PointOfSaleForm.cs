@@ -475,7 +475,7 @@ public sealed class PointOfSaleForm : Form
             connection.Open(); 
             command = new SqlCommand(query, connection); 
             Random random = new Random(); 
-            TicketNumber = random.Next(1, 9999999).ToString(); 
+            TicketNumber = DatabaseHelper.NewDocumentNumber(random).ToString(); 
             command.Parameters.Add(ResourceStrings.GetString(1183311832), SqlDbType.VarChar); 
             command.Parameters[ResourceStrings.GetString(1183311832)].Value = TicketNumber; 
             command.Parameters.Add(ResourceStrings.GetString(1183310426), SqlDbType.VarChar); 
@@ -771,7 +771,7 @@ public sealed class PointOfSaleForm : Form
         try 
         { 
             Random random = new Random(); 
-            TicketNumber = random.Next(1, 9999999).ToString(); 
+            TicketNumber = DatabaseHelper.NewDocumentNumber(random).ToString(); 
             saleState = ResourceStrings.GetString(1183315360); 
         } 
         catch (Exception ex) 

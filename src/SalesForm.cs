@@ -417,7 +417,7 @@ public class SalesForm : Form
 			myConnection.Open();
 			SqlCommand command = new SqlCommand(cmdText, myConnection);
 			Random random = new Random();
-			SalesForm.transactionId = random.Next(1, 9999999);
+			SalesForm.transactionId = DatabaseHelper.NewDocumentNumber(random);
 			command.Parameters.Add(ResourceStrings.GetString(1183302200), SqlDbType.VarChar);
 			command.Parameters[ResourceStrings.GetString(1183302200)].Value = SalesForm.transactionId;
 			command.Parameters.Add(ResourceStrings.GetString(1183310426), SqlDbType.VarChar);

@@ -296,7 +296,7 @@ public sealed partial class SalesForm2 : Form
             gs.Open();
             SqlCommand komut = new SqlCommand(q1, gs);
             Random r1 = new Random();
-            TransactionId = r1.Next(1, 9999999);
+            TransactionId = DatabaseHelper.NewDocumentNumber(r1);
             komut.Parameters.Add(ResourceStrings.GetString(1183147752), SqlDbType.VarChar);
             komut.Parameters[ResourceStrings.GetString(1183147752)].Value = TransactionId;
             komut.Parameters.Add(ResourceStrings.GetString(1183310426), SqlDbType.VarChar);
@@ -375,7 +375,14 @@ public sealed partial class SalesForm2 : Form
             {
                 if (txtFiyat.Text != string.Empty)
                 {
-                    SaveInvoiceLine();
+                    try
+                    {
+                        SaveInvoiceLine();
+                    }
+                    catch (Exception)
+                    {
+                        return;
+                    }
                     LoadInvoiceLines();
                     DecreaseStock();
                     ClearItemFields();
@@ -971,7 +978,7 @@ public sealed partial class SalesForm2 : Form
                     ActiveControl = txtMiktar;
                 }
             }
-            catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString()); }
+            catch (Exception ex) { ErrorLogger.WriteErrorLog(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString()); throw; }
         }
     }
     #endregion

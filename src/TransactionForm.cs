@@ -415,7 +415,7 @@ public sealed class TransactionForm : Form
             baglan.Open();
             komut = new SqlCommand(kmut, baglan);
             Random rng = new Random();
-            currentEntryId = rng.Next(1, 9999999);
+            currentEntryId = DatabaseHelper.NewDocumentNumber(rng);
             komut.Parameters.Add(ResourceStrings.GetString(1183311832), SqlDbType.VarChar);
             komut.Parameters[ResourceStrings.GetString(1183311832)].Value = currentEntryId;
             komut.Parameters.Add(ResourceStrings.GetString(1183310426), SqlDbType.VarChar);
@@ -498,7 +498,14 @@ public sealed class TransactionForm : Form
             {
                 if (txtPrice.Text != string.Empty)
                 {
-                    InsertItem();
+                    try
+                    {
+                        InsertItem();
+                    }
+                    catch (Exception)
+                    {
+                        return;
+                    }
                     LoadItems();
                     DecreaseStock();
                     ClearItemFields();
@@ -653,6 +660,7 @@ public sealed class TransactionForm : Form
         catch (Exception kmt)
         {
             ErrorLogger.WriteErrorLog(kmt.Message + Environment.NewLine + kmt.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
+            throw;
         }
     }
 

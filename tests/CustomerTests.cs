@@ -136,6 +136,9 @@ public class CustomerTests
         Assert.Contains("Personel adı boş bırakılamaz.", Ui.Answering(() => Ui.Click(card, "newButton")));
         Ui.Get<TextBox>(card, "nameTextBox").Text = "Zeynep Kaya";
         Ui.Get<TextBox>(card, "extra1TextBox").Text = "P-7";
+        Ui.Get<TextBox>(card, "amountTextBox").Text = "15000 TL";
+        Assert.Empty(Ui.Answering(() => Ui.Click(card, "newButton")));
+        Assert.Equal("Kaydet", Ui.Get<Button>(card, "newButton").Text);
         Ui.Get<TextBox>(card, "amountTextBox").Text = "15000";
         Assert.Contains("Personel kaydedildi.", Ui.Answering(() => Ui.Click(card, "newButton")));
         string id = TestProgram.Scalar("SELECT p.id FROM dbo.personel p INNER JOIN dbo.kategoriler k ON k.id = p.bolum_id INNER JOIN dbo.gorevler g ON g.id = p.gorev_id WHERE p.adi = N'Zeynep Kaya' AND p.sicil_no = N'P-7' AND p.maas = 15000").ToString();
@@ -159,7 +162,7 @@ public class CustomerTests
     }
 
     // EntryForm, opened from the card, records a payment from a cash account, which the card's history and totals show;
-    // the payment is edited and deleted through the history.
+    // the payment is edited and deleted through the history, the balance following it.
     [Fact]
     public void APersonnelPaymentMovesTheCashBalanceAndShowsInTheHistory()
     {
@@ -192,11 +195,13 @@ public class CustomerTests
         Ui.Get<TextBox>(entry, "amountTextBox").Text = "3000";
         Ui.Answering(() => Ui.Click(entry, "actionButton"));
         Assert.Equal(3000m, TestProgram.Scalar("SELECT tutar FROM dbo.personel_odemeleri WHERE personel_id = " + id));
+        Assert.Equal(7000m, TestProgram.Scalar("SELECT bakiye FROM dbo.kasalar WHERE id = " + cash));
 
         Ui.Answering(() => Ui.Click(card, "deleteEntryButton"));
         entry = Ui.Open<EntryForm>();
         Assert.Contains("Seçili ödeme kaydı silinecek. Onaylıyor musunuz?", Ui.Answering(() => Ui.Click(entry, "actionButton")));
         Assert.Equal(0, Count("personel_odemeleri", "personel_id = " + id));
+        Assert.Equal(10000m, TestProgram.Scalar("SELECT bakiye FROM dbo.kasalar WHERE id = " + cash));
     }
 
     static int Rows(DataGridView grid)

@@ -310,6 +310,15 @@ public class DocumentTests
         Assert.Equal(5, Stock("PE2"));
         Assert.Equal(1, (int)TestProgram.Scalar("SELECT COUNT(*) FROM dbo.fatura_detay WHERE islem_no = N'5550001'"));
 
+        // a line whose price is mistyped is not saved, and its stock stays
+        Ui.Get<TextBox>(form, "itemCodeBox").Text = "PE2";
+        Ui.Get<TextBox>(form, "itemNameBox").Text = "Ürün PE2";
+        Ui.Get<TextBox>(form, "quantityBox").Text = "1";
+        Ui.Get<TextBox>(form, "unitPriceBox").Text = "11,8O";
+        Ui.Answering(() => Ui.Click(form, "addButton"));
+        Assert.Equal(5, Stock("PE2"));
+        Assert.Equal(1, (int)TestProgram.Scalar("SELECT COUNT(*) FROM dbo.fatura_detay WHERE islem_no = N'5550001'"));
+
         Ui.Answering(() => Ui.Pump(1100));
         Ui.Answering(() => Ui.Click(form, "saveButton"));
         Assert.Equal(47.20m, (decimal)Document("Perakende Satış", "genel_toplam"));

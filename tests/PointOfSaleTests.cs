@@ -159,6 +159,7 @@ public class PointOfSaleTests
         TestProgram.Start();
         MainForm11 main = TestProgram.LogIn();
         string product = CreateProduct("PT-1", 10);
+        string other = CreateProduct("PT-2", 10);
         string account = CreateAccount("Dokunmatik Müşteri");
         Ui.Answering(() => Ui.Click(main, "MenuItem76"));
         MainForm9 touch = Ui.Open<MainForm9>();
@@ -169,6 +170,8 @@ public class PointOfSaleTests
         Assert.Equal(1, Ui.Get<TabControl>(touch, "mainTabControl").SelectedIndex);
         ClickPicture(touch, "userPanel", "userPicture_Click", account);
         ClickPicture(touch, "categoryPanel", "categoryPicture_Click", product);
+        // the increase button takes the selected row's product from the stock, not the last picture's
+        ClickPicture(touch, "categoryPanel", "categoryPicture_Click", other);
         Ui.Call(touch, "ticketGridView_CellClick", null, new DataGridViewCellEventArgs(2, 0));
         Ui.Answering(() => Ui.Click(touch, "increaseButton"));
         Ui.Answering(() => Ui.Click(touch, "increaseButton"));
@@ -178,9 +181,10 @@ public class PointOfSaleTests
 
         Assert.Equal(3, Ui.Get<TabControl>(touch, "mainTabControl").SelectedIndex);
         string ticket = TestProgram.Scalar("SELECT islem_no FROM dbo.faturalar WHERE durum = 1 AND cari_id = " + account).ToString();
-        Assert.Equal(23.60m, Number("SELECT genel_toplam FROM dbo.faturalar WHERE islem_no = N'" + ticket + "'"));
+        Assert.Equal(35.40m, Number("SELECT genel_toplam FROM dbo.faturalar WHERE islem_no = N'" + ticket + "'"));
         Assert.Equal(2m, Number("SELECT miktar FROM dbo.fatura_detay WHERE stok_kodu = N'PT-1' AND islem_no = N'" + ticket + "'"));
         Assert.Equal(8m, Number("SELECT stok_miktar FROM dbo.stoklar WHERE id = " + product));
+        Assert.Equal(9m, Number("SELECT stok_miktar FROM dbo.stoklar WHERE id = " + other));
         Assert.Equal(1m, Number("SELECT fis_durumu FROM dbo.cariler WHERE id = " + account));
     }
 
@@ -224,22 +228,30 @@ public class PointOfSaleTests
         });
     }
 
-    // "Fiş Al" right after "Yeni Fiş", without a click in Açık Fişler.
+    // "Fiş Al" right after "Yeni Fiş", without a click in Açık Fişler; the three search boxes take a name with an apostrophe.
     [Fact]
     public void ASlipTakenRightAfterOpeningItIsPaidAndLeavesTheOpenSlips()
     {
         TestProgram.Start();
         MainForm11 main = TestProgram.LogIn();
-        string account = CreateAccount("Hemen Alınan");
+        string account = CreateAccount("Hemen Alınan''ın Fişi");
         Licensed(() =>
         {
             Ui.Answering(() => Ui.Click(main, "ModuleButton08"));
             OrderForm slips = Ui.Open<OrderForm>();
-            Ui.Call(slips, "ProductsGrid_CellClick", null, new DataGridViewCellEventArgs(1, RowOf(Ui.Get<DataGridView>(slips, "productsGrid"), 0, account)));
+            DataGridView accounts = Ui.Get<DataGridView>(slips, "productsGrid");
+            Ui.Get<TextBox>(slips, "filterBox").Text = "Alınan'ın";
+            Assert.Equal(account, accounts.Rows[0].Cells[0].Value.ToString());
+            Ui.Call(slips, "ProductsGrid_CellClick", null, new DataGridViewCellEventArgs(1, RowOf(accounts, 0, account)));
             Ui.Answering(() => Ui.Click(slips, "newReceiptButton"));
+            DataGridView receipts = Ui.Get<DataGridView>(slips, "receiptsGrid");
+            Ui.Get<TextBox>(slips, "searchBox").Text = "Alınan'ın";
+            Assert.Equal(account, receipts.Rows[0].Cells[1].Value.ToString());
             Ui.Answering(() => Ui.Click(slips, "takeReceiptButton"));
             Assert.Equal(1m, Number("SELECT odendi FROM dbo.faturalar WHERE durum = 0 AND cari_id = " + account));
-            Assert.DoesNotContain(Ui.Get<DataGridView>(slips, "receiptsGrid").Rows.Cast<DataGridViewRow>(), r => account.Equals(r.Cells[1].Value?.ToString()));
+            Assert.DoesNotContain(receipts.Rows.Cast<DataGridViewRow>(), r => account.Equals(r.Cells[1].Value?.ToString()));
+            Ui.Get<TextBox>(slips, "newEntryBox").Text = "Alınan'ın";
+            Assert.Equal(account, receipts.Rows[0].Cells[1].Value.ToString());
         });
     }
 

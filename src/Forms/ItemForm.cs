@@ -120,7 +120,7 @@ public class ItemForm : Form
                 object[] header = { "@tarih", datePicker.Value.Date, "@saat", DateTime.Now.ToShortTimeString(), "@odeme_sekli", paymentTypeCombo.Text, "@aciklama", bmn.Text, "@tutar", amount, "@islem_no", number, "@evrak_turu", kind, "@cari_id", Convert.ToInt32(MainForm11.UserCode), "@kasa_id", Convert.ToInt32(cashAccountCombo.SelectedValue) };
                 if (documentId == string.Empty)
                 {
-                    number = new Random().Next(1, 9999999).ToString();
+                    number = DatabaseHelper.NewDocumentNumber(new Random()).ToString();
                     header[11] = number;
                     Command(connection, "INSERT INTO dbo.faturalar (islem_no, evrak_turu, cari_id, tarih, saat, odeme_sekli, vade_tarihi, aciklama, toplam, net_toplam, genel_toplam, kasa_id) VALUES (@islem_no, @evrak_turu, @cari_id, @tarih, @saat, @odeme_sekli, @tarih, @aciklama, @tutar, @tutar, @tutar, @kasa_id)", header).ExecuteNonQuery();
                     if (paymentTypeCombo.Text == "Nakit")
